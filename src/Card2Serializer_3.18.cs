@@ -1,0 +1,779 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class Card2Serializer_3 : TypeModel
+{
+
+    /// <summary>
+    /// Merges wire data into instance, or creates one lazily on the first field when instance is
+    /// null. Fields absent from the stream keep their current values, which is what makes merging
+    /// work.
+    /// </summary>
+    private static global::Card2pb.UserSociatyBattleMySociaty Read(global::Card2pb.UserSociatyBattleMySociaty instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        // A field header of 0 or less marks the end of this message or sub-item, ending the loop.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                // Unknown field numbers are kept as extension data rather than dropped, so they
+                // survive a read-then-write round trip even if this build doesn't know them.
+                default:
+                    // Every branch creates the instance before touching it, because the first
+                    // field seen may be any of them.
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        // NoteObject registers the new object with the reader so reference
+                        // tracking can resolve it if the stream refers back to it.
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+                case 1:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value = source.ReadInt32();
+                    instance.opponent = value;
+                    break;
+                case 2:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    string sociatyName = source.ReadString();
+                    // A null string is never assigned, so an existing value is kept rather than
+                    // cleared.
+                    if(sociatyName!= null) instance.sociatyName = sociatyName;
+                    break;
+                case 9:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value2 = source.ReadInt32();
+                    instance.bigDragonDamage = value2;
+                    break;
+                case 10:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value3 = source.ReadInt32();
+                    instance.littleDragonDamage = value3;
+                    break;
+                case 23:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value4 = source.ReadInt32();
+                    instance.winTimes = value4;
+                    break;
+                case 24:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // A repeated field appends to any list already on the instance, so merging
+                    // into an existing object extends winHistory rather than replacing it.
+                    var winHistory_ = instance.winHistory;
+                    var winHistoryOld = winHistory_;
+                    if(winHistory_ == null) winHistory_ = new System.Collections.Generic.List<int>();
+                    // Ints may arrive either unpacked (one varint per header) or packed (one
+                    // length-delimited block); both encodings must be accepted because protobuf
+                    // lets a writer pick either for a repeated scalar.
+                    if(source.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int winHistoryField = source.FieldNumber;
+                        // Consecutive entries with the same field number are drained here in one
+                        // pass; TryReadFieldHeader only consumes the next header if it matches, so
+                        // a different field is left for the outer loop.
+                        do
+                        {
+                            winHistory_.Add(source.ReadInt32());
+                        } while(source.TryReadFieldHeader(winHistoryField));
+                    }
+                    else
+                    {
+                        // Packed form: the length prefix bounds the block, and HasSubValue stops
+                        // at that boundary, so an empty block adds nothing but still leaves a
+                        // non-null list.
+                        SubItemToken winHistoryToken = ProtoReader.StartSubItem(source);
+                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        {
+                            winHistory_.Add(source.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(winHistoryToken, source);
+                    }
+                    // The list is only assigned back when it was freshly created, so a list
+                    // supplied by the caller keeps its identity.
+                    if(!object.ReferenceEquals(winHistoryOld, winHistory_)) instance.winHistory = winHistory_;
+                    break;
+                case 25:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value5 = source.ReadInt32();
+                    instance.killUserCount = value5;
+                    break;
+                case 26:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value6 = source.ReadInt32();
+                    instance.index = value6;
+                    break;
+                case 27:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value7 = source.ReadInt32();
+                    instance.battleLevel = value7;
+                    break;
+                case 28:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Buffs are always length-delimited messages, so unlike the int lists there is
+                    // no packed branch.
+                    var buffs_ = instance.buffs;
+                    var buffsOld = buffs_;
+                    if(buffs_ == null) buffs_ = new System.Collections.Generic.List<global::Card2pb.UserSociatyBattleBuff>();
+                    int buffsField = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken buffToken = ProtoReader.StartSubItem(source);
+                        // Each buff is read into a new instance (null passed in); element merging
+                        // is never done for list items.
+                        global::Card2pb.UserSociatyBattleBuff buff = Read((global::Card2pb.UserSociatyBattleBuff)null, source);
+                        ProtoReader.EndSubItem(buffToken, source);
+                        // Read never returns null, since it creates an instance even for an empty
+                        // sub-message, so the list holds no null entries from this path.
+                        buffs_.Add(buff);
+                    } while(source.TryReadFieldHeader(buffsField));
+                    if(!object.ReferenceEquals(buffsOld, buffs_)) instance.buffs = buffs_;
+                    break;
+                case 30:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value8 = source.ReadInt32();
+                    instance.pairIndex = value8;
+                    break;
+                case 31:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value9 = source.ReadInt32();
+                    instance.opponentArea = value9;
+                    break;
+                case 32:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    string opponentAreaName = source.ReadString();
+                    if(opponentAreaName!= null) instance.opponentAreaName = opponentAreaName;
+                    break;
+                case 33:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value10 = source.ReadInt32();
+                    instance.area = value10;
+                    break;
+                case 34:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value11 = source.ReadInt32();
+                    instance.id = value11;
+                    break;
+                case 35:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value12 = source.ReadInt32();
+                    instance.morale = value12;
+                    break;
+                case 36:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Same packed/unpacked handling as winHistory, but elements are 64-bit;
+                    // reading them as 32-bit would truncate large ids.
+                    var lineup_ = instance.lineup;
+                    var lineupOld = lineup_;
+                    if(lineup_ == null) lineup_ = new System.Collections.Generic.List<System.Int64>();
+                    if(source.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int lineupField = source.FieldNumber;
+                        do
+                        {
+                            lineup_.Add(source.ReadInt64());
+                        } while(source.TryReadFieldHeader(lineupField));
+                    }
+                    else
+                    {
+                        SubItemToken lineupToken = ProtoReader.StartSubItem(source);
+                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        {
+                            lineup_.Add(source.ReadInt64());
+                        }
+                        ProtoReader.EndSubItem(lineupToken, source);
+                    }
+                    if(!object.ReferenceEquals(lineupOld, lineup_)) instance.lineup = lineup_;
+                    break;
+                case 37:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value13 = source.ReadInt32();
+                    instance.tower1 = value13;
+                    break;
+                case 38:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value14 = source.ReadInt32();
+                    instance.tower2 = value14;
+                    break;
+                case 39:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value15 = source.ReadInt32();
+                    instance.city = value15;
+                    break;
+                case 40:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value16 = source.ReadInt32();
+                    instance.tower1_hp = value16;
+                    break;
+                case 41:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value17 = source.ReadInt32();
+                    instance.tower2_hp = value17;
+                    break;
+                case 42:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleMySociaty();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value18 = source.ReadInt32();
+                    instance.city_hp = value18;
+                    break;
+            }
+        }
+        // An empty message still yields a non-null object, so callers never receive null from
+        // Read.
+        if(instance == null)
+        {
+            instance = new global::Card2pb.UserSociatyBattleMySociaty();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes every scalar field unconditionally, including zeros, so the payload always carries
+    /// all twelve numbers; field numbers here must match the cases in the matching Read or values
+    /// will land in extension data.
+    /// </summary>
+    private static void Write(global::Card2pb.UserSociatyBattlePersonal info, ProtoBuf.ProtoWriter writer)
+    {
+        Type expected = typeof(global::Card2pb.UserSociatyBattlePersonal);
+        // Only the exact type is accepted; a subclass would carry members this writer cannot
+        // encode, so it throws instead of silently writing a partial object.
+        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattlePersonal), info.GetType());
+        int field1 = info.times;
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field1, writer);
+        int field2 = info.normal_vs_big_dragon_times;
+        // Field numbers skip 2 to 4 and 9 to 10; those numbers are not written here, and any that
+        // arrive on read go to extension data.
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field2, writer);
+        int field3 = info.full_vs_big_dragon_times;
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field3, writer);
+        int field4 = info.normal_vs_little_dragon_times;
+        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field4, writer);
+        int field5 = info.full_vs_little_dragon_times;
+        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field5, writer);
+        int field6 = info.free_times_recover_time;
+        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field6, writer);
+        int field7 = info.winning_streak;
+        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field7, writer);
+        int field8 = info.use_bomb_times;
+        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field8, writer);
+        int field9 = info.refresh_player_times;
+        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field9, writer);
+        int field10 = info.bomb_cd;
+        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field10, writer);
+        int field11 = info.bomb_count;
+        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field11, writer);
+        int field12 = info.current_player;
+        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field12, writer);
+        // Extension data is written last, after known fields, so unknown fields read earlier are
+        // passed on unchanged.
+        ProtoWriter.AppendExtensionData(info, writer);
+    }
+
+    /// <summary>
+    /// Same lazy-create merge pattern as above; each case mirrors one header written by the
+    /// matching Write.
+    /// </summary>
+    private static global::Card2pb.UserSociatyBattlePersonal Read(global::Card2pb.UserSociatyBattlePersonal instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                default:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+                case 1:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value = source.ReadInt32();
+                    instance.times = value;
+                    break;
+                case 5:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value2 = source.ReadInt32();
+                    instance.normal_vs_big_dragon_times = value2;
+                    break;
+                case 6:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value3 = source.ReadInt32();
+                    instance.full_vs_big_dragon_times = value3;
+                    break;
+                case 7:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value4 = source.ReadInt32();
+                    instance.normal_vs_little_dragon_times = value4;
+                    break;
+                case 8:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value5 = source.ReadInt32();
+                    instance.full_vs_little_dragon_times = value5;
+                    break;
+                case 11:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value6 = source.ReadInt32();
+                    instance.free_times_recover_time = value6;
+                    break;
+                case 12:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value7 = source.ReadInt32();
+                    instance.winning_streak = value7;
+                    break;
+                case 13:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value8 = source.ReadInt32();
+                    instance.use_bomb_times = value8;
+                    break;
+                case 14:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value9 = source.ReadInt32();
+                    instance.refresh_player_times = value9;
+                    break;
+                case 15:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value10 = source.ReadInt32();
+                    instance.bomb_cd = value10;
+                    break;
+                case 16:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value11 = source.ReadInt32();
+                    instance.bomb_count = value11;
+                    break;
+                case 17:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattlePersonal();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value12 = source.ReadInt32();
+                    instance.current_player = value12;
+                    break;
+            }
+        }
+        if(instance == null)
+        {
+            instance = new global::Card2pb.UserSociatyBattlePersonal();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// The five dragon values are always written, so a zero hpRate or alive is sent explicitly
+    /// rather than omitted.
+    /// </summary>
+    private static void Write(global::Card2pb.UserSociatyBattleDragon info, ProtoBuf.ProtoWriter writer)
+    {
+        Type expected = typeof(global::Card2pb.UserSociatyBattleDragon);
+        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleDragon), info.GetType());
+        int field1 = info.count;
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field1, writer);
+        int field2 = info.alive;
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field2, writer);
+        int field3 = info.hpRate;
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field3, writer);
+        int field4 = info.deadTime;
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field4, writer);
+        int field5 = info.startTime;
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field5, writer);
+        ProtoWriter.AppendExtensionData(info, writer);
+    }
+
+    /// <summary>
+    /// Reads a dragon either on its own or as a nested message of a battle scene, where the caller
+    /// bounds it with a sub-item token.
+    /// </summary>
+    private static global::Card2pb.UserSociatyBattleDragon Read(global::Card2pb.UserSociatyBattleDragon instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                default:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleDragon();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+                case 1:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleDragon();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value = source.ReadInt32();
+                    instance.count = value;
+                    break;
+                case 2:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleDragon();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value2 = source.ReadInt32();
+                    instance.alive = value2;
+                    break;
+                case 3:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleDragon();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value3 = source.ReadInt32();
+                    instance.hpRate = value3;
+                    break;
+                case 4:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleDragon();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value4 = source.ReadInt32();
+                    instance.deadTime = value4;
+                    break;
+                case 5:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleDragon();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value5 = source.ReadInt32();
+                    instance.startTime = value5;
+                    break;
+            }
+        }
+        if(instance == null)
+        {
+            instance = new global::Card2pb.UserSociatyBattleDragon();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Dragon sub-messages are length-delimited and written only when present; the scalar fields
+    /// around them are always written.
+    /// </summary>
+    private static void Write(global::Card2pb.UserSociatyBattleScene info, ProtoBuf.ProtoWriter writer)
+    {
+        Type expected = typeof(global::Card2pb.UserSociatyBattleScene);
+        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleScene), info.GetType());
+        int field1 = info.startTime;
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field1, writer);
+        int field2 = info.battleState;
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field2, writer);
+        // winner is 64-bit on the wire; the matching Read uses ReadInt64, and both sides must stay
+        // in step.
+        long field3 = info.winner;
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt64(field3, writer);
+        global::Card2pb.UserSociatyBattleDragon field4 = info.bigDragon;
+        // A null dragon writes nothing at all, so the reader leaves its own bigDragon unchanged
+        // rather than setting it to null.
+        if(field4 != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            // StartSubItem reserves the length prefix, and EndSubItem fills it in after the nested
+            // Write, so the three calls must stay paired in this order.
+            SubItemToken token = ProtoWriter.StartSubItem(field4, writer);
+            Write(field4, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        global::Card2pb.UserSociatyBattleDragon field5 = info.littleDragon;
+        if(field5 != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(field5, writer);
+            Write(field5, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        int field6 = info.winnerArea;
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field6, writer);
+        ProtoWriter.AppendExtensionData(info, writer);
+    }
+
+    /// <summary>
+    /// Nested dragons are merged into the instance's existing ones, not replaced, when the object
+    /// already holds them.
+    /// </summary>
+    private static global::Card2pb.UserSociatyBattleScene Read(global::Card2pb.UserSociatyBattleScene instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                default:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleScene();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+                case 1:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleScene();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value = source.ReadInt32();
+                    instance.startTime = value;
+                    break;
+                case 2:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleScene();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value2 = source.ReadInt32();
+                    instance.battleState = value2;
+                    break;
+                case 3:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleScene();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    long value3 = source.ReadInt64();
+                    instance.winner = value3;
+                    break;
+                case 4:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleScene();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Passing the current bigDragon lets its Read merge new fields into it; if it
+                    // is null, a fresh dragon is made.
+                    global::Card2pb.UserSociatyBattleDragon subBuilder = instance.bigDragon;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    global::Card2pb.UserSociatyBattleDragon field = Read(subBuilder, source);
+                    // EndSubItem must follow the nested Read even if fields are missing, otherwise
+                    // the reader stays inside the sub-item and later fields are misread.
+                    ProtoReader.EndSubItem(token, source);
+                    // Read always returns an object, so this check holds; it keeps the existing
+                    // reference when the merge reused it.
+                    if(field != null)
+                        instance.bigDragon = field;
+                    break;
+                case 5:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleScene();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Same merge rule as bigDragon, applied to field 5.
+                    global::Card2pb.UserSociatyBattleDragon subBuilder2 = instance.littleDragon;
+                    SubItemToken token2 = ProtoReader.StartSubItem(source);
+                    global::Card2pb.UserSociatyBattleDragon field2 = Read(subBuilder2, source);
+                    ProtoReader.EndSubItem(token2, source);
+                    if(field2 != null)
+                        instance.littleDragon = field2;
+                    break;
+                case 6:
+                    if(instance == null)
+                    {
+                        instance = new global::Card2pb.UserSociatyBattleScene();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    int value4 = source.ReadInt32();
+                    instance.winnerArea = value4;
+                    break;
+            }
+        }
+        if(instance == null)
+        {
+            instance = new global::Card2pb.UserSociatyBattleScene();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// A death record is three always-written scalars; user_id is 64-bit while the two counters are
+    /// 32-bit, and the reader must use the same widths.
+    /// </summary>
+    private static void Write(global::Card2pb.UserSociatyBattleUserDead info, ProtoBuf.ProtoWriter writer)
+    {
+        Type expected = typeof(global::Card2pb.UserSociatyBattleUserDead);
+        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleUserDead), info.GetType());
+        long field1 = info.user_id;
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt64(field1, writer);
+        int field2 = info.deadTimes;
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field2, writer);
+        int field3 = info.deadProductTime;
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteInt32(field3, writer);
+        ProtoWriter.AppendExtensionData(info, writer);
+    }
+}

@@ -1,0 +1,972 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class Card2Serializer_3 : TypeModel
+{
+	private static readonly System.Collections.Generic.Dictionary<Type, int> knownTypes;
+	/// <summary>
+	/// Writes five repeated int32 lists, one header per element (unpacked). A null list and an
+	/// empty list both put nothing on the wire, so a reader cannot tell them apart.
+	/// </summary>
+	private static void Write(Card2pb.BountyTaskConfig obj, ProtoWriter writer)
+	{
+		// Only the exact type is accepted. A subclass would be written as the base type and lose
+		// its extra members, so it throws instead.
+		if (obj.GetType() != typeof(Card2pb.BountyTaskConfig))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BountyTaskConfig), obj.GetType());
+		}
+		System.Collections.Generic.List<int> refresh_time = obj.refresh_time;
+		if (refresh_time != null)
+		{
+			using (System.Collections.Generic.List<int>.Enumerator enumerator = refresh_time.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					int num = enumerator.Current;
+					// Tag for field 1 as a varint is (1 << 3) | 0 = 8, one byte. An int32 varint
+					// is sign-extended, so -1 costs 10 bytes while 300 costs 2.
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(num, writer);
+				}
+			}
+		}
+		System.Collections.Generic.List<int> star = obj.star;
+		if (star != null)
+		{
+			using (System.Collections.Generic.List<int>.Enumerator enumerator2 = star.GetEnumerator())
+			{
+				while (enumerator2.MoveNext())
+				{
+					int num2 = enumerator2.Current;
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(num2, writer);
+				}
+			}
+		}
+		System.Collections.Generic.List<int> level_add = obj.level_add;
+		if (level_add != null)
+		{
+			using (System.Collections.Generic.List<int>.Enumerator enumerator3 = level_add.GetEnumerator())
+			{
+				while (enumerator3.MoveNext())
+				{
+					int num3 = enumerator3.Current;
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(num3, writer);
+				}
+			}
+		}
+		System.Collections.Generic.List<int> gem = obj.gem;
+		if (gem != null)
+		{
+			using (System.Collections.Generic.List<int>.Enumerator enumerator4 = gem.GetEnumerator())
+			{
+				while (enumerator4.MoveNext())
+				{
+					int num4 = enumerator4.Current;
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(num4, writer);
+				}
+			}
+		}
+		System.Collections.Generic.List<int> vip = obj.vip;
+		if (vip != null)
+		{
+			using (System.Collections.Generic.List<int>.Enumerator enumerator5 = vip.GetEnumerator())
+			{
+				while (enumerator5.MoveNext())
+				{
+					int num5 = enumerator5.Current;
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(num5, writer);
+				}
+			}
+		}
+		// Unknown fields kept by Read are written after the known ones, so fields this type does
+		// not declare pass through unchanged.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// With obj null, a new instance is built. With an existing obj, the input is merged into it:
+	/// scalars are overwritten and list values are appended to the lists already there.
+	/// </summary>
+	private static Card2pb.BountyTaskConfig Read(Card2pb.BountyTaskConfig obj, ProtoReader reader)
+	{
+		int fieldHeader;
+		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
+		// ends the loop.
+		while ((fieldHeader = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+			case 1:
+			{
+				// The instance is created only when the first field arrives. NoteObject registers
+				// it with the reader before any of its fields are filled.
+				if (obj == null)
+				{
+					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				System.Collections.Generic.List<int> list = obj.refresh_time;
+				System.Collections.Generic.List<int> list2 = list;
+				if (list == null)
+				{
+					list = new System.Collections.Generic.List<int>();
+				}
+				// Both list encodings are accepted: unpacked (one header per varint) and packed
+				// (one length-delimited block of varints). Write emits only unpacked, but packed
+				// input from other writers still reads.
+				if (reader.WireType != WireType.String)
+				{
+					int fieldNumber = reader.FieldNumber;
+					// Consumes a run of consecutive headers with the same field number in one
+					// pass. If other fields are interleaved, a later run comes back through the
+					// switch and appends to the same list.
+					do
+					{
+						list.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					// Packed block: varints are read until the block's length is used up. An empty
+					// block adds nothing.
+					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
+					{
+						list.Add(reader.ReadInt32());
+					}
+					ProtoReader.EndSubItem(subItemToken, reader);
+				}
+				// The result is non-null only when a new list was allocated here. An existing list
+				// was already filled in place and needs no reassignment.
+				list2 = ((list2 == list) ? null : list);
+				if (list2 != null)
+				{
+					obj.refresh_time = list2;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				System.Collections.Generic.List<int> list3 = obj.star;
+				System.Collections.Generic.List<int> list4 = list3;
+				if (list3 == null)
+				{
+					list3 = new System.Collections.Generic.List<int>();
+				}
+				if (reader.WireType != WireType.String)
+				{
+					int fieldNumber = reader.FieldNumber;
+					do
+					{
+						list3.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
+					{
+						list3.Add(reader.ReadInt32());
+					}
+					ProtoReader.EndSubItem(subItemToken, reader);
+				}
+				list4 = ((list4 == list3) ? null : list3);
+				if (list4 != null)
+				{
+					obj.star = list4;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				System.Collections.Generic.List<int> list5 = obj.level_add;
+				System.Collections.Generic.List<int> list6 = list5;
+				if (list5 == null)
+				{
+					list5 = new System.Collections.Generic.List<int>();
+				}
+				if (reader.WireType != WireType.String)
+				{
+					int fieldNumber = reader.FieldNumber;
+					do
+					{
+						list5.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
+					{
+						list5.Add(reader.ReadInt32());
+					}
+					ProtoReader.EndSubItem(subItemToken, reader);
+				}
+				list6 = ((list6 == list5) ? null : list5);
+				if (list6 != null)
+				{
+					obj.level_add = list6;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (obj == null)
+				{
+					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				System.Collections.Generic.List<int> list7 = obj.gem;
+				System.Collections.Generic.List<int> list8 = list7;
+				if (list7 == null)
+				{
+					list7 = new System.Collections.Generic.List<int>();
+				}
+				if (reader.WireType != WireType.String)
+				{
+					int fieldNumber = reader.FieldNumber;
+					do
+					{
+						list7.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
+					{
+						list7.Add(reader.ReadInt32());
+					}
+					ProtoReader.EndSubItem(subItemToken, reader);
+				}
+				list8 = ((list8 == list7) ? null : list7);
+				if (list8 != null)
+				{
+					obj.gem = list8;
+				}
+				break;
+			}
+			case 5:
+			{
+				if (obj == null)
+				{
+					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				System.Collections.Generic.List<int> list9 = obj.vip;
+				System.Collections.Generic.List<int> list10 = list9;
+				if (list9 == null)
+				{
+					list9 = new System.Collections.Generic.List<int>();
+				}
+				if (reader.WireType != WireType.String)
+				{
+					int fieldNumber = reader.FieldNumber;
+					do
+					{
+						list9.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
+					{
+						list9.Add(reader.ReadInt32());
+					}
+					ProtoReader.EndSubItem(subItemToken, reader);
+				}
+				list10 = ((list10 == list9) ? null : list9);
+				if (list10 != null)
+				{
+					obj.vip = list10;
+				}
+				break;
+			}
+			// Unrecognised field numbers are stored as extension data on the object and written
+			// out again by Write.
+			default:
+			{
+				if (obj == null)
+				{
+					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		// Input with no fields still yields a default instance, so Read never returns null.
+		if (obj == null)
+		{
+			Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Both fields are written even when zero, so a zero value travels as an explicit field rather
+	/// than being omitted.
+	/// </summary>
+	private static void Write(Card2pb.Strengthen obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Card2pb.Strengthen))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Strengthen), obj.GetType());
+		}
+		int quality = obj.quality;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(quality, writer);
+		float precent = obj.precent;
+		// A float is always 4 bytes as Fixed32. Its tag is (2 << 3) | 5 = 21.
+		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+		ProtoWriter.WriteSingle(precent, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static Card2pb.Strengthen Read(Card2pb.Strengthen obj, ProtoReader reader)
+	{
+		int fieldHeader;
+		while ((fieldHeader = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					Card2pb.Strengthen created = new Card2pb.Strengthen();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				// If a scalar field occurs more than once, each occurrence overwrites the last, so
+				// the final value wins.
+				int num = reader.ReadInt32();
+				obj.quality = num;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					Card2pb.Strengthen created = new Card2pb.Strengthen();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				float num2 = reader.ReadSingle();
+				obj.precent = num2;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					Card2pb.Strengthen created = new Card2pb.Strengthen();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			Card2pb.Strengthen created = new Card2pb.Strengthen();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Same layout as Strengthen except that field 2 is an int32 varint, not a float. Both fields
+	/// are always written.
+	/// </summary>
+	private static void Write(Card2pb.Synthesis obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Card2pb.Synthesis))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Synthesis), obj.GetType());
+		}
+		int quality = obj.quality;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(quality, writer);
+		int price = obj.price;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(price, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static Card2pb.Synthesis Read(Card2pb.Synthesis obj, ProtoReader reader)
+	{
+		int fieldHeader;
+		while ((fieldHeader = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					Card2pb.Synthesis created = new Card2pb.Synthesis();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num = reader.ReadInt32();
+				obj.quality = num;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					Card2pb.Synthesis created = new Card2pb.Synthesis();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num2 = reader.ReadInt32();
+				obj.price = num2;
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					Card2pb.Synthesis created = new Card2pb.Synthesis();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			Card2pb.Synthesis created = new Card2pb.Synthesis();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Each list element becomes its own length-delimited sub-message under field 1 or 2. A null
+	/// list writes nothing.
+	/// </summary>
+	private static void Write(Card2pb.EquipConfig obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Card2pb.EquipConfig))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipConfig), obj.GetType());
+		}
+		System.Collections.Generic.List<Card2pb.Strengthen> strengthen = obj.strengthen;
+		if (strengthen != null)
+		{
+			foreach (Card2pb.Strengthen current in strengthen)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				// StartSubItem and EndSubItem frame the element's length prefix. The nested Write
+				// must run between them and nothing else may be written in between.
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+				Card2Serializer_3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		System.Collections.Generic.List<Card2pb.Synthesis> synthesis = obj.synthesis;
+		if (synthesis != null)
+		{
+			foreach (Card2pb.Synthesis current2 in synthesis)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
+				Card2Serializer_3.Write(current2, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static Card2pb.EquipConfig Read(Card2pb.EquipConfig obj, ProtoReader reader)
+	{
+		int fieldHeader;
+		while ((fieldHeader = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipConfig created = new Card2pb.EquipConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				System.Collections.Generic.List<Card2pb.Strengthen> list = obj.strengthen;
+				System.Collections.Generic.List<Card2pb.Strengthen> list2 = list;
+				if (list == null)
+				{
+					list = new System.Collections.Generic.List<Card2pb.Strengthen>();
+				}
+				// Messages cannot be packed, so there is no packed branch here. Every element has
+				// its own header.
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					System.Collections.Generic.List<Card2pb.Strengthen> items = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					// Passing null makes each element a fresh instance. Unknown fields inside an
+					// element stay with that element, not with EquipConfig.
+					Card2pb.Strengthen item = Card2Serializer_3.Read((Card2pb.Strengthen)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					items.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				// Same rule as for the int lists: reassign only when a new list was allocated.
+				list2 = ((list2 == list) ? null : list);
+				if (list2 != null)
+				{
+					obj.strengthen = list2;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipConfig created = new Card2pb.EquipConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				System.Collections.Generic.List<Card2pb.Synthesis> list3 = obj.synthesis;
+				System.Collections.Generic.List<Card2pb.Synthesis> list4 = list3;
+				if (list3 == null)
+				{
+					list3 = new System.Collections.Generic.List<Card2pb.Synthesis>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					System.Collections.Generic.List<Card2pb.Synthesis> items = list3;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					Card2pb.Synthesis item = Card2Serializer_3.Read((Card2pb.Synthesis)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					items.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				list4 = ((list4 == list3) ? null : list3);
+				if (list4 != null)
+				{
+					obj.synthesis = list4;
+				}
+				break;
+			}
+			default:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipConfig created = new Card2pb.EquipConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			Card2pb.EquipConfig created = new Card2pb.EquipConfig();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// All twenty-one int32 fields are written unconditionally, including zeros.
+	/// </summary>
+	private static void Write(Card2pb.EquipJewelConfig obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Card2pb.EquipJewelConfig))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.EquipJewelConfig), obj.GetType());
+		}
+		int jewel_count_1 = obj.jewel_count_1;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_1, writer);
+		int jewel_count_2 = obj.jewel_count_2;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_2, writer);
+		int jewel_count_3 = obj.jewel_count_3;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_3, writer);
+		int jewel_count_4 = obj.jewel_count_4;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_4, writer);
+		int jewel_count_5 = obj.jewel_count_5;
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_5, writer);
+		int jewel_count_6 = obj.jewel_count_6;
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_6, writer);
+		int jewel_count_7 = obj.jewel_count_7;
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_7, writer);
+		int jewel_count_8 = obj.jewel_count_8;
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_8, writer);
+		int jewel_count_9 = obj.jewel_count_9;
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_9, writer);
+		int jewel_count_10 = obj.jewel_count_10;
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_10, writer);
+		int jewel_count_11 = obj.jewel_count_11;
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_count_11, writer);
+		int blue_drill_2 = obj.blue_drill_2;
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(blue_drill_2, writer);
+		int purple_drill_2 = obj.purple_drill_2;
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(purple_drill_2, writer);
+		int purple_drill_3 = obj.purple_drill_3;
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(purple_drill_3, writer);
+		int orange_drill_2 = obj.orange_drill_2;
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(orange_drill_2, writer);
+		int orange_drill_3 = obj.orange_drill_3;
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(orange_drill_3, writer);
+		int orange_drill_4 = obj.orange_drill_4;
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(orange_drill_4, writer);
+		// Field numbers jump from 17 to 38. Numbers 18 to 37 are not declared here, so on read
+		// they fall to the default branch and survive as extension data. Field numbers are the
+		// wire contract and must not be renumbered.
+		int synthesis_count = obj.synthesis_count;
+		// Tag is (38 << 3) | 0 = 304, a two-byte varint. Every field from 16 upward needs a
+		// two-byte tag, while fields 1 to 15 fit in one byte.
+		ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(synthesis_count, writer);
+		int unlock_story_id = obj.unlock_story_id;
+		ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(unlock_story_id, writer);
+		int jewel_levelup_cost = obj.jewel_levelup_cost;
+		ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_levelup_cost, writer);
+		int jewel_inlay_cost = obj.jewel_inlay_cost;
+		ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(jewel_inlay_cost, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static Card2pb.EquipJewelConfig Read(Card2pb.EquipJewelConfig obj, ProtoReader reader)
+	{
+		int fieldHeader;
+		while ((fieldHeader = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+			case 1:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num = reader.ReadInt32();
+				obj.jewel_count_1 = num;
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num2 = reader.ReadInt32();
+				obj.jewel_count_2 = num2;
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num3 = reader.ReadInt32();
+				obj.jewel_count_3 = num3;
+				break;
+			}
+			case 4:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num4 = reader.ReadInt32();
+				obj.jewel_count_4 = num4;
+				break;
+			}
+			case 5:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num5 = reader.ReadInt32();
+				obj.jewel_count_5 = num5;
+				break;
+			}
+			case 6:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num6 = reader.ReadInt32();
+				obj.jewel_count_6 = num6;
+				break;
+			}
+			case 7:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num7 = reader.ReadInt32();
+				obj.jewel_count_7 = num7;
+				break;
+			}
+			case 8:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num8 = reader.ReadInt32();
+				obj.jewel_count_8 = num8;
+				break;
+			}
+			case 9:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num9 = reader.ReadInt32();
+				obj.jewel_count_9 = num9;
+				break;
+			}
+			case 10:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num10 = reader.ReadInt32();
+				obj.jewel_count_10 = num10;
+				break;
+			}
+			case 11:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num11 = reader.ReadInt32();
+				obj.jewel_count_11 = num11;
+				break;
+			}
+			case 12:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num12 = reader.ReadInt32();
+				obj.blue_drill_2 = num12;
+				break;
+			}
+			case 13:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num13 = reader.ReadInt32();
+				obj.purple_drill_2 = num13;
+				break;
+			}
+			case 14:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num14 = reader.ReadInt32();
+				obj.purple_drill_3 = num14;
+				break;
+			}
+			case 15:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num15 = reader.ReadInt32();
+				obj.orange_drill_2 = num15;
+				break;
+			}
+			case 16:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num16 = reader.ReadInt32();
+				obj.orange_drill_3 = num16;
+				break;
+			}
+			case 17:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num17 = reader.ReadInt32();
+				obj.orange_drill_4 = num17;
+				break;
+			}
+			// Fields 38 to 41 follow the gap after 17. They must match the numbers used in Write,
+			// or values land in extension data instead of their members.
+			case 38:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num18 = reader.ReadInt32();
+				obj.synthesis_count = num18;
+				break;
+			}
+			case 39:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num19 = reader.ReadInt32();
+				obj.unlock_story_id = num19;
+				break;
+			}
+			case 40:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num20 = reader.ReadInt32();
+				obj.jewel_levelup_cost = num20;
+				break;
+			}
+			case 41:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				int num21 = reader.ReadInt32();
+				obj.jewel_inlay_cost = num21;
+				break;
+			}
+			// Includes numbers 18 to 37 and anything above 41. These are kept and rewritten after
+			// the known fields.
+			default:
+			{
+				if (obj == null)
+				{
+					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+}
