@@ -10,19 +10,19 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserItem), obj.GetType());
     }
     int num1 = obj.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     long num2 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num2, dest);
     long num3 = obj.item_id;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num3, dest);
     int num4 = obj.number;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num4, dest);
     int num5 = obj.get_time;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num5, dest);
     // Unknown fields captured on read are written back after the known ones, so a message passing
     // through this build keeps fields added by a newer schema.
@@ -117,20 +117,20 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserJewel), obj.GetType());
     }
     int num1 = obj.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     long num2 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num2, dest);
     // Field 3 is written as Int32, unlike the Int64 item_id in UserItem.
     int num3 = obj.item_id;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num3, dest);
     int num4 = obj.number;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num4, dest);
     int num5 = obj.get_time;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num5, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -215,13 +215,13 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserMail), obj.GetType());
     }
     int num1 = obj.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     int num2 = obj.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
     long num3 = obj.sender_id;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num3, dest);
     string str = obj.sender_name;
     // A null string produces no field at all, so the reader keeps whatever value the target object
@@ -231,7 +231,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoWriter.WriteString(str, dest);
     }
     long num4 = obj.receiver_id;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num4, dest);
     string title = obj.title;
     if (title != null) {
@@ -260,20 +260,20 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoWriter.WriteString(order_id, dest);
     }
     int num5 = obj.module_id;
-    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num5, dest);
     int num6 = obj.s_time;
-    ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num6, dest);
     int num7 = obj.r_time;
-    ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num7, dest);
     bool is_receiver = obj.is_receiver;
     // Booleans go out as varints, so true and false each take a single byte after the header.
-    ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(is_receiver, dest);
     bool is_read = obj.is_read;
-    ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(is_read, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -456,7 +456,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.IssueMigrationRequest), obj.GetType());
     }
     long num = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -504,7 +504,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoWriter.WriteString(num1, dest);
     }
     int num2 = obj.error_code;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -560,7 +560,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.RegistMigrationRequest), obj.GetType());
     }
     long num1 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num1, dest);
     string migration_id = obj.migration_id;
     if (migration_id != null) {
@@ -643,7 +643,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.RegistMigrationResponse), obj.GetType());
     }
     int num = obj.error_code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -688,7 +688,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ExecuteMigrationRequest), obj.GetType());
     }
     long num1 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num1, dest);
     string migration_id = obj.migration_id;
     if (migration_id != null) {
@@ -799,7 +799,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     // Written last as field 3, but a reader accepts fields in any order, so its position here does
     // not matter for decoding.
     int num = obj.error_code;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }

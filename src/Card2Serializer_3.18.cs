@@ -111,7 +111,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         // at that boundary, so an empty block adds nothing but still leaves a
                         // non-null list.
                         SubItemToken winHistoryToken = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             winHistory_.Add(source.ReadInt32());
                         }
@@ -249,7 +249,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     else
                     {
                         SubItemToken lineupToken = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             lineup_.Add(source.ReadInt64());
                         }
@@ -335,42 +335,42 @@ public sealed partial class Card2Serializer_3 : TypeModel
         // encode, so it throws instead of silently writing a partial object.
         if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattlePersonal), info.GetType());
         int field1 = info.times;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field1, writer);
         int field2 = info.normal_vs_big_dragon_times;
         // Field numbers skip 2 to 4 and 9 to 10; those numbers are not written here, and any that
         // arrive on read go to extension data.
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
         int field3 = info.full_vs_big_dragon_times;
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field3, writer);
         int field4 = info.normal_vs_little_dragon_times;
-        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field4, writer);
         int field5 = info.full_vs_little_dragon_times;
-        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field5, writer);
         int field6 = info.free_times_recover_time;
-        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field6, writer);
         int field7 = info.winning_streak;
-        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field7, writer);
         int field8 = info.use_bomb_times;
-        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field8, writer);
         int field9 = info.refresh_player_times;
-        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field9, writer);
         int field10 = info.bomb_cd;
-        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field10, writer);
         int field11 = info.bomb_count;
-        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field11, writer);
         int field12 = info.current_player;
-        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field12, writer);
         // Extension data is written last, after known fields, so unknown fields read earlier are
         // passed on unchanged.
@@ -523,19 +523,19 @@ public sealed partial class Card2Serializer_3 : TypeModel
         Type expected = typeof(global::Card2pb.UserSociatyBattleDragon);
         if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleDragon), info.GetType());
         int field1 = info.count;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field1, writer);
         int field2 = info.alive;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
         int field3 = info.hpRate;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field3, writer);
         int field4 = info.deadTime;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field4, writer);
         int field5 = info.startTime;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field5, writer);
         ProtoWriter.AppendExtensionData(info, writer);
     }
@@ -623,15 +623,15 @@ public sealed partial class Card2Serializer_3 : TypeModel
         Type expected = typeof(global::Card2pb.UserSociatyBattleScene);
         if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleScene), info.GetType());
         int field1 = info.startTime;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field1, writer);
         int field2 = info.battleState;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
         // winner is 64-bit on the wire; the matching Read uses ReadInt64, and both sides must stay
         // in step.
         long field3 = info.winner;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(field3, writer);
         global::Card2pb.UserSociatyBattleDragon field4 = info.bigDragon;
         // A null dragon writes nothing at all, so the reader leaves its own bigDragon unchanged
@@ -654,7 +654,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         int field6 = info.winnerArea;
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field6, writer);
         ProtoWriter.AppendExtensionData(info, writer);
     }
@@ -766,13 +766,13 @@ public sealed partial class Card2Serializer_3 : TypeModel
         Type expected = typeof(global::Card2pb.UserSociatyBattleUserDead);
         if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleUserDead), info.GetType());
         long field1 = info.user_id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(field1, writer);
         int field2 = info.deadTimes;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
         int field3 = info.deadProductTime;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(field3, writer);
         ProtoWriter.AppendExtensionData(info, writer);
     }

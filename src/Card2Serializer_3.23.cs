@@ -660,7 +660,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		// Scalar fields are written even when zero, so a zero id, level or fight point still
 		// appears on the wire.
 		long num = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num, dest);
 		string name = instance.name;
 		// A null name is left out entirely, while an empty string is still written as a
@@ -671,10 +671,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			ProtoWriter.WriteString(name, dest);
 		}
 		int num2 = instance.level;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.fight_point;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		List<global::Card2pb.CardBaseInfo> userCard = instance.userCard;
 		// A null card list writes nothing, just like an empty one, so the reader cannot tell them
@@ -824,10 +824,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuffPrice), instance.GetType());
 		}
 		int num = instance.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.price;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -898,13 +898,13 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ChallengeCard), instance.GetType());
 		}
 		int num = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.hp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.ep;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

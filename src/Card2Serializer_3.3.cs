@@ -211,10 +211,10 @@
                 // in this hand-written layout, so it raises an error instead of being written.
                 if(instance.GetType() != typeof(Card2pb.Mysterylevel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Mysterylevel), instance.GetType());
                 int num = instance.level;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 int value = instance.score;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
@@ -278,10 +278,10 @@
             {
                 if(instance.GetType() != typeof(Card2pb.MysteryShopConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MysteryShopConfig), instance.GetType());
                 int num = instance.mystery_refreshtime1;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 int value = instance.mystery_refreshtime2;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 List<Card2pb.Mysterylevel> typedValue = instance.mysterylevel;
                 if(typedValue != null)
@@ -409,7 +409,7 @@
                     ProtoBuf.ProtoWriter.WriteString(value, writer);
                 }
                 int num = instance.start_day;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
@@ -497,7 +497,7 @@
                     ProtoBuf.ProtoWriter.WriteString(pvpRefreshTime, writer);
                 }
                 int invitetime = instance.invitetime;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(invitetime, writer);
                 List<Card2pb.PvpOnlineTime> typedValue = instance.ovo_time;
                 if(typedValue != null)
@@ -551,7 +551,7 @@
                     while(enumerator4.MoveNext())
                     {
                         int num = enumerator4.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                     }
                 }
@@ -724,7 +724,7 @@
                                 // HasSubValue keeps reading varints until the block's length is
                                 // used up.
                                 ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
                                     typedValue20.Add(reader.ReadInt32());
                                 }
@@ -759,7 +759,7 @@
             {
                 if(instance.GetType() != typeof(Card2pb.PvpDanToExp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpDanToExp), instance.GetType());
                 int num = instance.exp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 string text = instance.icon;
                 if(text != null)
@@ -830,10 +830,10 @@
             {
                 if(instance.GetType() != typeof(Card2pb.PvpCrossCost)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpCrossCost), instance.GetType());
                 int num = instance.cost;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 int value = instance.time;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
@@ -896,16 +896,16 @@
             {
                 if(instance.GetType() != typeof(Card2pb.BattleType)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleType), instance.GetType());
                 int num = instance.type;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 int value = instance.add_double;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 int value2 = instance.vigor;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
                 int value3 = instance.fight_point_rate;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }

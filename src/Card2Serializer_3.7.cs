@@ -42,7 +42,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                             // A packed run arrives as one length-delimited block holding
                             // back-to-back varints; it is read to its end here, so a block with no
                             // values adds nothing.
-                            while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Varint, source))list.Add (source.ReadInt32 ()
+                            while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))list.Add (source.ReadInt32 ()
                             );
                             ProtoBuf.ProtoReader.EndSubItem (st, source);
                         }
@@ -104,7 +104,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                             } while (source.TryReadFieldHeader (same));
                         } else {
                             ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem (source);
-                            while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Varint, source))list.Add (source.ReadInt32 ()
+                            while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))list.Add (source.ReadInt32 ()
                             );
                             ProtoBuf.ProtoReader.EndSubItem (st, source);
                         }
@@ -199,19 +199,19 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if ((object)instance.GetType () != (object)typeof(Card2pb.InstituteReward))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteReward), instance.GetType()
         );
         int num = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
         int num2 = instance.exp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
         int num3 = instance.construct;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
         int num4 = instance.sociatyconstruct;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num4, dest);
         int num5 = instance.cost;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num5, dest);
         // Unknown fields captured during reading go out after the known ones, so readers of this
         // message see them again.
@@ -301,13 +301,13 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if ((object)instance.GetType () != (object)typeof(Card2pb.InstituteLockNum))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteLockNum), instance.GetType()
         );
         int num = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
         int num2 = instance.num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
         int num3 = instance.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }
@@ -398,7 +398,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         int num2 = instance.add_institute_jonintime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }
@@ -509,47 +509,47 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if ((object)instance.GetType () != (object)typeof(Card2pb.SociatyMineConfig))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.SociatyMineConfig), instance.GetType()
         );
         int num = instance.battle_start_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
         int num2 = instance.battle_duration_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
         System.Collections.Generic.List<int> list = instance.battle_start_day;
         if (list != null) {
             using (System.Collections.Generic.List<int>.Enumerator enumerator = list.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
                     int num3 = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
                 }
             }
         }
         int num4 = instance.personal_number_limit;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num4, dest);
         int num5 = instance.refresh_card_cost;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num5, dest);
         int num6 = instance.max_mine_vigor;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num6, dest);
         int num7 = instance.mine_vigor_cd;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num7, dest);
         int num8 = instance.mine_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num8, dest);
         int num9 = instance.mine_win_score;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num9, dest);
         int num10 = instance.max_cheer_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (10, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (10, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num10, dest);
         int num11 = instance.lock_mine_level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (11, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (11, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num11, dest);
         int num12 = instance.cheer_add_value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (12, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (12, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num12, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }
@@ -603,7 +603,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                             } while (source.TryReadFieldHeader (same));
                         } else {
                             ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem (source);
-                            while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Varint, source))list.Add (source.ReadInt32 ()
+                            while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))list.Add (source.ReadInt32 ()
                             );
                             ProtoBuf.ProtoReader.EndSubItem (st, source);
                         }
@@ -729,16 +729,16 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if ((object)instance.GetType () != (object)typeof(Card2pb.RobType))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.RobType), instance.GetType()
         );
         int num = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
         int num2 = instance.add_double;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
         int num3 = instance.vigor;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
         int num4 = instance.fight_point_rate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32 (num4, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }

@@ -5,6 +5,54 @@ using ProtoBuf.Meta;
 public sealed partial class Card2Serializer_3 : TypeModel
 {
 	private static readonly System.Collections.Generic.Dictionary<Type, int> knownTypes;
+	static Card2Serializer_3()
+	{
+		Type[] types = new Type[]
+		{
+			typeof(Card2pb.BountyTaskConfig),
+			typeof(Card2pb.Strengthen),
+			typeof(Card2pb.Synthesis),
+			typeof(Card2pb.EquipConfig),
+			typeof(Card2pb.EquipJewelConfig),
+		};
+		knownTypes = new System.Collections.Generic.Dictionary<Type, int>(types.Length);
+		for (int i = 0; i < types.Length; i++)
+		{
+			knownTypes.Add(types[i], i);
+		}
+	}
+	/// <summary>
+	/// The key of a message type is its index in the static constructor's list; -1 for a type
+	/// this model does not know.
+	/// </summary>
+	protected override int GetKeyImpl(Type key)
+	{
+		int num;
+		return knownTypes.TryGetValue(key, out num) ? num : -1;
+	}
+	protected override void Serialize(int key, object value, ProtoWriter dest)
+	{
+		switch (key)
+		{
+		case 0: Write((Card2pb.BountyTaskConfig)value, dest); break;
+		case 1: Write((Card2pb.Strengthen)value, dest); break;
+		case 2: Write((Card2pb.Synthesis)value, dest); break;
+		case 3: Write((Card2pb.EquipConfig)value, dest); break;
+		case 4: Write((Card2pb.EquipJewelConfig)value, dest); break;
+		}
+	}
+	protected override object Deserialize(int key, object value, ProtoReader source)
+	{
+		switch (key)
+		{
+		case 0: return Read((Card2pb.BountyTaskConfig)value, source);
+		case 1: return Read((Card2pb.Strengthen)value, source);
+		case 2: return Read((Card2pb.Synthesis)value, source);
+		case 3: return Read((Card2pb.EquipConfig)value, source);
+		case 4: return Read((Card2pb.EquipJewelConfig)value, source);
+		}
+		return null;
+	}
 	/// <summary>
 	/// Writes five repeated int32 lists, one header per element (unpacked). A null list and an
 	/// empty list both put nothing on the wire, so a reader cannot tell them apart.

@@ -22,7 +22,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		// Negative ints written with WriteInt32 as a varint take ten bytes, because they are
 		// sign-extended to 64 bits rather than zigzag encoded. For example, -1 costs ten bytes and
 		// 1 costs one.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		string name = instance.name;
 		if (name != null)
@@ -37,7 +37,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			ProtoWriter.WriteString(describe, writer);
 		}
 		int type = instance.type;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(type, writer);
 		string goal = instance.goal;
 		if (goal != null)
@@ -46,13 +46,13 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			ProtoWriter.WriteString(goal, writer);
 		}
 		int time = instance.time;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(time, writer);
 		int start_time = instance.start_time;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(start_time, writer);
 		int end_time = instance.end_time;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(end_time, writer);
 		RandReward reward = instance.reward;
 		if (reward != null)
@@ -73,10 +73,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			ProtoWriter.WriteString(reward_info, writer);
 		}
 		int currentTime = instance.currentTime;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(currentTime, writer);
 		int status = instance.status;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(status, writer);
 		string image = instance.image;
 		if (image != null)
@@ -109,7 +109,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			ProtoWriter.WriteString(describe_tw, writer);
 		}
 		int active = instance.active;
-		ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(active, writer);
 		string name_th = instance.name_th;
 		if (name_th != null)
@@ -320,13 +320,13 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(UserBrow), instance.GetType());
 		}
 		int id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		long user_id = instance.user_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(user_id, writer);
 		int lock_type = instance.lock_type;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(lock_type, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -408,65 +408,65 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(UserCard), instance.GetType());
 		}
 		int id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		long user_id = instance.user_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(user_id, writer);
 		long card_id = instance.card_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(card_id, writer);
 		int status = instance.status;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(status, writer);
 		int color = instance.color;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(color, writer);
 		int position = instance.position;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(position, writer);
 		int level = instance.level;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(level, writer);
 		int upgrade = instance.upgrade;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(upgrade, writer);
 		int exp = instance.exp;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(exp, writer);
 		// The local name skill_level_ drops the trailing digit but holds skill_level_1. Both this
 		// line and equip_ and rune_ below map to the "_1" members.
 		int skill_level_ = instance.skill_level_1;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skill_level_, writer);
 		int skill_level_2 = instance.skill_level_2;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skill_level_2, writer);
 		int skill_level_3 = instance.skill_level_3;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skill_level_3, writer);
 		int skill_level_4 = instance.skill_level_4;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skill_level_4, writer);
 		// Field numbers jump from 13 to 20. Numbers 14-19 are not written here, so reusing them
 		// for new fields could clash with data that used them.
 		int equip_ = instance.equip_1;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equip_, writer);
 		int equip_2 = instance.equip_2;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equip_2, writer);
 		int equip_3 = instance.equip_3;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equip_3, writer);
 		int equip_4 = instance.equip_4;
-		ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equip_4, writer);
 		int equip_5 = instance.equip_5;
-		ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equip_5, writer);
 		int equip_6 = instance.equip_6;
-		ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equip_6, writer);
 		// Stat bonuses are floats written as Fixed32, always four bytes each regardless of value.
 		// Switching a field to double or varint would change its wire type and break readers.
@@ -533,31 +533,31 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		// From here on the fields are ints written as varints again. The order of writes does not
 		// matter to protobuf readers, but numbers 46-54 must stay unique.
 		int skin = instance.skin;
-		ProtoWriter.WriteFieldHeader(46, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skin, writer);
 		int last_jx_time = instance.last_jx_time;
-		ProtoWriter.WriteFieldHeader(47, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(last_jx_time, writer);
 		int awaken_skill_level = instance.awaken_skill_level;
-		ProtoWriter.WriteFieldHeader(48, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(awaken_skill_level, writer);
 		int rune_ = instance.rune_1;
-		ProtoWriter.WriteFieldHeader(49, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rune_, writer);
 		int rune_2 = instance.rune_2;
-		ProtoWriter.WriteFieldHeader(50, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rune_2, writer);
 		int rune_3 = instance.rune_3;
-		ProtoWriter.WriteFieldHeader(51, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rune_3, writer);
 		int rune_4 = instance.rune_4;
-		ProtoWriter.WriteFieldHeader(52, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(52, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rune_4, writer);
 		int cost = instance.cost;
-		ProtoWriter.WriteFieldHeader(53, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(53, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(cost, writer);
 		int goods = instance.goods;
-		ProtoWriter.WriteFieldHeader(54, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(54, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(goods, writer);
 		// Preserves unknown UserCard fields that were captured on an earlier read.
 		ProtoWriter.AppendExtensionData(instance, writer);

@@ -494,24 +494,24 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 		// Fields 1 to 11 are always written, even when they are zero, so the reader always
 		// receives them.
 		int id = instance.id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		// A negative Int32 is encoded as a ten-byte varint. For example, -1 costs 10 bytes after
 		// the header.
 		int user_id = instance.user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(user_id, dest);
 		int equip_goods_id = instance.equip_goods_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(equip_goods_id, dest);
 		int card_id = instance.card_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(card_id, dest);
 		int level = instance.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 		int exp = instance.exp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
 		float physical_atk = instance.physical_atk;
 		// Floats use Fixed32, so each one takes 4 bytes after the header whatever its value.
@@ -601,91 +601,91 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 		int status = instance.status;
 		if (status != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 		}
 		int breach_level = instance.breach_level;
 		if (breach_level != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(breach_level, dest);
 		}
 		int add_physical_atk = instance.add_physical_atk;
 		if (add_physical_atk != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_physical_atk, dest);
 		}
 		int add_physical_def = instance.add_physical_def;
 		if (add_physical_def != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_physical_def, dest);
 		}
 		int add_magic_atk = instance.add_magic_atk;
 		if (add_magic_atk != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_magic_atk, dest);
 		}
 		int add_magic_def = instance.add_magic_def;
 		if (add_magic_def != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_magic_def, dest);
 		}
 		int add_life = instance.add_life;
 		if (add_life != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_life, dest);
 		}
 		int add_crit = instance.add_crit;
 		if (add_crit != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_crit, dest);
 		}
 		int add_dodge = instance.add_dodge;
 		if (add_dodge != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_dodge, dest);
 		}
 		int add_crit_hurt = instance.add_crit_hurt;
 		if (add_crit_hurt != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_crit_hurt, dest);
 		}
 		int add_block = instance.add_block;
 		if (add_block != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_block, dest);
 		}
 		int add_tough = instance.add_tough;
 		if (add_tough != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_tough, dest);
 		}
 		int add_life_recover = instance.add_life_recover;
 		if (add_life_recover != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_life_recover, dest);
 		}
 		int add_suck_level = instance.add_suck_level;
 		if (add_suck_level != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_suck_level, dest);
 		}
 		int add_attack_speed = instance.add_attack_speed;
 		if (add_attack_speed != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(add_attack_speed, dest);
 		}
 		// Unknown fields kept by an earlier read are written last, after all known fields, so they
