@@ -161,7 +161,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 												// Each element is read into a fresh object (null
 												// target), so elements never share state with
 												// previously read items.
-												Card2pb.RobType item = Card2Serializer_3.Read(null, reader);
+												Card2pb.RobType item = Card2Serializer_3.Read((Card2pb.RobType)null, reader);
 												ProtoReader.EndSubItem(token, reader);
 												list3.Add(item);
 											} while (reader.TryReadFieldHeader(fieldNumber));
@@ -890,7 +890,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					{
 						List<Card2pb.BossBattleType> list3 = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						Card2pb.BossBattleType item = Card2Serializer_3.Read(null, reader);
+						Card2pb.BossBattleType item = Card2Serializer_3.Read((Card2pb.BossBattleType)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list3.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));

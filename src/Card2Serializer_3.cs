@@ -14,6 +14,35 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			typeof(Card2pb.Synthesis),
 			typeof(Card2pb.EquipConfig),
 			typeof(Card2pb.EquipJewelConfig),
+			typeof(Card2pb.EquipInheritCostTable),
+			typeof(Card2pb.EquipWashingConfig),
+			typeof(Card2pb.FacebookConfig),
+			typeof(Card2pb.FirstCardConfig),
+			typeof(Card2pb.FirstSpiritConfig),
+			typeof(Card2pb.Lockline),
+			typeof(Card2pb.MineDelayConfig),
+			typeof(Card2pb.MineAllConfig),
+			typeof(Card2pb.Mysterylevel),
+			typeof(Card2pb.MysteryShopConfig),
+			typeof(Card2pb.PvpOnlineTime),
+			typeof(Card2pb.PvpConfig),
+			typeof(Card2pb.PvpDanToExp),
+			typeof(Card2pb.PvpCrossCost),
+			typeof(Card2pb.BattleType),
+			typeof(Card2pb.PvpScoreConfig),
+			typeof(Card2pb.PvpSpiritConfig),
+			typeof(Card2pb.QiyuModulesConfig),
+			typeof(Card2pb.SociatyBattleConfig),
+			typeof(Card2pb.SociatyBossConfig),
+			typeof(Card2pb.InstituteReward),
+			typeof(Card2pb.InstituteLockNum),
+			typeof(Card2pb.SociatyInstituteConfig),
+			typeof(Card2pb.SociatyMineConfig),
+			typeof(Card2pb.RobType),
+			typeof(Card2pb.SociatyRobStarConfig),
+			typeof(Card2pb.SociatyTreeConfig),
+			typeof(Card2pb.BossBattleType),
+			typeof(Card2pb.WorldBossConfig),
 		};
 		knownTypes = new System.Collections.Generic.Dictionary<Type, int>(types.Length);
 		for (int i = 0; i < types.Length; i++)
@@ -39,6 +68,35 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 2: Write((Card2pb.Synthesis)value, dest); break;
 		case 3: Write((Card2pb.EquipConfig)value, dest); break;
 		case 4: Write((Card2pb.EquipJewelConfig)value, dest); break;
+		case 5: Write((Card2pb.EquipInheritCostTable)value, dest); break;
+		case 6: Write((Card2pb.EquipWashingConfig)value, dest); break;
+		case 7: Write((Card2pb.FacebookConfig)value, dest); break;
+		case 8: Write((Card2pb.FirstCardConfig)value, dest); break;
+		case 9: Write((Card2pb.FirstSpiritConfig)value, dest); break;
+		case 10: Write((Card2pb.Lockline)value, dest); break;
+		case 11: Write((Card2pb.MineDelayConfig)value, dest); break;
+		case 12: Write((Card2pb.MineAllConfig)value, dest); break;
+		case 13: Write((Card2pb.Mysterylevel)value, dest); break;
+		case 14: Write((Card2pb.MysteryShopConfig)value, dest); break;
+		case 15: Write((Card2pb.PvpOnlineTime)value, dest); break;
+		case 16: Write((Card2pb.PvpConfig)value, dest); break;
+		case 17: Write((Card2pb.PvpDanToExp)value, dest); break;
+		case 18: Write((Card2pb.PvpCrossCost)value, dest); break;
+		case 19: Write((Card2pb.BattleType)value, dest); break;
+		case 20: Write((Card2pb.PvpScoreConfig)value, dest); break;
+		case 21: Write((Card2pb.PvpSpiritConfig)value, dest); break;
+		case 22: Write((Card2pb.QiyuModulesConfig)value, dest); break;
+		case 23: Write((Card2pb.SociatyBattleConfig)value, dest); break;
+		case 24: Write((Card2pb.SociatyBossConfig)value, dest); break;
+		case 25: Write((Card2pb.InstituteReward)value, dest); break;
+		case 26: Write((Card2pb.InstituteLockNum)value, dest); break;
+		case 27: Write((Card2pb.SociatyInstituteConfig)value, dest); break;
+		case 28: Write((Card2pb.SociatyMineConfig)value, dest); break;
+		case 29: Write((Card2pb.RobType)value, dest); break;
+		case 30: Write((Card2pb.SociatyRobStarConfig)value, dest); break;
+		case 31: Write((Card2pb.SociatyTreeConfig)value, dest); break;
+		case 32: Write((Card2pb.BossBattleType)value, dest); break;
+		case 33: Write((Card2pb.WorldBossConfig)value, dest); break;
 		}
 	}
 	protected override object Deserialize(int key, object value, ProtoReader source)
@@ -50,6 +108,35 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 2: return Read((Card2pb.Synthesis)value, source);
 		case 3: return Read((Card2pb.EquipConfig)value, source);
 		case 4: return Read((Card2pb.EquipJewelConfig)value, source);
+		case 5: return Read((Card2pb.EquipInheritCostTable)value, source);
+		case 6: return Read((Card2pb.EquipWashingConfig)value, source);
+		case 7: return Read((Card2pb.FacebookConfig)value, source);
+		case 8: return Read((Card2pb.FirstCardConfig)value, source);
+		case 9: return Read((Card2pb.FirstSpiritConfig)value, source);
+		case 10: return Read((Card2pb.Lockline)value, source);
+		case 11: return Read((Card2pb.MineDelayConfig)value, source);
+		case 12: return Read((Card2pb.MineAllConfig)value, source);
+		case 13: return Read((Card2pb.Mysterylevel)value, source);
+		case 14: return Read((Card2pb.MysteryShopConfig)value, source);
+		case 15: return Read((Card2pb.PvpOnlineTime)value, source);
+		case 16: return Read((Card2pb.PvpConfig)value, source);
+		case 17: return Read((Card2pb.PvpDanToExp)value, source);
+		case 18: return Read((Card2pb.PvpCrossCost)value, source);
+		case 19: return Read((Card2pb.BattleType)value, source);
+		case 20: return Read((Card2pb.PvpScoreConfig)value, source);
+		case 21: return Read((Card2pb.PvpSpiritConfig)value, source);
+		case 22: return Read((Card2pb.QiyuModulesConfig)value, source);
+		case 23: return Read((Card2pb.SociatyBattleConfig)value, source);
+		case 24: return Read((Card2pb.SociatyBossConfig)value, source);
+		case 25: return Read((Card2pb.InstituteReward)value, source);
+		case 26: return Read((Card2pb.InstituteLockNum)value, source);
+		case 27: return Read((Card2pb.SociatyInstituteConfig)value, source);
+		case 28: return Read((Card2pb.SociatyMineConfig)value, source);
+		case 29: return Read((Card2pb.RobType)value, source);
+		case 30: return Read((Card2pb.SociatyRobStarConfig)value, source);
+		case 31: return Read((Card2pb.SociatyTreeConfig)value, source);
+		case 32: return Read((Card2pb.BossBattleType)value, source);
+		case 33: return Read((Card2pb.WorldBossConfig)value, source);
 		}
 		return null;
 	}
