@@ -43,6 +43,28 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			typeof(Card2pb.SociatyTreeConfig),
 			typeof(Card2pb.BossBattleType),
 			typeof(Card2pb.WorldBossConfig),
+			typeof(Card2pb.UserSociaty),
+			typeof(Card2pb.UserSociatyApply),
+			typeof(Card2pb.UserSociatyBattleBuff),
+			typeof(Card2pb.UserSociatyBattleMySociaty),
+			typeof(Card2pb.UserSociatyBattlePersonal),
+			typeof(Card2pb.UserSociatyBattleDragon),
+			typeof(Card2pb.UserSociatyBattleScene),
+			typeof(Card2pb.UserSociatyBattleUserDead),
+			typeof(Card2pb.UserSociatyBattleEvent),
+			typeof(Card2pb.UserSociatyBattle),
+			typeof(Card2pb.UserSociatyBossSetting),
+			typeof(Card2pb.UserSociatyBossPersonal),
+			typeof(Card2pb.UserSociatyBossSociatyRank),
+			typeof(Card2pb.UserSociatyBossPersonalRank),
+			typeof(Card2pb.UserSociatyBoss),
+			typeof(Card2pb.UserSociatyHistory),
+			typeof(Card2pb.UserSociatyInstitute),
+			typeof(Card2pb.UserSociatyPersonal),
+			typeof(Card2pb.UserSociatyTree),
+			typeof(Card2pb.UserStar),
+			typeof(Card2pb.UserStory),
+			typeof(Card2pb.UserStoryChapterReward),
 		};
 		knownTypes = new System.Collections.Generic.Dictionary<Type, int>(types.Length);
 		for (int i = 0; i < types.Length; i++)
@@ -97,6 +119,28 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 31: Write((Card2pb.SociatyTreeConfig)value, dest); break;
 		case 32: Write((Card2pb.BossBattleType)value, dest); break;
 		case 33: Write((Card2pb.WorldBossConfig)value, dest); break;
+		case 34: Write((Card2pb.UserSociaty)value, dest); break;
+		case 35: Write((Card2pb.UserSociatyApply)value, dest); break;
+		case 36: Write((Card2pb.UserSociatyBattleBuff)value, dest); break;
+		case 37: Write((Card2pb.UserSociatyBattleMySociaty)value, dest); break;
+		case 38: Write((Card2pb.UserSociatyBattlePersonal)value, dest); break;
+		case 39: Write((Card2pb.UserSociatyBattleDragon)value, dest); break;
+		case 40: Write((Card2pb.UserSociatyBattleScene)value, dest); break;
+		case 41: Write((Card2pb.UserSociatyBattleUserDead)value, dest); break;
+		case 42: Write((Card2pb.UserSociatyBattleEvent)value, dest); break;
+		case 43: Write((Card2pb.UserSociatyBattle)value, dest); break;
+		case 44: Write((Card2pb.UserSociatyBossSetting)value, dest); break;
+		case 45: Write((Card2pb.UserSociatyBossPersonal)value, dest); break;
+		case 46: Write((Card2pb.UserSociatyBossSociatyRank)value, dest); break;
+		case 47: Write((Card2pb.UserSociatyBossPersonalRank)value, dest); break;
+		case 48: Write((Card2pb.UserSociatyBoss)value, dest); break;
+		case 49: Write((Card2pb.UserSociatyHistory)value, dest); break;
+		case 50: Write((Card2pb.UserSociatyInstitute)value, dest); break;
+		case 51: Write((Card2pb.UserSociatyPersonal)value, dest); break;
+		case 52: Write((Card2pb.UserSociatyTree)value, dest); break;
+		case 53: Write((Card2pb.UserStar)value, dest); break;
+		case 54: Write((Card2pb.UserStory)value, dest); break;
+		case 55: Write((Card2pb.UserStoryChapterReward)value, dest); break;
 		}
 	}
 	protected override object Deserialize(int key, object value, ProtoReader source)
@@ -137,6 +181,28 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 31: return Read((Card2pb.SociatyTreeConfig)value, source);
 		case 32: return Read((Card2pb.BossBattleType)value, source);
 		case 33: return Read((Card2pb.WorldBossConfig)value, source);
+		case 34: return Read((Card2pb.UserSociaty)value, source);
+		case 35: return Read((Card2pb.UserSociatyApply)value, source);
+		case 36: return Read((Card2pb.UserSociatyBattleBuff)value, source);
+		case 37: return Read((Card2pb.UserSociatyBattleMySociaty)value, source);
+		case 38: return Read((Card2pb.UserSociatyBattlePersonal)value, source);
+		case 39: return Read((Card2pb.UserSociatyBattleDragon)value, source);
+		case 40: return Read((Card2pb.UserSociatyBattleScene)value, source);
+		case 41: return Read((Card2pb.UserSociatyBattleUserDead)value, source);
+		case 42: return Read((Card2pb.UserSociatyBattleEvent)value, source);
+		case 43: return Read((Card2pb.UserSociatyBattle)value, source);
+		case 44: return Read((Card2pb.UserSociatyBossSetting)value, source);
+		case 45: return Read((Card2pb.UserSociatyBossPersonal)value, source);
+		case 46: return Read((Card2pb.UserSociatyBossSociatyRank)value, source);
+		case 47: return Read((Card2pb.UserSociatyBossPersonalRank)value, source);
+		case 48: return Read((Card2pb.UserSociatyBoss)value, source);
+		case 49: return Read((Card2pb.UserSociatyHistory)value, source);
+		case 50: return Read((Card2pb.UserSociatyInstitute)value, source);
+		case 51: return Read((Card2pb.UserSociatyPersonal)value, source);
+		case 52: return Read((Card2pb.UserSociatyTree)value, source);
+		case 53: return Read((Card2pb.UserStar)value, source);
+		case 54: return Read((Card2pb.UserStory)value, source);
+		case 55: return Read((Card2pb.UserStoryChapterReward)value, source);
 		}
 		return null;
 	}

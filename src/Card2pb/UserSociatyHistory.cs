@@ -1,0 +1,30 @@
+using ProtoBuf;
+namespace Card2pb {
+[global::ProtoBuf.ProtoContract()]
+public partial class UserSociatyHistory : global::ProtoBuf.IExtensible
+{
+    
+    [global::ProtoBuf.ProtoMember(1)]
+    public int id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(2)]
+    public int sociaty_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(3)]
+    public int event_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(4)]
+    public long user_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(5)]
+    public string content { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(6)]
+    public int time { get; set; }
+    private ProtoBuf.IExtension extensionObject;
+    ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+        return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+}

@@ -1,0 +1,27 @@
+using ProtoBuf;
+namespace Card2pb {
+[global::ProtoBuf.ProtoContract()]
+public partial class UserSociatyInstitute : global::ProtoBuf.IExtensible
+{
+    
+    [global::ProtoBuf.ProtoMember(1)]
+    public int id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(2)]
+    public int sociaty_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(3)]
+    public int skill_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(4)]
+    public int exp { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(5)]
+    public int level { get; set; }
+    private ProtoBuf.IExtension extensionObject;
+    ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+        return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+}

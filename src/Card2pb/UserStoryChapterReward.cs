@@ -1,0 +1,30 @@
+using ProtoBuf;
+namespace Card2pb {
+[global::ProtoBuf.ProtoContract()]
+public partial class UserStoryChapterReward : global::ProtoBuf.IExtensible
+{
+    
+    [global::ProtoBuf.ProtoMember(1)]
+    public int id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(2)]
+    public long user_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(3)]
+    public int chapter_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(4)]
+    public int star_reward1 { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(5)]
+    public int star_reward2 { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(6)]
+    public int star_reward3 { get; set; }
+    private ProtoBuf.IExtension extensionObject;
+    ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+        return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+}
