@@ -103,7 +103,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null makes the element reader build a new object for each entry; an
 					// element with no fields still adds a default object, never a null.
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				}
@@ -138,7 +138,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list5 = list4;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list5.Add(item);
 				}
@@ -169,7 +169,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list8 = list7;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list8.Add(item);
 				}
@@ -200,7 +200,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list11 = list10;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list11.Add(item);
 				}
@@ -231,7 +231,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list14 = list13;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list14.Add(item);
 				}
@@ -262,7 +262,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list17 = list16;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list17.Add(item);
 				}
@@ -364,7 +364,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list20 = list19;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list20.Add(item);
 				}
@@ -395,7 +395,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list23 = list22;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list23.Add(item);
 				}
@@ -474,7 +474,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list26 = list25;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list26.Add(item);
 				}
@@ -565,7 +565,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list29 = list28;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list29.Add(item);
 				}
@@ -608,7 +608,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.RandRewardObject> list32 = list31;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.RandRewardObject item = Read(null, source);
+					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list32.Add(item);
 				}
@@ -781,7 +781,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					List<global::Card2pb.CardBaseInfo> list2 = userCard;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::Card2pb.CardBaseInfo item = Read(null, source);
+					global::Card2pb.CardBaseInfo item = Read((global::Card2pb.CardBaseInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				}
@@ -809,6 +809,37 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			global::Card2pb.EnemyInfo value7 = new global::Card2pb.EnemyInfo();
 			ProtoReader.NoteObject(value7, source);
 			instance = value7;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// CardBaseInfo has no known fields: Read keeps every field as extension data and Write appends it,
+	/// so its bytes pass through unchanged.
+	/// </summary>
+	private static void Write(global::Card2pb.CardBaseInfo instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::Card2pb.CardBaseInfo))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardBaseInfo), instance.GetType());
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+	private static global::Card2pb.CardBaseInfo Read(global::Card2pb.CardBaseInfo instance, global::ProtoBuf.ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new global::Card2pb.CardBaseInfo();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new global::Card2pb.CardBaseInfo();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

@@ -842,6 +842,36 @@ using ProtoBuf.Meta;
             return obj;
         }
         /// <summary>
+        /// RewardInfo has no known fields: Read keeps every field as extension data and Write appends it,
+        /// so its bytes pass through unchanged.
+        /// </summary>
+        private static void Write(global::Card2pb.RewardInfo instance, ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(global::Card2pb.RewardInfo))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.RewardInfo), instance.GetType());
+            }
+            ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::Card2pb.RewardInfo Read(global::Card2pb.RewardInfo instance, global::ProtoBuf.ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (instance == null)
+                {
+                    instance = new global::Card2pb.RewardInfo();
+                    ProtoReader.NoteObject(instance, source);
+                }
+                source.AppendExtensionData(instance);
+            }
+            if (instance == null)
+            {
+                instance = new global::Card2pb.RewardInfo();
+                ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        /// <summary>
         /// All three fields are ints written unconditionally, so the smallest message here is six
         /// bytes, a header plus a one-byte zero for each.
         /// </summary>

@@ -215,6 +215,36 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             return instance;
         }
         /// <summary>
+        /// ScoreInfo has no known fields: Read keeps every field as extension data and Write appends it,
+        /// so its bytes pass through unchanged.
+        /// </summary>
+        private static void Write(global::Card2pb.ScoreInfo instance, ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(global::Card2pb.ScoreInfo))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ScoreInfo), instance.GetType());
+            }
+            ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::Card2pb.ScoreInfo Read(global::Card2pb.ScoreInfo instance, global::ProtoBuf.ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (instance == null)
+                {
+                    instance = new global::Card2pb.ScoreInfo();
+                    ProtoReader.NoteObject(instance, source);
+                }
+                source.AppendExtensionData(instance);
+            }
+            if (instance == null)
+            {
+                instance = new global::Card2pb.ScoreInfo();
+                ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        /// <summary>
         /// Writes a SevenDay as fields 1 to 5 in ascending order, followed by any stored unknown
         /// fields.
         /// </summary>
@@ -248,8 +278,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             // the two apart and leaves the property as it was.
             if(obj.condition!=null)
             {
-                List<global::Card2pb.Condition> list0 = obj.condition;
-                foreach (global::Card2pb.Condition val0 in list0)
+                List<global::Card2pb.conditions> list0 = obj.condition;
+                foreach (global::Card2pb.conditions val0 in list0)
                 {
                     // Each Condition gets its own header. With field 3 and length-delimited type
                     // the header is (3 << 3) | 2 = 26.
@@ -325,14 +355,14 @@ public sealed partial class Card2Serializer_3 : TypeModel {
 
                         // Conditions are appended to an existing condition list and never replace
                         // it.
-                        List<global::Card2pb.Condition> list = instance.condition;
-                        List<global::Card2pb.Condition> _original_list = list;
-                        if (list == null) list = new List<global::Card2pb.Condition>();
+                        List<global::Card2pb.conditions> list = instance.condition;
+                        List<global::Card2pb.conditions> _original_list = list;
+                        if (list == null) list = new List<global::Card2pb.conditions>();
                         int fieldNumber = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Card2pb.Condition item = global::Card2Serializer_3.Read((global::Card2pb.Condition)null, source);
+                            global::Card2pb.conditions item = global::Card2Serializer_3.Read((global::Card2pb.conditions)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));
@@ -427,8 +457,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             // and 3. Swapping the numbers would put the items into the other list when read.
             if(obj.task!=null)
             {
-                List<global::Card2pb.Condition> list0 = obj.task;
-                foreach (global::Card2pb.Condition val0 in list0)
+                List<global::Card2pb.conditions> list0 = obj.task;
+                foreach (global::Card2pb.conditions val0 in list0)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest);
@@ -438,8 +468,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             }
             if(obj.condition!=null)
             {
-                List<global::Card2pb.Condition> list0 = obj.condition;
-                foreach (global::Card2pb.Condition val0 in list0)
+                List<global::Card2pb.conditions> list0 = obj.condition;
+                foreach (global::Card2pb.conditions val0 in list0)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest);
@@ -504,14 +534,14 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                         }
 
                         // Items read under field 2 go only to task, whatever they hold.
-                        List<global::Card2pb.Condition> list = instance.task;
-                        List<global::Card2pb.Condition> _original_list = list;
-                        if (list == null) list = new List<global::Card2pb.Condition>();
+                        List<global::Card2pb.conditions> list = instance.task;
+                        List<global::Card2pb.conditions> _original_list = list;
+                        if (list == null) list = new List<global::Card2pb.conditions>();
                         int fieldNumber = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Card2pb.Condition item = global::Card2Serializer_3.Read((global::Card2pb.Condition)null, source);
+                            global::Card2pb.conditions item = global::Card2Serializer_3.Read((global::Card2pb.conditions)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));
@@ -527,14 +557,14 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                         }
 
                         // Items under field 3 go only to condition.
-                        List<global::Card2pb.Condition> list = instance.condition;
-                        List<global::Card2pb.Condition> _original_list = list;
-                        if (list == null) list = new List<global::Card2pb.Condition>();
+                        List<global::Card2pb.conditions> list = instance.condition;
+                        List<global::Card2pb.conditions> _original_list = list;
+                        if (list == null) list = new List<global::Card2pb.conditions>();
                         int fieldNumber = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Card2pb.Condition item = global::Card2Serializer_3.Read((global::Card2pb.Condition)null, source);
+                            global::Card2pb.conditions item = global::Card2Serializer_3.Read((global::Card2pb.conditions)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));

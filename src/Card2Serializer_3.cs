@@ -65,6 +65,47 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			typeof(Card2pb.UserStar),
 			typeof(Card2pb.UserStory),
 			typeof(Card2pb.UserStoryChapterReward),
+			typeof(Card2pb.UserCard),
+			typeof(Card2pb.UserCardScrap),
+			typeof(Card2pb.UserChallenge),
+			typeof(Card2pb.Activity),
+			typeof(Card2pb.UserBrow),
+			typeof(Card2pb.UserEquip),
+			typeof(Card2pb.UserEquipGoods),
+			typeof(Card2pb.UserEquipPokedex),
+			typeof(Card2pb.UserEquipScrap),
+			typeof(Card2pb.UserFriend),
+			typeof(Card2pb.UserGoldRush),
+			typeof(Card2pb.UserItem),
+			typeof(Card2pb.UserJewel),
+			typeof(Card2pb.UserMail),
+			typeof(Card2pb.IssueMigrationRequest),
+			typeof(Card2pb.IssueMigrationResponse),
+			typeof(Card2pb.RegistMigrationRequest),
+			typeof(Card2pb.RegistMigrationResponse),
+			typeof(Card2pb.ExecuteMigrationRequest),
+			typeof(Card2pb.ExecuteMigrationResponse),
+			typeof(Card2pb.UserProduct),
+			typeof(Card2pb.UserRune),
+			typeof(Card2pb.conditions),
+			typeof(Card2pb.UserSevenDayConfig),
+			typeof(Card2pb.UserSkin),
+			typeof(Card2pb.UserVipBuyPackage),
+			typeof(Card2pb.RandReward),
+			typeof(Card2pb.EnemyInfo),
+			typeof(Card2pb.BuffPrice),
+			typeof(Card2pb.ChallengeCard),
+			typeof(Card2pb.ShopBaseItem),
+			typeof(Card2pb.Operation),
+			typeof(Card2pb.OperStatus),
+			typeof(Card2pb.LuckyWheel),
+			typeof(Card2pb.SevenDay),
+			typeof(Card2pb.Growths),
+			typeof(Card2pb.OperBigTypeInfo),
+			typeof(Card2pb.RandRewardObject),
+			typeof(Card2pb.CardBaseInfo),
+			typeof(Card2pb.RewardInfo),
+			typeof(Card2pb.ScoreInfo),
 		};
 		knownTypes = new System.Collections.Generic.Dictionary<Type, int>(types.Length);
 		for (int i = 0; i < types.Length; i++)
@@ -141,6 +182,47 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 53: Write((Card2pb.UserStar)value, dest); break;
 		case 54: Write((Card2pb.UserStory)value, dest); break;
 		case 55: Write((Card2pb.UserStoryChapterReward)value, dest); break;
+		case 56: Write((Card2pb.UserCard)value, dest); break;
+		case 57: Write((Card2pb.UserCardScrap)value, dest); break;
+		case 58: Write((Card2pb.UserChallenge)value, dest); break;
+		case 59: Write((Card2pb.Activity)value, dest); break;
+		case 60: Write((Card2pb.UserBrow)value, dest); break;
+		case 61: Write((Card2pb.UserEquip)value, dest); break;
+		case 62: Write((Card2pb.UserEquipGoods)value, dest); break;
+		case 63: Write((Card2pb.UserEquipPokedex)value, dest); break;
+		case 64: Write((Card2pb.UserEquipScrap)value, dest); break;
+		case 65: Write((Card2pb.UserFriend)value, dest); break;
+		case 66: Write((Card2pb.UserGoldRush)value, dest); break;
+		case 67: Write((Card2pb.UserItem)value, dest); break;
+		case 68: Write((Card2pb.UserJewel)value, dest); break;
+		case 69: Write((Card2pb.UserMail)value, dest); break;
+		case 70: Write((Card2pb.IssueMigrationRequest)value, dest); break;
+		case 71: Write((Card2pb.IssueMigrationResponse)value, dest); break;
+		case 72: Write((Card2pb.RegistMigrationRequest)value, dest); break;
+		case 73: Write((Card2pb.RegistMigrationResponse)value, dest); break;
+		case 74: Write((Card2pb.ExecuteMigrationRequest)value, dest); break;
+		case 75: Write((Card2pb.ExecuteMigrationResponse)value, dest); break;
+		case 76: Write((Card2pb.UserProduct)value, dest); break;
+		case 77: Write((Card2pb.UserRune)value, dest); break;
+		case 78: Write((Card2pb.conditions)value, dest); break;
+		case 79: Write((Card2pb.UserSevenDayConfig)value, dest); break;
+		case 80: Write((Card2pb.UserSkin)value, dest); break;
+		case 81: Write((Card2pb.UserVipBuyPackage)value, dest); break;
+		case 82: Write((Card2pb.RandReward)value, dest); break;
+		case 83: Write((Card2pb.EnemyInfo)value, dest); break;
+		case 84: Write((Card2pb.BuffPrice)value, dest); break;
+		case 85: Write((Card2pb.ChallengeCard)value, dest); break;
+		case 86: Write((Card2pb.ShopBaseItem)value, dest); break;
+		case 87: Write((Card2pb.Operation)value, dest); break;
+		case 88: Write((Card2pb.OperStatus)value, dest); break;
+		case 89: Write((Card2pb.LuckyWheel)value, dest); break;
+		case 90: Write((Card2pb.SevenDay)value, dest); break;
+		case 91: Write((Card2pb.Growths)value, dest); break;
+		case 92: Write((Card2pb.OperBigTypeInfo)value, dest); break;
+		case 93: Write((Card2pb.RandRewardObject)value, dest); break;
+		case 94: Write((Card2pb.CardBaseInfo)value, dest); break;
+		case 95: Write((Card2pb.RewardInfo)value, dest); break;
+		case 96: Write((Card2pb.ScoreInfo)value, dest); break;
 		}
 	}
 	protected override object Deserialize(int key, object value, ProtoReader source)
@@ -203,6 +285,47 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 53: return Read((Card2pb.UserStar)value, source);
 		case 54: return Read((Card2pb.UserStory)value, source);
 		case 55: return Read((Card2pb.UserStoryChapterReward)value, source);
+		case 56: return Read((Card2pb.UserCard)value, source);
+		case 57: return Read((Card2pb.UserCardScrap)value, source);
+		case 58: return Read((Card2pb.UserChallenge)value, source);
+		case 59: return Read((Card2pb.Activity)value, source);
+		case 60: return Read((Card2pb.UserBrow)value, source);
+		case 61: return Read((Card2pb.UserEquip)value, source);
+		case 62: return Read((Card2pb.UserEquipGoods)value, source);
+		case 63: return Read((Card2pb.UserEquipPokedex)value, source);
+		case 64: return Read((Card2pb.UserEquipScrap)value, source);
+		case 65: return Read((Card2pb.UserFriend)value, source);
+		case 66: return Read((Card2pb.UserGoldRush)value, source);
+		case 67: return Read((Card2pb.UserItem)value, source);
+		case 68: return Read((Card2pb.UserJewel)value, source);
+		case 69: return Read((Card2pb.UserMail)value, source);
+		case 70: return Read((Card2pb.IssueMigrationRequest)value, source);
+		case 71: return Read((Card2pb.IssueMigrationResponse)value, source);
+		case 72: return Read((Card2pb.RegistMigrationRequest)value, source);
+		case 73: return Read((Card2pb.RegistMigrationResponse)value, source);
+		case 74: return Read((Card2pb.ExecuteMigrationRequest)value, source);
+		case 75: return Read((Card2pb.ExecuteMigrationResponse)value, source);
+		case 76: return Read((Card2pb.UserProduct)value, source);
+		case 77: return Read((Card2pb.UserRune)value, source);
+		case 78: return Read((Card2pb.conditions)value, source);
+		case 79: return Read((Card2pb.UserSevenDayConfig)value, source);
+		case 80: return Read((Card2pb.UserSkin)value, source);
+		case 81: return Read((Card2pb.UserVipBuyPackage)value, source);
+		case 82: return Read((Card2pb.RandReward)value, source);
+		case 83: return Read((Card2pb.EnemyInfo)value, source);
+		case 84: return Read((Card2pb.BuffPrice)value, source);
+		case 85: return Read((Card2pb.ChallengeCard)value, source);
+		case 86: return Read((Card2pb.ShopBaseItem)value, source);
+		case 87: return Read((Card2pb.Operation)value, source);
+		case 88: return Read((Card2pb.OperStatus)value, source);
+		case 89: return Read((Card2pb.LuckyWheel)value, source);
+		case 90: return Read((Card2pb.SevenDay)value, source);
+		case 91: return Read((Card2pb.Growths)value, source);
+		case 92: return Read((Card2pb.OperBigTypeInfo)value, source);
+		case 93: return Read((Card2pb.RandRewardObject)value, source);
+		case 94: return Read((Card2pb.CardBaseInfo)value, source);
+		case 95: return Read((Card2pb.RewardInfo)value, source);
+		case 96: return Read((Card2pb.ScoreInfo)value, source);
 		}
 		return null;
 	}

@@ -1,0 +1,21 @@
+using ProtoBuf;
+namespace Card2pb {
+[global::ProtoBuf.ProtoContract()]
+public partial class ExecuteMigrationResponse : global::ProtoBuf.IExtensible
+{
+    
+    [global::ProtoBuf.ProtoMember(1)]
+    public string name { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(2)]
+    public string pw { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(3)]
+    public int error_code { get; set; }
+    private ProtoBuf.IExtension extensionObject;
+    ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+        return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+}
