@@ -11,6 +11,1012 @@ using System.Collections.Generic;
 public sealed partial class Card2Serializer_3 : TypeModel
 {
 	/// <summary>
+	/// Writes a UserInfo field by field in tag order: scalars always, strings and nested messages only
+	/// when not null, lists one header per element (unpacked), then any kept unknown fields.
+	/// </summary>
+	private static void Write(global::Card2pb.UserInfo obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::Card2pb.UserInfo))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserInfo), obj.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.id, dest);
+		if (obj.nickname != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(obj.nickname, dest);
+		}
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.level, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.exp, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.money, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.gem, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.fpoint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_count, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_point, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.fight_point, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.farm_level, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.farm_exp, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.farm_land, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sun, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.skill_point, dest);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.action_point, dest);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.skill_point_colling, dest);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.action_point_colling, dest);
+		ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free1_less_num, dest);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free1_colling, dest);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free2_less_num, dest);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free2_colling, dest);
+		ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.skill_point_max, dest);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.skill_point_colling_max, dest);
+		ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_rank, dest);
+		ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_less_num, dest);
+		ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_highest_rank, dest);
+		ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.farm_thief_number, dest);
+		if (obj.guide_list_new != null)
+		{
+			foreach (global::Card2pb.Guide item in obj.guide_list_new)
+			{
+				ProtoWriter.WriteFieldHeader(29, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_reward_status, dest);
+		ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.new_mail, dest);
+		if (obj.notice != null)
+		{
+			ProtoWriter.WriteFieldHeader(32, WireType.String, dest);
+			ProtoWriter.WriteString(obj.notice, dest);
+		}
+		if (obj.user_task != null)
+		{
+			ProtoWriter.WriteFieldHeader(33, WireType.String, dest);
+			ProtoWriter.WriteString(obj.user_task, dest);
+		}
+		if (obj.fortune != null)
+		{
+			ProtoWriter.WriteFieldHeader(34, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.fortune, dest);
+			Write(obj.fortune, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.current_time, dest);
+		ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.is_bind, dest);
+		ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.star_chart, dest);
+		if (obj.activitystage != null)
+		{
+			foreach (global::Card2pb.Activitystage item in obj.activitystage)
+			{
+				ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.stardust, dest);
+		ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_colling, dest);
+		ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.onevsone, dest);
+		ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.threevsthree, dest);
+		ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.max_dan, dest);
+		ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_buy_count, dest);
+		ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.onerank, dest);
+		ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.threerank, dest);
+		ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.onemaxrank, dest);
+		ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.threemaxrank, dest);
+		if (obj.growstage != null)
+		{
+			foreach (global::Card2pb.Growstage item in obj.growstage)
+			{
+				ProtoWriter.WriteFieldHeader(49, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp1v1_buy_count, dest);
+		ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp3v3_buy_count, dest);
+		ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp1v1_less_num, dest);
+		ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp3v3_less_num, dest);
+		ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.farmshoprefreshtime, dest);
+		ProtoWriter.WriteFieldHeader(55, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvpshoprefreshtime, dest);
+		if (obj.pvpshop != null)
+		{
+			foreach (global::Card2pb.ShopBaseItem item in obj.pvpshop)
+			{
+				ProtoWriter.WriteFieldHeader(56, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.exchange_gold_count, dest);
+		ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvprefresh_time, dest);
+		ProtoWriter.WriteFieldHeader(59, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_victory_time, dest);
+		ProtoWriter.WriteFieldHeader(60, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_1v1_victory_time, dest);
+		ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_3v3_victory_time, dest);
+		ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.challenge_coin, dest);
+		ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.refreshmynortime, dest);
+		ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.refreshmyadvtime, dest);
+		if (obj.mysteryshop != null)
+		{
+			foreach (global::Card2pb.ShopBaseItem item in obj.mysteryshop)
+			{
+				ProtoWriter.WriteFieldHeader(68, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.mysteryrefresh_time, dest);
+		ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.chat_times, dest);
+		ProtoWriter.WriteFieldHeader(71, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.chat_pause, dest);
+		ProtoWriter.WriteFieldHeader(72, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.month_days, dest);
+		ProtoWriter.WriteFieldHeader(73, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.now_day, dest);
+		ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sign_day, dest);
+		ProtoWriter.WriteFieldHeader(75, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.is_sign, dest);
+		ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.mysteryscore, dest);
+		ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.recharge_num, dest);
+		ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.vip, dest);
+		ProtoWriter.WriteFieldHeader(79, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.private_chat_msg, dest);
+		ProtoWriter.WriteFieldHeader(80, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.buy_action_less_num, dest);
+		ProtoWriter.WriteFieldHeader(81, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.month_ticket, dest);
+		ProtoWriter.WriteFieldHeader(82, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sign_use_gem, dest);
+		if (obj.challengeshop != null)
+		{
+			foreach (global::Card2pb.ShopBaseItem item in obj.challengeshop)
+			{
+				ProtoWriter.WriteFieldHeader(83, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.challengerefresh_time, dest);
+		ProtoWriter.WriteFieldHeader(85, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.refreshchallengetime, dest);
+		ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.buy_skill_time, dest);
+		if (obj.pvponlineline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.pvponlineline)
+			{
+				ProtoWriter.WriteFieldHeader(88, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.pvpdefendline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.pvpdefendline)
+			{
+				ProtoWriter.WriteFieldHeader(89, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.challengeline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.challengeline)
+			{
+				ProtoWriter.WriteFieldHeader(90, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.bulletin != null)
+		{
+			foreach (global::Card2pb.Bulletin item in obj.bulletin)
+			{
+				ProtoWriter.WriteFieldHeader(91, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.lifelong_ticket, dest);
+		if (obj.storyline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.storyline)
+			{
+				ProtoWriter.WriteFieldHeader(93, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.bulletin_title != null)
+		{
+			ProtoWriter.WriteFieldHeader(94, WireType.String, dest);
+			ProtoWriter.WriteString(obj.bulletin_title, dest);
+		}
+		ProtoWriter.WriteFieldHeader(96, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.patch_skgnIn, dest);
+		ProtoWriter.WriteFieldHeader(97, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.star_id, dest);
+		ProtoWriter.WriteFieldHeader(98, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sex, dest);
+		if (obj.head != null)
+		{
+			ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
+			ProtoWriter.WriteString(obj.head, dest);
+		}
+		ProtoWriter.WriteFieldHeader(100, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.friend_new, dest);
+		ProtoWriter.WriteFieldHeader(101, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.user_friend_num, dest);
+		if (obj.fortune_info != null)
+		{
+			ProtoWriter.WriteFieldHeader(102, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.fortune_info, dest);
+			Write(obj.fortune_info, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.WriteFieldHeader(103, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.question_id, dest);
+		if (obj.zhixian != null)
+		{
+			foreach (global::Card2pb.ZhiXian item in obj.zhixian)
+			{
+				ProtoWriter.WriteFieldHeader(104, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.operations != null)
+		{
+			foreach (global::Card2pb.Operation item in obj.operations)
+			{
+				ProtoWriter.WriteFieldHeader(105, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.yzslline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.yzslline)
+			{
+				ProtoWriter.WriteFieldHeader(106, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.fsslline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.fsslline)
+			{
+				ProtoWriter.WriteFieldHeader(107, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.nwslline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.nwslline)
+			{
+				ProtoWriter.WriteFieldHeader(108, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.boxinfo != null)
+		{
+			ProtoWriter.WriteFieldHeader(109, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.boxinfo, dest);
+			Write(obj.boxinfo, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		if (obj.oper_status != null)
+		{
+			ProtoWriter.WriteFieldHeader(110, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.oper_status, dest);
+			Write(obj.oper_status, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.WriteFieldHeader(111, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free4_less_num, dest);
+		ProtoWriter.WriteFieldHeader(112, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free4_colling, dest);
+		ProtoWriter.WriteFieldHeader(113, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_point, dest);
+		ProtoWriter.WriteFieldHeader(114, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.equip_bag_add, dest);
+		ProtoWriter.WriteFieldHeader(115, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.daojishi, dest);
+		if (obj.guide != null)
+		{
+			ProtoWriter.WriteFieldHeader(116, WireType.String, dest);
+			ProtoWriter.WriteString(obj.guide, dest);
+		}
+		if (obj.oper_notice_status != null)
+		{
+			foreach (int item in obj.oper_notice_status)
+			{
+				ProtoWriter.WriteFieldHeader(117, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(118, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.magic_stone, dest);
+		ProtoWriter.WriteFieldHeader(119, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.medal, dest);
+		ProtoWriter.WriteFieldHeader(120, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_dan, dest);
+		ProtoWriter.WriteFieldHeader(121, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_exp, dest);
+		ProtoWriter.WriteFieldHeader(122, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_floor, dest);
+		if (obj.grabchestshop != null)
+		{
+			foreach (global::Card2pb.ShopBaseItem item in obj.grabchestshop)
+			{
+				ProtoWriter.WriteFieldHeader(123, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(124, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.grabchestrefresh_time, dest);
+		ProtoWriter.WriteFieldHeader(125, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.refreshgrabchesttime, dest);
+		if (obj.pvp_3v3_reward_notice != null)
+		{
+			ProtoWriter.WriteFieldHeader(129, WireType.String, dest);
+			ProtoWriter.WriteString(obj.pvp_3v3_reward_notice, dest);
+		}
+		ProtoWriter.WriteFieldHeader(130, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.new_bounty_task, dest);
+		ProtoWriter.WriteFieldHeader(131, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.friend_send_physical, dest);
+		if (obj.goldrushline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.goldrushline)
+			{
+				ProtoWriter.WriteFieldHeader(133, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(134, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.starfortune_left_time, dest);
+		ProtoWriter.WriteFieldHeader(135, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.firstGemDraw1, dest);
+		if (obj.bought_product_id != null)
+		{
+			foreach (int item in obj.bought_product_id)
+			{
+				ProtoWriter.WriteFieldHeader(136, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(137, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociaty_id, dest);
+		if (obj.relation_id != null)
+		{
+			foreach (int item in obj.relation_id)
+			{
+				ProtoWriter.WriteFieldHeader(138, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(139, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.join_sociaty_cd, dest);
+		ProtoWriter.WriteFieldHeader(140, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociaty_construct, dest);
+		ProtoWriter.WriteFieldHeader(141, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.auto_battle, dest);
+		ProtoWriter.WriteFieldHeader(142, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.retroactive, dest);
+		ProtoWriter.WriteFieldHeader(143, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.equip_strengthen_once, dest);
+		ProtoWriter.WriteFieldHeader(145, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.gold_rush_times, dest);
+		if (obj.ticketReward != null)
+		{
+			foreach (global::Card2pb.TicketReward item in obj.ticketReward)
+			{
+				ProtoWriter.WriteFieldHeader(146, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.sociatyshop != null)
+		{
+			foreach (global::Card2pb.ShopBaseItem item in obj.sociatyshop)
+			{
+				ProtoWriter.WriteFieldHeader(147, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(148, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociatyrefresh_time, dest);
+		ProtoWriter.WriteFieldHeader(149, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.refreshsociatytime, dest);
+		if (obj.institutedouble != null)
+		{
+			ProtoWriter.WriteFieldHeader(150, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.institutedouble, dest);
+			Write(obj.institutedouble, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		if (obj.instituteCd != null)
+		{
+			ProtoWriter.WriteFieldHeader(151, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.instituteCd, dest);
+			Write(obj.instituteCd, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.WriteFieldHeader(152, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.instituteClearNum, dest);
+		if (obj.sociatybossline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.sociatybossline)
+			{
+				ProtoWriter.WriteFieldHeader(153, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.luckywheel != null)
+		{
+			ProtoWriter.WriteFieldHeader(154, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.luckywheel, dest);
+			Write(obj.luckywheel, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.WriteFieldHeader(155, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.last_login_time, dest);
+		ProtoWriter.WriteFieldHeader(156, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.firstGemDraw10, dest);
+		if (obj.webpay_order != null)
+		{
+			ProtoWriter.WriteFieldHeader(157, WireType.String, dest);
+			ProtoWriter.WriteString(obj.webpay_order, dest);
+		}
+		ProtoWriter.WriteFieldHeader(158, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.googleReward, dest);
+		if (obj.sociatybattleline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.sociatybattleline)
+			{
+				ProtoWriter.WriteFieldHeader(160, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(161, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.dragon_coin, dest);
+		if (obj.every_bought_id != null)
+		{
+			foreach (int item in obj.every_bought_id)
+			{
+				ProtoWriter.WriteFieldHeader(162, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(163, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_integral, dest);
+		if (obj.seven_day != null)
+		{
+			foreach (global::Card2pb.SevenDay item in obj.seven_day)
+			{
+				ProtoWriter.WriteFieldHeader(164, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(165, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.seven_day_endtime, dest);
+		if (obj.pvp_user_card != null)
+		{
+			foreach (global::Card2pb.UserCard item in obj.pvp_user_card)
+			{
+				ProtoWriter.WriteFieldHeader(166, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(167, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.peak_arena_rank, dest);
+		ProtoWriter.WriteFieldHeader(168, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.peak_arena_highest_rank, dest);
+		if (obj.peak_arena_worship != null)
+		{
+			foreach (int item in obj.peak_arena_worship)
+			{
+				ProtoWriter.WriteFieldHeader(169, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(170, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.debug_pvp_3v3, dest);
+		if (obj.season_desc != null)
+		{
+			ProtoWriter.WriteFieldHeader(171, WireType.String, dest);
+			ProtoWriter.WriteString(obj.season_desc, dest);
+		}
+		if (obj.oldpvponlineline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.oldpvponlineline)
+			{
+				ProtoWriter.WriteFieldHeader(172, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.old_pvp_user_card != null)
+		{
+			foreach (global::Card2pb.UserCard item in obj.old_pvp_user_card)
+			{
+				ProtoWriter.WriteFieldHeader(173, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(174, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvponline_refresh_time, dest);
+		if (obj.head_url != null)
+		{
+			ProtoWriter.WriteFieldHeader(175, WireType.String, dest);
+			ProtoWriter.WriteString(obj.head_url, dest);
+		}
+		ProtoWriter.WriteFieldHeader(176, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.fund, dest);
+		ProtoWriter.WriteFieldHeader(177, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.update_http_offset_time, dest);
+		ProtoWriter.WriteFieldHeader(178, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.is_bind_facebook, dest);
+		ProtoWriter.WriteFieldHeader(179, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.is_share_facebook, dest);
+		ProtoWriter.WriteFieldHeader(180, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.is_share_facebook_equip, dest);
+		ProtoWriter.WriteFieldHeader(181, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_online_battle_time, dest);
+		ProtoWriter.WriteFieldHeader(183, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.vigor, dest);
+		ProtoWriter.WriteFieldHeader(184, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_day_integral, dest);
+		ProtoWriter.WriteFieldHeader(185, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_day_rank, dest);
+		ProtoWriter.WriteFieldHeader(186, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_week_rank, dest);
+		ProtoWriter.WriteFieldHeader(187, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_week_integral, dest);
+		if (obj.pvpscoreline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.pvpscoreline)
+			{
+				ProtoWriter.WriteFieldHeader(188, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(189, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.vigor_colling, dest);
+		ProtoWriter.WriteFieldHeader(190, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_start_time, dest);
+		ProtoWriter.WriteFieldHeader(191, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_end_time, dest);
+		ProtoWriter.WriteFieldHeader(192, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_season, dest);
+		ProtoWriter.WriteFieldHeader(193, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_group, dest);
+		ProtoWriter.WriteFieldHeader(194, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_super_colling, dest);
+		if (obj.mineinfo != null)
+		{
+			foreach (global::Card2pb.MineLine item in obj.mineinfo)
+			{
+				ProtoWriter.WriteFieldHeader(195, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.mineline1 != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.mineline1)
+			{
+				ProtoWriter.WriteFieldHeader(196, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.mineline2 != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.mineline2)
+			{
+				ProtoWriter.WriteFieldHeader(197, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.mineline3 != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.mineline3)
+			{
+				ProtoWriter.WriteFieldHeader(198, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(199, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.scorepvp_winning_streak, dest);
+		if (obj.reward_mine_id != null)
+		{
+			foreach (int item in obj.reward_mine_id)
+			{
+				ProtoWriter.WriteFieldHeader(200, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(201, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.new_mine_battle_event, dest);
+		ProtoWriter.WriteFieldHeader(202, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.new_mine_reward, dest);
+		ProtoWriter.WriteFieldHeader(203, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.worldboss_score, dest);
+		ProtoWriter.WriteFieldHeader(204, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.worldboss_rank, dest);
+		ProtoWriter.WriteFieldHeader(205, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.is_worldboss, dest);
+		ProtoWriter.WriteFieldHeader(206, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.score_type, dest);
+		ProtoWriter.WriteFieldHeader(207, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.worldboss_group, dest);
+		ProtoWriter.WriteFieldHeader(208, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.mine_speedup_buy_time, dest);
+		ProtoWriter.WriteFieldHeader(209, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.mine_protect_buy_time, dest);
+		ProtoWriter.WriteFieldHeader(210, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.crystal, dest);
+		ProtoWriter.WriteFieldHeader(211, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.help_friend_boss_kill_time, dest);
+		ProtoWriter.WriteFieldHeader(212, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.capacity, dest);
+		ProtoWriter.WriteFieldHeader(213, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free5_less_num, dest);
+		ProtoWriter.WriteFieldHeader(214, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw_free5_colling, dest);
+		if (obj.card_ids != null)
+		{
+			foreach (int item in obj.card_ids)
+			{
+				ProtoWriter.WriteFieldHeader(215, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(216, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.worldboss_red_point, dest);
+		ProtoWriter.WriteFieldHeader(217, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.boss_dream_num, dest);
+		ProtoWriter.WriteFieldHeader(218, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.boss_dream_buy_num, dest);
+		ProtoWriter.WriteFieldHeader(219, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.boss_dream_buy_price, dest);
+		if (obj.bossdreamline != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.bossdreamline)
+			{
+				ProtoWriter.WriteFieldHeader(220, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(221, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.crys, dest);
+		ProtoWriter.WriteFieldHeader(222, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.refreshminetime, dest);
+		if (obj.mineshop != null)
+		{
+			foreach (global::Card2pb.ShopBaseItem item in obj.mineshop)
+			{
+				ProtoWriter.WriteFieldHeader(223, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(224, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.minerefresh_time, dest);
+		if (obj.activity_id != null)
+		{
+			foreach (int item in obj.activity_id)
+			{
+				ProtoWriter.WriteFieldHeader(225, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		if (obj.growth != null)
+		{
+			ProtoWriter.WriteFieldHeader(226, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.growth, dest);
+			Write(obj.growth, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.WriteFieldHeader(227, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociaty_reward, dest);
+		ProtoWriter.WriteFieldHeader(228, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociaty_tree_reward1, dest);
+		ProtoWriter.WriteFieldHeader(229, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociaty_tree_cn, dest);
+		ProtoWriter.WriteFieldHeader(230, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp_score_refresh_time, dest);
+		if (obj.oper_big_type != null)
+		{
+			foreach (global::Card2pb.OperBigTypeInfo item in obj.oper_big_type)
+			{
+				ProtoWriter.WriteFieldHeader(231, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(232, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw2, dest);
+		ProtoWriter.WriteFieldHeader(233, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw5, dest);
+		ProtoWriter.WriteFieldHeader(234, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociaty_tree_reward2, dest);
+		ProtoWriter.WriteFieldHeader(235, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.sociaty_tree_reward3, dest);
+		ProtoWriter.WriteFieldHeader(236, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.mine_vigor, dest);
+		ProtoWriter.WriteFieldHeader(237, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.mine_vigor_cooling, dest);
+		ProtoWriter.WriteFieldHeader(238, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.is_mine_reward, dest);
+		ProtoWriter.WriteFieldHeader(239, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.bomb_time, dest);
+		ProtoWriter.WriteFieldHeader(240, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.draw4, dest);
+		ProtoWriter.WriteFieldHeader(241, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.first_bullet, dest);
+		ProtoWriter.WriteFieldHeader(242, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.rob_star, dest);
+		if (obj.sociatyrobstar != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.sociatyrobstar)
+			{
+				ProtoWriter.WriteFieldHeader(243, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.pvponline3v3line != null)
+		{
+			foreach (global::Card2pb.Lineup item in obj.pvponline3v3line)
+			{
+				ProtoWriter.WriteFieldHeader(244, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(245, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvponlineRank, dest);
+		ProtoWriter.WriteFieldHeader(246, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.spirit_type, dest);
+		ProtoWriter.WriteFieldHeader(247, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.arena_coming_soon, dest);
+		ProtoWriter.WriteFieldHeader(248, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.arena_start_time, dest);
+		ProtoWriter.WriteFieldHeader(249, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.arena_end_time, dest);
+		ProtoWriter.WriteFieldHeader(250, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.pvp3v3_coming_soon, dest);
+		ProtoWriter.WriteFieldHeader(251, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.pvp3v3_start_time, dest);
+		ProtoWriter.WriteFieldHeader(252, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.pvp3v3_end_time, dest);
+		ProtoWriter.WriteFieldHeader(253, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.worldboss_coming_soon, dest);
+		ProtoWriter.WriteFieldHeader(254, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.worldboss_start_time, dest);
+		ProtoWriter.WriteFieldHeader(255, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.worldboss_end_time, dest);
+		ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.challenge_coming_soon, dest);
+		ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.challenge_start_time, dest);
+		ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.challenge_end_time, dest);
+		ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.spirit_point, dest);
+		ProtoWriter.WriteFieldHeader(260, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.gold_rush_coming_soon, dest);
+		ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.gold_rush_start_time, dest);
+		ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.gold_rush_end_time, dest);
+		ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.boss_dream_coming_soon, dest);
+		ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.boss_dream_start_time, dest);
+		ProtoWriter.WriteFieldHeader(265, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.boss_dream_end_time, dest);
+		if (obj.game_center_code != null)
+		{
+			foreach (string item in obj.game_center_code)
+			{
+				ProtoWriter.WriteFieldHeader(266, WireType.String, dest);
+				ProtoWriter.WriteString(item, dest);
+			}
+		}
+		if (obj.login_bonus_refresh_time != null)
+		{
+			ProtoWriter.WriteFieldHeader(267, WireType.String, dest);
+			ProtoWriter.WriteString(obj.login_bonus_refresh_time, dest);
+		}
+		ProtoWriter.WriteFieldHeader(268, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(obj.charged_gem, dest);
+		if (obj.login_bonus != null)
+		{
+			foreach (global::Card2pb.LoginBonus item in obj.login_bonus)
+			{
+				ProtoWriter.WriteFieldHeader(269, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.banner != null)
+		{
+			foreach (global::Card2pb.Banner item in obj.banner)
+			{
+				ProtoWriter.WriteFieldHeader(271, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		if (obj.bounty_task != null)
+		{
+			foreach (global::Card2pb.BountyTasks item in obj.bounty_task)
+			{
+				ProtoWriter.WriteFieldHeader(272, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.refreshballoontime, dest);
+		if (obj.balloonshop != null)
+		{
+			foreach (global::Card2pb.ShopBaseItem item in obj.balloonshop)
+			{
+				ProtoWriter.WriteFieldHeader(274, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.balloonrefresh_time, dest);
+		ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.active, dest);
+		if (obj.activeList != null)
+		{
+			foreach (int item in obj.activeList)
+			{
+				ProtoWriter.WriteFieldHeader(277, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		ProtoWriter.WriteFieldHeader(278, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.world_boss_vigor_colling, dest);
+		ProtoWriter.WriteFieldHeader(279, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.woldboss_season, dest);
+		ProtoWriter.WriteFieldHeader(280, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.formation_level, dest);
+		if (obj.seven_days != null)
+		{
+			ProtoWriter.WriteFieldHeader(281, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.seven_days, dest);
+			Write(obj.seven_days, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
 	/// Reads one UserInfo from the reader and merges it into the given instance, or into a new one
 	/// when the argument is null. Scalar fields overwrite, strings overwrite only when non-null,
 	/// nested messages merge into the existing object, and repeated fields append to the existing

@@ -106,6 +106,26 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			typeof(Card2pb.CardBaseInfo),
 			typeof(Card2pb.RewardInfo),
 			typeof(Card2pb.ScoreInfo),
+			typeof(Card2pb.UserGrow),
+			typeof(Card2pb.Fortune),
+			typeof(Card2pb.Activitystage),
+			typeof(Card2pb.Growstage),
+			typeof(Card2pb.Lineup),
+			typeof(Card2pb.Bulletin),
+			typeof(Card2pb.Guide),
+			typeof(Card2pb.FortuneInfo),
+			typeof(Card2pb.ZhiXian),
+			typeof(Card2pb.BoxInfo),
+			typeof(Card2pb.TicketReward),
+			typeof(Card2pb.Institutedouble),
+			typeof(Card2pb.InstituteCd),
+			typeof(Card2pb.MineLine),
+			typeof(Card2pb.BountyTasks),
+			typeof(Card2pb.PvpOnlineFriend),
+			typeof(Card2pb.LoginBonusReward),
+			typeof(Card2pb.LoginBonus),
+			typeof(Card2pb.Banner),
+			typeof(Card2pb.UserInfo),
 		};
 		knownTypes = new System.Collections.Generic.Dictionary<Type, int>(types.Length);
 		for (int i = 0; i < types.Length; i++)
@@ -223,6 +243,26 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 94: Write((Card2pb.CardBaseInfo)value, dest); break;
 		case 95: Write((Card2pb.RewardInfo)value, dest); break;
 		case 96: Write((Card2pb.ScoreInfo)value, dest); break;
+		case 97: Write((Card2pb.UserGrow)value, dest); break;
+		case 98: Write((Card2pb.Fortune)value, dest); break;
+		case 99: Write((Card2pb.Activitystage)value, dest); break;
+		case 100: Write((Card2pb.Growstage)value, dest); break;
+		case 101: Write((Card2pb.Lineup)value, dest); break;
+		case 102: Write((Card2pb.Bulletin)value, dest); break;
+		case 103: Write((Card2pb.Guide)value, dest); break;
+		case 104: Write((Card2pb.FortuneInfo)value, dest); break;
+		case 105: Write((Card2pb.ZhiXian)value, dest); break;
+		case 106: Write((Card2pb.BoxInfo)value, dest); break;
+		case 107: Write((Card2pb.TicketReward)value, dest); break;
+		case 108: Write((Card2pb.Institutedouble)value, dest); break;
+		case 109: Write((Card2pb.InstituteCd)value, dest); break;
+		case 110: Write((Card2pb.MineLine)value, dest); break;
+		case 111: Write((Card2pb.BountyTasks)value, dest); break;
+		case 112: Write((Card2pb.PvpOnlineFriend)value, dest); break;
+		case 113: Write((Card2pb.LoginBonusReward)value, dest); break;
+		case 114: Write((Card2pb.LoginBonus)value, dest); break;
+		case 115: Write((Card2pb.Banner)value, dest); break;
+		case 116: Write((Card2pb.UserInfo)value, dest); break;
 		}
 	}
 	protected override object Deserialize(int key, object value, ProtoReader source)
@@ -326,6 +366,26 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		case 94: return Read((Card2pb.CardBaseInfo)value, source);
 		case 95: return Read((Card2pb.RewardInfo)value, source);
 		case 96: return Read((Card2pb.ScoreInfo)value, source);
+		case 97: return Read((Card2pb.UserGrow)value, source);
+		case 98: return Read((Card2pb.Fortune)value, source);
+		case 99: return Read((Card2pb.Activitystage)value, source);
+		case 100: return Read((Card2pb.Growstage)value, source);
+		case 101: return Read((Card2pb.Lineup)value, source);
+		case 102: return Read((Card2pb.Bulletin)value, source);
+		case 103: return Read((Card2pb.Guide)value, source);
+		case 104: return Read((Card2pb.FortuneInfo)value, source);
+		case 105: return Read((Card2pb.ZhiXian)value, source);
+		case 106: return Read((Card2pb.BoxInfo)value, source);
+		case 107: return Read((Card2pb.TicketReward)value, source);
+		case 108: return Read((Card2pb.Institutedouble)value, source);
+		case 109: return Read((Card2pb.InstituteCd)value, source);
+		case 110: return Read((Card2pb.MineLine)value, source);
+		case 111: return Read((Card2pb.BountyTasks)value, source);
+		case 112: return Read((Card2pb.PvpOnlineFriend)value, source);
+		case 113: return Read((Card2pb.LoginBonusReward)value, source);
+		case 114: return Read((Card2pb.LoginBonus)value, source);
+		case 115: return Read((Card2pb.Banner)value, source);
+		case 116: return Read((Card2pb.UserInfo)value, source);
 		}
 		return null;
 	}

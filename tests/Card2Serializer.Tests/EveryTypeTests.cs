@@ -10,9 +10,6 @@ using Xunit;
 
 public class EveryTypeTests
 {
-    // Contract classes whose Write/Read pairs are still out of the build.
-    static readonly string[] StillOut = { };
-
     public static IEnumerable<object[]> ContractTypes()
     {
         return typeof(Card2Serializer_3).Assembly.GetTypes()
@@ -27,8 +24,7 @@ public class EveryTypeTests
     {
         var type = typeof(Card2Serializer_3).Assembly.GetType("Card2pb." + name);
         var model = new Card2Serializer_3();
-        Assert.Equal(!StillOut.Contains(name), model.IsDefined(type));
-        if (StillOut.Contains(name)) return;
+        Assert.True(model.IsDefined(type), name + " has no key in the model");
 
         int counter = 0;
         object original = Fill(type, ref counter, 0);
@@ -45,7 +41,7 @@ public class EveryTypeTests
         return type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
     }
 
-    static object Fill(Type type, ref int counter, int depth)
+    internal static object Fill(Type type, ref int counter, int depth)
     {
         object obj = Activator.CreateInstance(type);
         foreach (var p in Members(type))
@@ -73,12 +69,16 @@ public class EveryTypeTests
             }
             return list;
         }
-        if (depth > 3) return Activator.CreateInstance(type);
         return Fill(type, ref counter, depth + 1);
     }
 
-    static void AssertSame(object expected, object actual, string path)
+    internal static void AssertSame(object expected, object actual, string path)
     {
+        if (expected == null)
+        {
+            Assert.True(actual == null, $"{path}: expected null");
+            return;
+        }
         Assert.NotNull(actual);
         var type = expected.GetType();
         if (type.IsPrimitive || type == typeof(string))

@@ -1,0 +1,21 @@
+using ProtoBuf;
+namespace Card2pb {
+[global::ProtoBuf.ProtoContract()]
+public partial class Growstage : global::ProtoBuf.IExtensible
+{
+    
+    [global::ProtoBuf.ProtoMember(1)]
+    public int id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(2)]
+    public int task_id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(3)]
+    public int current_time { get; set; }
+    private ProtoBuf.IExtension extensionObject;
+    ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+        return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+}

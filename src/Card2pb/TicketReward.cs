@@ -1,0 +1,21 @@
+using ProtoBuf;
+namespace Card2pb {
+[global::ProtoBuf.ProtoContract()]
+public partial class TicketReward : global::ProtoBuf.IExtensible
+{
+    
+    [global::ProtoBuf.ProtoMember(1)]
+    public int id { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(2)]
+    public int type { get; set; }
+    
+    [global::ProtoBuf.ProtoMember(3)]
+    public RandReward reward { get; set; }
+    private ProtoBuf.IExtension extensionObject;
+    ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+        return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+}
