@@ -80,6 +80,31 @@ public class ModelTests
         Assert.Equal(input, Bytes(Parse<Strengthen>(input)));
     }
 
+    [Fact]
+    public void LengthPrefixedStream_ReadsEachMessageInTurnThenNull()
+    {
+        var stream = new MemoryStream();
+        Model.SerializeWithLengthPrefix(stream, SampleConfig(), typeof(EquipConfig), ProtoBuf.PrefixStyle.Base128, 1);
+        Model.SerializeWithLengthPrefix(stream, new Strengthen { quality = 3 }, typeof(Strengthen), ProtoBuf.PrefixStyle.Base128, 2);
+        Assert.Equal(new byte[] { 0x0A, (byte)SampleBytes.Length }, stream.ToArray()[..2]);
+        stream.Position = 0;
+        var config = (EquipConfig)Model.DeserializeWithLengthPrefix(stream, null, typeof(EquipConfig), ProtoBuf.PrefixStyle.Base128, 1);
+        Assert.Equal(SampleBytes, Bytes(config));
+        var strengthen = (Strengthen)Model.DeserializeWithLengthPrefix(stream, null, typeof(Strengthen), ProtoBuf.PrefixStyle.Base128, 2);
+        Assert.Equal(3, strengthen.quality);
+        Assert.Null(Model.DeserializeWithLengthPrefix(stream, null, typeof(Strengthen), ProtoBuf.PrefixStyle.Base128, 2));
+    }
+
+    [Fact]
+    public void DeepClone_CopiesNestedListsIntoNewObjects()
+    {
+        var original = SampleConfig();
+        var copy = (EquipConfig)Model.DeepClone(original);
+        Assert.NotSame(original.strengthen[1], copy.strengthen[1]);
+        Assert.NotSame(original.synthesis, copy.synthesis);
+        Assert.Equal(SampleBytes, Bytes(copy));
+    }
+
     class NotAMessage { }
 
     [Fact]
