@@ -1023,7 +1023,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// list rather than replacing it. The result is never null: an empty message still yields a
 	/// fresh instance.
 	/// </summary>
-	private static global::Card2pb.UserInfo Read(global::Card2pb.UserInfo serializer, global::ProtoBuf.ProtoReader source)
+	private static global::Card2pb.UserInfo Read(global::Card2pb.UserInfo obj, global::ProtoBuf.ProtoReader source)
 	{
 		int fieldNumber = 0;
 		// A header of 0 means the end of the current sub-item or of the stream, so the loop stops
@@ -1037,247 +1037,220 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				// The instance is created lazily, just before the first write. NoteObject
 				// registers it with the reader straight after construction, so reference tracking
 				// sees the object before any of its children are read.
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 				// Field 1 is 64-bit. Reading it as Int32 would truncate ids above Int32 range or
 				// fail on them.
-				var tmp = source.ReadInt64();
 				// Scalar fields use last-one-wins: a repeated occurrence overwrites the earlier
 				// value.
-				serializer.id = tmp;
+				obj.id = source.ReadInt64();
 				
 				continue;
 				}
 			case 2:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var nickname = source.ReadString();
 				// A null string leaves the earlier nickname untouched, and an empty string still
 				// overwrites it.
-				if(tmp != null) serializer.nickname = tmp;
+				if(nickname != null) obj.nickname = nickname;
 				
 				continue;
 				}
 			case 3:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.level = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.level = source.ReadInt32();
 				
 				continue;
 				}
 			case 4:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.exp = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.exp = source.ReadInt32();
 				
 				continue;
 				}
 			case 5:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 				// money and gem are read as Int64, while most other counters in this message are
 				// Int32. The reader's type has to match the field's declared type.
-				var tmp = source.ReadInt64();
-				serializer.money = tmp;
+				obj.money = source.ReadInt64();
 				
 				continue;
 				}
 			case 6:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.gem = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.gem = source.ReadInt64();
 				
 				continue;
 				}
 			case 7:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.fpoint = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.fpoint = source.ReadInt32();
 				
 				continue;
 				}
 			case 8:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_count = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_count = source.ReadInt32();
 				
 				continue;
 				}
 			case 9:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_point = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_point = source.ReadInt32();
 				
 				continue;
 				}
 			case 10:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.fight_point = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.fight_point = source.ReadInt32();
 				
 				continue;
 				}
 			case 11:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.farm_level = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.farm_level = source.ReadInt32();
 				
 				continue;
 				}
 			case 12:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.farm_exp = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.farm_exp = source.ReadInt32();
 				
 				continue;
 				}
 			case 13:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.farm_land = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.farm_land = source.ReadInt32();
 				
 				continue;
 				}
 			case 14:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sun = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sun = source.ReadInt32();
 				
 				continue;
 				}
 			case 15:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.skill_point = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.skill_point = source.ReadInt32();
 				
 				continue;
 				}
 			case 16:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.action_point = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.action_point = source.ReadInt32();
 				
 				continue;
 				}
 			case 17:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.skill_point_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.skill_point_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 18:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.action_point_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.action_point_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 19:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free1_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free1_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 20:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free1_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free1_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 21:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free2_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free2_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 22:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free2_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free2_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 23:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.skill_point_max = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.skill_point_max = source.ReadInt32();
 				
 				continue;
 				}
 			case 24:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.skill_point_colling_max = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.skill_point_colling_max = source.ReadInt32();
 				
 				continue;
 				}
 			case 25:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_rank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_rank = source.ReadInt32();
 				
 				continue;
 				}
 			case 26:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 27:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_highest_rank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_highest_rank = source.ReadInt32();
 				
 				continue;
 				}
 			case 28:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.farm_thief_number = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.farm_thief_number = source.ReadInt32();
 				
 				continue;
 				}
 			case 29:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				// Repeated message pattern. newVal remembers the list held before reading. If that
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				// Repeated message pattern. original remembers the list held before reading. If that
 				// list was null, a new list is built and the reference check below assigns it. If
 				// it already existed, items are appended in place and no assignment happens.
 				// Either way the data already on the record is kept, so reading into a reused
 				// instance adds to old entries instead of replacing them.
-				var oldVal = serializer.guide_list_new;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Guide>();
+				var list = obj.guide_list_new;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Guide>();
 				// Repeated elements arrive as one header per element. The do-while reads the first
 				// element, whose header is already consumed, then keeps going only while the very
 				// next header has the same field number. An element of this field that comes
@@ -1287,833 +1260,775 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				// Each element is length-prefixed. StartSubItem and EndSubItem bound the nested
 				// Read, so it stops at the element's end and the outer position stays aligned. The
 				// token has to be passed back unchanged.
-				var tok = ProtoReader.StartSubItem(source);
+				var token = ProtoReader.StartSubItem(source);
 				// The element is always read from null, so each one is a new Guide object and
 				// never a merge into an earlier element.
-				oldVal.Add(Read((global::Card2pb.Guide)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				list.Add(Read((global::Card2pb.Guide)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
 				// Comparing as object tests reference identity. A non-null result only happens
 				// when a new list was created above.
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.guide_list_new = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.guide_list_new = original;
 				
 				continue;
 				}
 			case 30:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_reward_status = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_reward_status = source.ReadInt32();
 				
 				continue;
 				}
 			case 31:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.new_mail = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.new_mail = source.ReadInt32();
 				
 				continue;
 				}
 			case 32:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.notice = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var notice = source.ReadString();
+				if(notice != null) obj.notice = notice;
 				
 				continue;
 				}
 			case 33:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.user_task = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var user_task = source.ReadString();
+				if(user_task != null) obj.user_task = user_task;
 				
 				continue;
 				}
 			case 34:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 				// Nested message pattern. The current value is passed in, so a second occurrence
 				// of field 34 merges into the earlier object instead of replacing it. The nested
 				// Read creates the object when oldVal is null.
-				var oldVal = serializer.fortune;
-				var tok = ProtoReader.StartSubItem(source);
+				var oldVal = obj.fortune;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
+				ProtoReader.EndSubItem(token, source);
 				// The nested Read never returns null, so this assignment effectively always runs.
 				// For a merged object it stores the same reference back.
-				if((object)newVal != null) serializer.fortune = newVal;
+				if((object)newVal != null) obj.fortune = newVal;
 				
 				continue;
 				}
 			case 35:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.current_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.current_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 36:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.is_bind = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.is_bind = source.ReadInt32();
 				
 				continue;
 				}
 			case 37:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.star_chart = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.star_chart = source.ReadInt32();
 				
 				continue;
 				}
 			case 38:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.activitystage;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Activitystage>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.activitystage;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Activitystage>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Activitystage)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Activitystage)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.activitystage = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.activitystage = original;
 				
 				continue;
 				}
 			case 39:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.stardust = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.stardust = source.ReadInt32();
 				
 				continue;
 				}
 			case 40:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 41:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.onevsone = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.onevsone = source.ReadInt32();
 				
 				continue;
 				}
 			case 42:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.threevsthree = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.threevsthree = source.ReadInt32();
 				
 				continue;
 				}
 			case 43:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.max_dan = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.max_dan = source.ReadInt32();
 				
 				continue;
 				}
 			case 44:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_buy_count = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_buy_count = source.ReadInt32();
 				
 				continue;
 				}
 			case 45:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.onerank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.onerank = source.ReadInt32();
 				
 				continue;
 				}
 			case 46:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.threerank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.threerank = source.ReadInt32();
 				
 				continue;
 				}
 			case 47:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.onemaxrank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.onemaxrank = source.ReadInt32();
 				
 				continue;
 				}
 			case 48:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.threemaxrank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.threemaxrank = source.ReadInt32();
 				
 				continue;
 				}
 			case 49:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.growstage;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Growstage>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.growstage;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Growstage>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Growstage)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Growstage)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.growstage = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.growstage = original;
 				
 				continue;
 				}
 			case 50:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp1v1_buy_count = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp1v1_buy_count = source.ReadInt32();
 				
 				continue;
 				}
 			case 51:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp3v3_buy_count = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp3v3_buy_count = source.ReadInt32();
 				
 				continue;
 				}
 			case 52:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp1v1_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp1v1_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 53:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp3v3_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp3v3_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 54:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.farmshoprefreshtime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.farmshoprefreshtime = source.ReadInt32();
 				
 				continue;
 				}
 			case 55:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvpshoprefreshtime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvpshoprefreshtime = source.ReadInt32();
 				
 				continue;
 				}
 			case 56:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.pvpshop;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ShopBaseItem>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.pvpshop;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ShopBaseItem>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ShopBaseItem)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.pvpshop = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.pvpshop = original;
 				
 				continue;
 				}
 			case 57:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.exchange_gold_count = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.exchange_gold_count = source.ReadInt32();
 				
 				continue;
 				}
 			case 58:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvprefresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvprefresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 59:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_victory_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_victory_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 60:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_1v1_victory_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_1v1_victory_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 61:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_3v3_victory_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_3v3_victory_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 62:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.challenge_coin = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.challenge_coin = source.ReadInt32();
 				
 				continue;
 				}
 			case 66:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.refreshmynortime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.refreshmynortime = source.ReadInt32();
 				
 				continue;
 				}
 			case 67:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.refreshmyadvtime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.refreshmyadvtime = source.ReadInt32();
 				
 				continue;
 				}
 			case 68:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.mysteryshop;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ShopBaseItem>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.mysteryshop;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ShopBaseItem>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ShopBaseItem)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.mysteryshop = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.mysteryshop = original;
 				
 				continue;
 				}
 			case 69:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.mysteryrefresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.mysteryrefresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 70:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.chat_times = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.chat_times = source.ReadInt32();
 				
 				continue;
 				}
 			case 71:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.chat_pause = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.chat_pause = source.ReadInt32();
 				
 				continue;
 				}
 			case 72:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.month_days = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.month_days = source.ReadInt32();
 				
 				continue;
 				}
 			case 73:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.now_day = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.now_day = source.ReadInt32();
 				
 				continue;
 				}
 			case 74:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sign_day = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sign_day = source.ReadInt32();
 				
 				continue;
 				}
 			case 75:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.is_sign = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.is_sign = source.ReadInt32();
 				
 				continue;
 				}
 			case 76:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.mysteryscore = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.mysteryscore = source.ReadInt32();
 				
 				continue;
 				}
 			case 77:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.recharge_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.recharge_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 78:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.vip = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.vip = source.ReadInt32();
 				
 				continue;
 				}
 			case 79:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.private_chat_msg = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.private_chat_msg = source.ReadInt32();
 				
 				continue;
 				}
 			case 80:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.buy_action_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.buy_action_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 81:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.month_ticket = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.month_ticket = source.ReadInt32();
 				
 				continue;
 				}
 			case 82:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sign_use_gem = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sign_use_gem = source.ReadInt32();
 				
 				continue;
 				}
 			case 83:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.challengeshop;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ShopBaseItem>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.challengeshop;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ShopBaseItem>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ShopBaseItem)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.challengeshop = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.challengeshop = original;
 				
 				continue;
 				}
 			case 84:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.challengerefresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.challengerefresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 85:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.refreshchallengetime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.refreshchallengetime = source.ReadInt32();
 				
 				continue;
 				}
 			case 87:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.buy_skill_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.buy_skill_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 88:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.pvponlineline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.pvponlineline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.pvponlineline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.pvponlineline = original;
 				
 				continue;
 				}
 			case 89:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.pvpdefendline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.pvpdefendline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.pvpdefendline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.pvpdefendline = original;
 				
 				continue;
 				}
 			case 90:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.challengeline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.challengeline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.challengeline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.challengeline = original;
 				
 				continue;
 				}
 			case 91:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.bulletin;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Bulletin>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.bulletin;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Bulletin>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Bulletin)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Bulletin)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.bulletin = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.bulletin = original;
 				
 				continue;
 				}
 			case 92:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.lifelong_ticket = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.lifelong_ticket = source.ReadInt32();
 				
 				continue;
 				}
 			case 93:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.storyline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.storyline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.storyline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.storyline = original;
 				
 				continue;
 				}
 			case 94:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.bulletin_title = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var bulletin_title = source.ReadString();
+				if(bulletin_title != null) obj.bulletin_title = bulletin_title;
 				
 				continue;
 				}
 			case 96:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.patch_skgnIn = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.patch_skgnIn = source.ReadInt32();
 				
 				continue;
 				}
 			case 97:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.star_id = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.star_id = source.ReadInt32();
 				
 				continue;
 				}
 			case 98:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sex = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sex = source.ReadInt32();
 				
 				continue;
 				}
 			case 99:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.head = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var head = source.ReadString();
+				if(head != null) obj.head = head;
 				
 				continue;
 				}
 			case 100:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.friend_new = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.friend_new = source.ReadInt32();
 				
 				continue;
 				}
 			case 101:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.user_friend_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.user_friend_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 102:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.fortune_info;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.fortune_info;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.fortune_info = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.fortune_info = newVal;
 				
 				continue;
 				}
 			case 103:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.question_id = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.question_id = source.ReadInt32();
 				
 				continue;
 				}
 			case 104:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.zhixian;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ZhiXian>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.zhixian;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ZhiXian>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ZhiXian)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ZhiXian)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.zhixian = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.zhixian = original;
 				
 				continue;
 				}
 			case 105:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.operations;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Operation>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.operations;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Operation>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Operation)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Operation)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.operations = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.operations = original;
 				
 				continue;
 				}
 			case 106:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.yzslline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.yzslline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.yzslline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.yzslline = original;
 				
 				continue;
 				}
 			case 107:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.fsslline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.fsslline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.fsslline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.fsslline = original;
 				
 				continue;
 				}
 			case 108:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.nwslline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.nwslline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.nwslline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.nwslline = original;
 				
 				continue;
 				}
 			case 109:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.boxinfo;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.boxinfo;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.boxinfo = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.boxinfo = newVal;
 				
 				continue;
 				}
 			case 110:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.oper_status;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.oper_status;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.oper_status = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.oper_status = newVal;
 				
 				continue;
 				}
 			case 111:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free4_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free4_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 112:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free4_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free4_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 113:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_point = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_point = source.ReadInt32();
 				
 				continue;
 				}
 			case 114:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.equip_bag_add = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.equip_bag_add = source.ReadInt32();
 				
 				continue;
 				}
 			case 115:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.daojishi = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.daojishi = source.ReadInt32();
 				
 				continue;
 				}
 			case 116:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.guide = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var guide = source.ReadString();
+				if(guide != null) obj.guide = guide;
 				
 				continue;
 				}
 			case 117:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.oper_notice_status;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.oper_notice_status;
+				var original = list;
+				if(list == null) list = new List<int>();
 				// Repeated int fields accept both encodings. A length-delimited wire type (String)
 				// means the packed form, with all varints inside one length prefix. Any other wire
 				// type means one header per value. Both branches append to the same list, so mixed
@@ -2122,1651 +2037,1538 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
+				var token = ProtoReader.StartSubItem(source);
 				// Inside a packed block, values are read until the sub-item's length is used up.
 				// An empty packed block adds nothing but still gets a list assigned when none
 				// existed.
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
 				// Same reference check as for message lists. Only a newly created list is
 				// assigned.
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.oper_notice_status = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.oper_notice_status = original;
 				
 				continue;
 				}
 			case 118:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.magic_stone = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.magic_stone = source.ReadInt32();
 				
 				continue;
 				}
 			case 119:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.medal = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.medal = source.ReadInt32();
 				
 				continue;
 				}
 			case 120:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_dan = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_dan = source.ReadInt32();
 				
 				continue;
 				}
 			case 121:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_exp = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_exp = source.ReadInt32();
 				
 				continue;
 				}
 			case 122:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_floor = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_floor = source.ReadInt32();
 				
 				continue;
 				}
 			case 123:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.grabchestshop;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ShopBaseItem>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.grabchestshop;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ShopBaseItem>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ShopBaseItem)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.grabchestshop = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.grabchestshop = original;
 				
 				continue;
 				}
 			case 124:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.grabchestrefresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.grabchestrefresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 125:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.refreshgrabchesttime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.refreshgrabchesttime = source.ReadInt32();
 				
 				continue;
 				}
 			case 129:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.pvp_3v3_reward_notice = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var pvp_3v3_reward_notice = source.ReadString();
+				if(pvp_3v3_reward_notice != null) obj.pvp_3v3_reward_notice = pvp_3v3_reward_notice;
 				
 				continue;
 				}
 			case 130:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.new_bounty_task = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.new_bounty_task = source.ReadInt32();
 				
 				continue;
 				}
 			case 131:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.friend_send_physical = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.friend_send_physical = source.ReadInt32();
 				
 				continue;
 				}
 			case 133:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.goldrushline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.goldrushline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.goldrushline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.goldrushline = original;
 				
 				continue;
 				}
 			case 134:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.starfortune_left_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.starfortune_left_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 135:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.firstGemDraw1 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.firstGemDraw1 = source.ReadInt32();
 				
 				continue;
 				}
 			case 136:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.bought_product_id;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.bought_product_id;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.bought_product_id = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.bought_product_id = original;
 				
 				continue;
 				}
 			case 137:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociaty_id = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociaty_id = source.ReadInt32();
 				
 				continue;
 				}
 			case 138:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.relation_id;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.relation_id;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.relation_id = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.relation_id = original;
 				
 				continue;
 				}
 			case 139:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.join_sociaty_cd = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.join_sociaty_cd = source.ReadInt32();
 				
 				continue;
 				}
 			case 140:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociaty_construct = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociaty_construct = source.ReadInt32();
 				
 				continue;
 				}
 			case 141:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.auto_battle = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.auto_battle = source.ReadInt32();
 				
 				continue;
 				}
 			case 142:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.retroactive = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.retroactive = source.ReadInt32();
 				
 				continue;
 				}
 			case 143:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.equip_strengthen_once = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.equip_strengthen_once = source.ReadInt32();
 				
 				continue;
 				}
 			case 145:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.gold_rush_times = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.gold_rush_times = source.ReadInt32();
 				
 				continue;
 				}
 			case 146:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.ticketReward;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.TicketReward>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.ticketReward;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.TicketReward>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.TicketReward)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.TicketReward)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.ticketReward = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.ticketReward = original;
 				
 				continue;
 				}
 			case 147:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.sociatyshop;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ShopBaseItem>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.sociatyshop;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ShopBaseItem>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ShopBaseItem)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.sociatyshop = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.sociatyshop = original;
 				
 				continue;
 				}
 			case 148:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociatyrefresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociatyrefresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 149:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.refreshsociatytime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.refreshsociatytime = source.ReadInt32();
 				
 				continue;
 				}
 			case 150:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.institutedouble;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.institutedouble;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.institutedouble = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.institutedouble = newVal;
 				
 				continue;
 				}
 			case 151:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.instituteCd;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.instituteCd;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.instituteCd = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.instituteCd = newVal;
 				
 				continue;
 				}
 			case 152:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.instituteClearNum = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.instituteClearNum = source.ReadInt32();
 				
 				continue;
 				}
 			case 153:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.sociatybossline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.sociatybossline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.sociatybossline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.sociatybossline = original;
 				
 				continue;
 				}
 			case 154:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.luckywheel;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.luckywheel;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.luckywheel = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.luckywheel = newVal;
 				
 				continue;
 				}
 			case 155:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.last_login_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.last_login_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 156:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.firstGemDraw10 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.firstGemDraw10 = source.ReadInt32();
 				
 				continue;
 				}
 			case 157:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.webpay_order = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var webpay_order = source.ReadString();
+				if(webpay_order != null) obj.webpay_order = webpay_order;
 				
 				continue;
 				}
 			case 158:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.googleReward = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.googleReward = source.ReadInt32();
 				
 				continue;
 				}
 
 			case 160:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.sociatybattleline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.sociatybattleline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.sociatybattleline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.sociatybattleline = original;
 				
 				continue;
 				}
 			case 161:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.dragon_coin = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.dragon_coin = source.ReadInt32();
 				
 				continue;
 				}
 			case 162:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.every_bought_id;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.every_bought_id;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.every_bought_id = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.every_bought_id = original;
 				
 				continue;
 				}
 			case 163:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_integral = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_integral = source.ReadInt32();
 				
 				continue;
 				}
 			case 164:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.seven_day;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.SevenDay>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.seven_day;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.SevenDay>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.SevenDay)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.SevenDay)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.seven_day = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.seven_day = original;
 				
 				continue;
 				}
 			case 165:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.seven_day_endtime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.seven_day_endtime = source.ReadInt32();
 				
 				continue;
 				}
 			case 166:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.pvp_user_card;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.UserCard>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.pvp_user_card;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.UserCard>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.UserCard)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.UserCard)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.pvp_user_card = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.pvp_user_card = original;
 				
 				continue;
 				}
 			case 167:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.peak_arena_rank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.peak_arena_rank = source.ReadInt32();
 				
 				continue;
 				}
 			case 168:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.peak_arena_highest_rank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.peak_arena_highest_rank = source.ReadInt32();
 				
 				continue;
 				}
 			case 169:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.peak_arena_worship;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.peak_arena_worship;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.peak_arena_worship = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.peak_arena_worship = original;
 				
 				continue;
 				}
 			case 170:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.debug_pvp_3v3 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.debug_pvp_3v3 = source.ReadInt32();
 				
 				continue;
 				}
 			case 171:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.season_desc = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var season_desc = source.ReadString();
+				if(season_desc != null) obj.season_desc = season_desc;
 				
 				continue;
 				}
 			case 172:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.oldpvponlineline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.oldpvponlineline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.oldpvponlineline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.oldpvponlineline = original;
 				
 				continue;
 				}
 			case 173:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.old_pvp_user_card;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.UserCard>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.old_pvp_user_card;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.UserCard>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.UserCard)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.UserCard)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.old_pvp_user_card = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.old_pvp_user_card = original;
 				
 				continue;
 				}
 			case 174:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvponline_refresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvponline_refresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 175:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
-				if(tmp != null) serializer.head_url = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var head_url = source.ReadString();
+				if(head_url != null) obj.head_url = head_url;
 				
 				continue;
 				}
 			case 176:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.fund = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.fund = source.ReadInt32();
 				
 				continue;
 				}
 			case 177:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.update_http_offset_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.update_http_offset_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 178:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.is_bind_facebook = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.is_bind_facebook = source.ReadInt32();
 				
 				continue;
 				}
 			case 179:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.is_share_facebook = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.is_share_facebook = source.ReadInt32();
 				
 				continue;
 				}
 			case 180:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.is_share_facebook_equip = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.is_share_facebook_equip = source.ReadInt32();
 				
 				continue;
 				}
 			case 181:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_online_battle_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_online_battle_time = source.ReadInt32();
 				
 				continue;
 				}
 
 			case 183:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.vigor = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.vigor = source.ReadInt32();
 				
 				continue;
 				}
 			case 184:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_day_integral = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_day_integral = source.ReadInt32();
 				
 				continue;
 				}
 			case 185:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_day_rank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_day_rank = source.ReadInt32();
 				
 				continue;
 				}
 			case 186:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_week_rank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_week_rank = source.ReadInt32();
 				
 				continue;
 				}
 			case 187:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_week_integral = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_week_integral = source.ReadInt32();
 				
 				continue;
 				}
 			case 188:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.pvpscoreline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.pvpscoreline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.pvpscoreline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.pvpscoreline = original;
 				
 				continue;
 				}
 			case 189:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.vigor_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.vigor_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 190:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_start_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_start_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 191:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_end_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_end_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 192:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_season = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_season = source.ReadInt32();
 				
 				continue;
 				}
 			case 193:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_group = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_group = source.ReadInt32();
 				
 				continue;
 				}
 			case 194:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_super_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_super_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 195:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.mineinfo;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.MineLine>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.mineinfo;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.MineLine>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.MineLine)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.MineLine)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.mineinfo = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.mineinfo = original;
 				
 				continue;
 				}
 			case 196:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.mineline1;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.mineline1;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.mineline1 = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.mineline1 = original;
 				
 				continue;
 				}
 			case 197:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.mineline2;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.mineline2;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.mineline2 = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.mineline2 = original;
 				
 				continue;
 				}
 			case 198:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.mineline3;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.mineline3;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.mineline3 = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.mineline3 = original;
 				
 				continue;
 				}
 			case 199:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.scorepvp_winning_streak = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.scorepvp_winning_streak = source.ReadInt32();
 				
 				continue;
 				}
 			case 200:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.reward_mine_id;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.reward_mine_id;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.reward_mine_id = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.reward_mine_id = original;
 				
 				continue;
 				}
 			case 201:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.new_mine_battle_event = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.new_mine_battle_event = source.ReadInt32();
 				
 				continue;
 				}
 			case 202:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.new_mine_reward = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.new_mine_reward = source.ReadInt32();
 				
 				continue;
 				}
 			case 203:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.worldboss_score = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.worldboss_score = source.ReadInt32();
 				
 				continue;
 				}
 			case 204:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.worldboss_rank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.worldboss_rank = source.ReadInt32();
 				
 				continue;
 				}
 			case 205:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.is_worldboss = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.is_worldboss = source.ReadInt32();
 				
 				continue;
 				}
 			case 206:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.score_type = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.score_type = source.ReadInt32();
 				
 				continue;
 				}
 			case 207:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.worldboss_group = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.worldboss_group = source.ReadInt32();
 				
 				continue;
 				}
 			case 208:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.mine_speedup_buy_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.mine_speedup_buy_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 209:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.mine_protect_buy_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.mine_protect_buy_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 210:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.crystal = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.crystal = source.ReadInt32();
 				
 				continue;
 				}
 			case 211:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.help_friend_boss_kill_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.help_friend_boss_kill_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 212:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.capacity = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.capacity = source.ReadInt32();
 				
 				continue;
 				}
 			case 213:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free5_less_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free5_less_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 214:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw_free5_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw_free5_colling = source.ReadInt32();
 				
 				continue;
 				}
 			case 215:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.card_ids;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.card_ids;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.card_ids = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.card_ids = original;
 				
 				continue;
 				}
 			case 216:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.worldboss_red_point = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.worldboss_red_point = source.ReadInt32();
 				
 				continue;
 				}
 			case 217:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.boss_dream_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.boss_dream_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 218:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.boss_dream_buy_num = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.boss_dream_buy_num = source.ReadInt32();
 				
 				continue;
 				}
 			case 219:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.boss_dream_buy_price = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.boss_dream_buy_price = source.ReadInt32();
 				
 				continue;
 				}
 			case 220:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.bossdreamline;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.bossdreamline;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.bossdreamline = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.bossdreamline = original;
 				
 				continue;
 				}
 			case 221:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.crys = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.crys = source.ReadInt32();
 				
 				continue;
 				}
 			case 222:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.refreshminetime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.refreshminetime = source.ReadInt32();
 				
 				continue;
 				}
 			case 223:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.mineshop;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ShopBaseItem>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.mineshop;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ShopBaseItem>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ShopBaseItem)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.mineshop = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.mineshop = original;
 				
 				continue;
 				}
 			case 224:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.minerefresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.minerefresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 225:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.activity_id;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.activity_id;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.activity_id = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.activity_id = original;
 				
 				continue;
 				}
 			case 226:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.growth;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.growth;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.growth = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.growth = newVal;
 				
 				continue;
 				}
 			case 227:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociaty_reward = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociaty_reward = source.ReadInt32();
 				
 				continue;
 				}
 			case 228:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociaty_tree_reward1 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociaty_tree_reward1 = source.ReadInt32();
 				
 				continue;
 				}
 			case 229:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociaty_tree_cn = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociaty_tree_cn = source.ReadInt32();
 				
 				continue;
 				}
 			case 230:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp_score_refresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp_score_refresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 231:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.oper_big_type;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.OperBigTypeInfo>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.oper_big_type;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.OperBigTypeInfo>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.OperBigTypeInfo)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.OperBigTypeInfo)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.oper_big_type = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.oper_big_type = original;
 				
 				continue;
 				}
 			case 232:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw2 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw2 = source.ReadInt32();
 				
 				continue;
 				}
 			case 233:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw5 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw5 = source.ReadInt32();
 				
 				continue;
 				}
 			case 234:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociaty_tree_reward2 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociaty_tree_reward2 = source.ReadInt32();
 				
 				continue;
 				}
 			case 235:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.sociaty_tree_reward3 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.sociaty_tree_reward3 = source.ReadInt32();
 				
 				continue;
 				}
 			case 236:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.mine_vigor = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.mine_vigor = source.ReadInt32();
 				
 				continue;
 				}
 			case 237:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.mine_vigor_cooling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.mine_vigor_cooling = source.ReadInt32();
 				
 				continue;
 				}
 			case 238:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.is_mine_reward = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.is_mine_reward = source.ReadInt32();
 				
 				continue;
 				}
 			case 239:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.bomb_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.bomb_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 240:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.draw4 = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.draw4 = source.ReadInt32();
 				
 				continue;
 				}
 			case 241:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.first_bullet = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.first_bullet = source.ReadInt32();
 				
 				continue;
 				}
 			case 242:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.rob_star = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.rob_star = source.ReadInt32();
 				
 				continue;
 				}
 			case 243:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.sociatyrobstar;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.sociatyrobstar;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.sociatyrobstar = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.sociatyrobstar = original;
 				
 				continue;
 				}
 			case 244:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.pvponline3v3line;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Lineup>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.pvponline3v3line;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Lineup>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Lineup)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Lineup)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.pvponline3v3line = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.pvponline3v3line = original;
 				
 				continue;
 				}
 			case 245:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvponlineRank = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvponlineRank = source.ReadInt32();
 				
 				continue;
 				}
 
 			case 246:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.spirit_type = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.spirit_type = source.ReadInt32();
 				
 				continue;
 				}
 			case 247:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.arena_coming_soon = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_coming_soon = source.ReadInt32();
 				
 				continue;
 				}
 			case 248:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 				// These start and end times are Int64, while older time fields such as
 				// current_time are Int32. Changing either read type would break values outside the
 				// other's range.
-				var tmp = source.ReadInt64();
-				serializer.arena_start_time = tmp;
+				obj.arena_start_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 249:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.arena_end_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.arena_end_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 250:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.pvp3v3_coming_soon = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp3v3_coming_soon = source.ReadInt32();
 				
 				continue;
 				}
 			case 251:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.pvp3v3_start_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp3v3_start_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 252:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.pvp3v3_end_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.pvp3v3_end_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 253:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.worldboss_coming_soon = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.worldboss_coming_soon = source.ReadInt32();
 				
 				continue;
 				}
 			case 254:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.worldboss_start_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.worldboss_start_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 255:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.worldboss_end_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.worldboss_end_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 256:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.challenge_coming_soon = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.challenge_coming_soon = source.ReadInt32();
 				
 				continue;
 				}
 			case 257:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.challenge_start_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.challenge_start_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 258:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.challenge_end_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.challenge_end_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 259:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.spirit_point = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.spirit_point = source.ReadInt32();
 				
 				continue;
 				}
 			case 260:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.gold_rush_coming_soon = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.gold_rush_coming_soon = source.ReadInt32();
 				
 				continue;
 				}
 			case 261:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.gold_rush_start_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.gold_rush_start_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 262:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.gold_rush_end_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.gold_rush_end_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 263:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.boss_dream_coming_soon = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.boss_dream_coming_soon = source.ReadInt32();
 				
 				continue;
 				}
 			case 264:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.boss_dream_start_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.boss_dream_start_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 265:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt64();
-				serializer.boss_dream_end_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.boss_dream_end_time = source.ReadInt64();
 				
 				continue;
 				}
 			case 266:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.game_center_code;
-				var newVal = oldVal;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.game_center_code;
+				var original = list;
 				// Repeated strings have no packed form, so only the one-header-per-value loop
 				// exists here.
-				if(oldVal == null) oldVal = new List<string>();
+				if(list == null) list = new List<string>();
 				var field = source.FieldNumber;
 				do {
 				// ReadString is added as returned, without the null check used for single string
 				// fields.
-				oldVal.Add(source.ReadString());
+				list.Add(source.ReadString());
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.game_center_code = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.game_center_code = original;
 				
 				continue;
 				}
 			case 267:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadString();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var login_bonus_refresh_time = source.ReadString();
 				// login_bonus_refresh_time arrives as a string, not an integer like the other
 				// refresh times, so it keeps the null-skip string rule.
-				if(tmp != null) serializer.login_bonus_refresh_time = tmp;
+				if(login_bonus_refresh_time != null) obj.login_bonus_refresh_time = login_bonus_refresh_time;
 				
 				continue;
 				}
 			case 268:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 				// charged_gem is Int64, like gem in field 6.
-				var tmp = source.ReadInt64();
-				serializer.charged_gem = tmp;
+				obj.charged_gem = source.ReadInt64();
 				
 				continue;
 				}
 			case 269:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.login_bonus;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.LoginBonus>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.login_bonus;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.LoginBonus>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.LoginBonus)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.LoginBonus)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.login_bonus = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.login_bonus = original;
 				
 				continue;
 				}
 
 			case 271:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.banner;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.Banner>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.banner;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.Banner>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.Banner)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.Banner)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.banner = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.banner = original;
 				
 				continue;
 				}
 			case 272:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.bounty_task;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.BountyTasks>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.bounty_task;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.BountyTasks>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.BountyTasks)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.BountyTasks)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.bounty_task = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.bounty_task = original;
 				
 				continue;
 				}
 			case 273:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.refreshballoontime = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.refreshballoontime = source.ReadInt32();
 				
 				continue;
 				}
 			case 274:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.balloonshop;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<global::Card2pb.ShopBaseItem>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.balloonshop;
+				var original = list;
+				if(list == null) list = new List<global::Card2pb.ShopBaseItem>();
 				var field = source.FieldNumber;
 				do {
-				var tok = ProtoReader.StartSubItem(source);
-				oldVal.Add(Read((global::Card2pb.ShopBaseItem)null, source));
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
+				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.balloonshop = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.balloonshop = original;
 				
 				continue;
 				}
 			case 275:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.balloonrefresh_time = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.balloonrefresh_time = source.ReadInt32();
 				
 				continue;
 				}
 			case 276:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.active = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.active = source.ReadInt32();
 				
 				continue;
 				}
 			case 277:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.activeList;
-				var newVal = oldVal;
-				if(oldVal == null) oldVal = new List<int>();
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var list = obj.activeList;
+				var original = list;
+				if(list == null) list = new List<int>();
 				if(source.WireType != global::ProtoBuf.WireType.String)
 				{
 					var field = source.FieldNumber;
 					do {
-				oldVal.Add(source.ReadInt32());
+				list.Add(source.ReadInt32());
 					} while(source.TryReadFieldHeader(field));
 				}
 				else
 				{
-				var tok = ProtoReader.StartSubItem(source);
-				while(ProtoReader.HasSubValue(WireType.Variant, source)) { oldVal.Add(source.ReadInt32()); }
-				ProtoReader.EndSubItem(tok, source);
+				var token = ProtoReader.StartSubItem(source);
+				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
+				ProtoReader.EndSubItem(token, source);
 				}
-				newVal = (object)newVal == (object)oldVal ? null : oldVal;
-				if(newVal != null) serializer.activeList = newVal;
+				original = (object)original == (object)list ? null : list;
+				if(original != null) obj.activeList = original;
 				
 				continue;
 				}
 			case 278:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.world_boss_vigor_colling = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.world_boss_vigor_colling = source.ReadInt32();
 				
 				continue;
 				}
 
 			case 279:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.woldboss_season = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.woldboss_season = source.ReadInt32();
 				
 				continue;
 				}
 			case 280:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var tmp = source.ReadInt32();
-				serializer.formation_level = tmp;
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				obj.formation_level = source.ReadInt32();
 				
 				continue;
 				}
 			case 281:
 				{
-				if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-				var oldVal = serializer.seven_days;
-				var tok = ProtoReader.StartSubItem(source);
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+				var oldVal = obj.seven_days;
+				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
-				ProtoReader.EndSubItem(tok, source);
-				if((object)newVal != null) serializer.seven_days = newVal;
+				ProtoReader.EndSubItem(token, source);
+				if((object)newVal != null) obj.seven_days = newVal;
 				
 				continue;
 				}
@@ -3774,15 +3576,15 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			// Every field number without a case lands here, including gaps in the numbering such
 			// as 63 to 65, 86, 95 and 126 to 128. The raw field is kept as extension data so it is
 			// not lost, which needs an instance to exist first.
-			if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
+			if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 			// This call also consumes the field's payload. Without it the reader would stay on the
 			// unknown field, and the next header read would fail or misparse.
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)serializer);
+			source.AppendExtensionData(obj);
 		}
 		// A message with no fields at all never enters the loop, so the instance is created here
 		// to keep the never-null result.
-		if(serializer == null) global::ProtoBuf.ProtoReader.NoteObject((serializer = new global::Card2pb.UserInfo()), source);
-		return serializer;
+		if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
+		return obj;
 	}
 
 }
