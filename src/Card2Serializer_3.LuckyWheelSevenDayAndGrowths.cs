@@ -13,12 +13,12 @@ public sealed partial class Card2Serializer_3 : TypeModel {
         {
             // Holds the field number of each header. The wire type is kept inside the reader, and
             // the Read calls check it.
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, so
             // the loop stops there and never reads into the parent's bytes.
-            while((num = source.ReadFieldHeader()) > 0)
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -138,11 +138,11 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                         List<global::Card2pb.ScoreInfo> list = instance.score_info;
                         // Keeps the starting reference so the property is set back only when a new
                         // list had to be made for a null property.
-                        List<global::Card2pb.ScoreInfo> _original_list = list;
+                        List<global::Card2pb.ScoreInfo> original = list;
                         if (list == null) list = new List<global::Card2pb.ScoreInfo>();
                         // Saves the number of this field so the loop below can match further items
                         // with the same number.
-                        int fieldNumber = source.FieldNumber;
+                        int field = source.FieldNumber;
                         // Each item sits in its own length-delimited sub-item. StartSubItem and
                         // EndSubItem must be paired, or the reader's end position goes wrong for
                         // every field after this one.
@@ -154,10 +154,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                             global::Card2pb.ScoreInfo item = global::Card2Serializer_3.Read((global::Card2pb.ScoreInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
-                        } while (source.TryReadFieldHeader(fieldNumber));
+                        } while (source.TryReadFieldHeader(field));
                         // An existing list was changed in place, so assigning it again is needed
                         // only for a newly created list.
-                        if(!object.ReferenceEquals(_original_list, list)) instance.score_info = list;
+                        if(!object.ReferenceEquals(original, list)) instance.score_info = list;
                         break;
                     }
                     case 11:
@@ -171,9 +171,9 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                         // Same append-and-merge rule as score_info. A non-null reward_info keeps
                         // its earlier entries.
                         List<global::Card2pb.RandReward> list = instance.reward_info;
-                        List<global::Card2pb.RandReward> _original_list = list;
+                        List<global::Card2pb.RandReward> original = list;
                         if (list == null) list = new List<global::Card2pb.RandReward>();
-                        int fieldNumber = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -182,8 +182,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                             global::Card2pb.RandReward item = global::Card2Serializer_3.Read((global::Card2pb.RandReward)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
-                        } while (source.TryReadFieldHeader(fieldNumber));
-                        if(!object.ReferenceEquals(_original_list, list)) instance.reward_info = list;
+                        } while (source.TryReadFieldHeader(field));
+                        if(!object.ReferenceEquals(original, list)) instance.reward_info = list;
                         break;
                     }
 
@@ -262,51 +262,51 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             {
                 // day, key and flag are written even when they are 0. An all-default SevenDay
                 // still produces three varint fields.
-                int val0 = obj.day;
+                int day = obj.day;
                 // Header byte = (field << 3) | wire type. Here (1 << 3) | 0 = 8.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Int32 values are varints. A negative value is sign-extended to 64 bits and takes
                 // 10 bytes on the wire.
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(day, dest);
             }
             {
-                int val0 = obj.key;
+                int key = obj.key;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
             }
             // A null list writes nothing and an empty list writes nothing. A reader cannot tell
             // the two apart and leaves the property as it was.
             if(obj.condition!=null)
             {
-                List<global::Card2pb.conditions> list0 = obj.condition;
-                foreach (global::Card2pb.conditions val0 in list0)
+                List<global::Card2pb.conditions> condition = obj.condition;
+                foreach (global::Card2pb.conditions item in condition)
                 {
                     // Each Condition gets its own header. With field 3 and length-delimited type
                     // the header is (3 << 3) | 2 = 26.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // nested bytes are known. The two calls must wrap exactly one Write.
-                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest);
-                    global::Card2Serializer_3.Write(val0, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    global::Card2Serializer_3.Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // reward is a single sub-message and is written only when set. A null reward leaves
             // field 4 out.
             if(obj.reward!=null)
             {
-                global::Card2pb.RandReward val0 = obj.reward;
+                global::Card2pb.RandReward reward = obj.reward;
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest);
-                    global::Card2Serializer_3.Write(val0, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                    global::Card2Serializer_3.Write(reward, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                int val0 = obj.flag;
+                int flag = obj.flag;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(flag, dest);
             }
             // Unknown fields kept at read time are written after all known fields. Their output
             // order therefore differs from the input when they were interleaved.
@@ -318,10 +318,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
         /// </summary>
         private static global::Card2pb.SevenDay Read(global::Card2pb.SevenDay instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -356,17 +356,17 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                         // Conditions are appended to an existing condition list and never replace
                         // it.
                         List<global::Card2pb.conditions> list = instance.condition;
-                        List<global::Card2pb.conditions> _original_list = list;
+                        List<global::Card2pb.conditions> original = list;
                         if (list == null) list = new List<global::Card2pb.conditions>();
-                        int fieldNumber = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::Card2pb.conditions item = global::Card2Serializer_3.Read((global::Card2pb.conditions)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
-                        } while (source.TryReadFieldHeader(fieldNumber));
-                        if(!object.ReferenceEquals(_original_list, list)) instance.condition = list;
+                        } while (source.TryReadFieldHeader(field));
+                        if(!object.ReferenceEquals(original, list)) instance.condition = list;
                         break;
                     }
                     case 4:
@@ -379,23 +379,23 @@ public sealed partial class Card2Serializer_3 : TypeModel {
 
                         // A single sub-message field. The existing reward is passed in so its
                         // fields are merged rather than replaced.
-                        global::Card2pb.RandReward o;
+                        global::Card2pb.RandReward reward;
                         {
                             {
                                 // If reward is already set, a second field 4 in the stream merges
                                 // into the same object. This matches protobuf's rule for repeated
                                 // singular messages.
-                                global::Card2pb.RandReward _object = instance.reward;
+                                global::Card2pb.RandReward existing = instance.reward;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                o = global::Card2Serializer_3.Read(_object, source);
+                                reward = global::Card2Serializer_3.Read(existing, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
                         }
                         // The nested Read never returns null, so reward always ends up set once
                         // field 4 has been seen.
-                        if((o!=null))
+                        if((reward!=null))
                         {
-                            instance.reward = o;
+                            instance.reward = reward;
                         }
                         break;
                     }
@@ -449,56 +449,56 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.Growths), obj.GetType());
             }
             {
-                int val0 = obj.id;
+                int id = obj.id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             }
             // task and condition are both lists of Condition but use different field numbers, 2
             // and 3. Swapping the numbers would put the items into the other list when read.
             if(obj.task!=null)
             {
-                List<global::Card2pb.conditions> list0 = obj.task;
-                foreach (global::Card2pb.conditions val0 in list0)
+                List<global::Card2pb.conditions> task = obj.task;
+                foreach (global::Card2pb.conditions item in task)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest);
-                    global::Card2Serializer_3.Write(val0, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    global::Card2Serializer_3.Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             if(obj.condition!=null)
             {
-                List<global::Card2pb.conditions> list0 = obj.condition;
-                foreach (global::Card2pb.conditions val0 in list0)
+                List<global::Card2pb.conditions> condition = obj.condition;
+                foreach (global::Card2pb.conditions item in condition)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest);
-                    global::Card2Serializer_3.Write(val0, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    global::Card2Serializer_3.Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // reward here is a list, unlike the single reward in SevenDay, and each RandReward is
             // written as its own field 4.
             if(obj.reward!=null)
             {
-                List<global::Card2pb.RandReward> list0 = obj.reward;
-                foreach (global::Card2pb.RandReward val0 in list0)
+                List<global::Card2pb.RandReward> reward = obj.reward;
+                foreach (global::Card2pb.RandReward item in reward)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest);
-                    global::Card2Serializer_3.Write(val0, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    global::Card2Serializer_3.Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                int val0 = obj.flag;
+                int flag = obj.flag;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(flag, dest);
             }
             {
-                int val0 = obj.nextlevel;
+                int nextlevel = obj.nextlevel;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(nextlevel, dest);
             }
             // Stored unknown fields go last.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -509,10 +509,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
         /// </summary>
         private static global::Card2pb.Growths Read(global::Card2pb.Growths instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -535,17 +535,17 @@ public sealed partial class Card2Serializer_3 : TypeModel {
 
                         // Items read under field 2 go only to task, whatever they hold.
                         List<global::Card2pb.conditions> list = instance.task;
-                        List<global::Card2pb.conditions> _original_list = list;
+                        List<global::Card2pb.conditions> original = list;
                         if (list == null) list = new List<global::Card2pb.conditions>();
-                        int fieldNumber = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::Card2pb.conditions item = global::Card2Serializer_3.Read((global::Card2pb.conditions)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
-                        } while (source.TryReadFieldHeader(fieldNumber));
-                        if(!object.ReferenceEquals(_original_list, list)) instance.task = list;
+                        } while (source.TryReadFieldHeader(field));
+                        if(!object.ReferenceEquals(original, list)) instance.task = list;
                         break;
                     }
                     case 3:
@@ -558,17 +558,17 @@ public sealed partial class Card2Serializer_3 : TypeModel {
 
                         // Items under field 3 go only to condition.
                         List<global::Card2pb.conditions> list = instance.condition;
-                        List<global::Card2pb.conditions> _original_list = list;
+                        List<global::Card2pb.conditions> original = list;
                         if (list == null) list = new List<global::Card2pb.conditions>();
-                        int fieldNumber = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::Card2pb.conditions item = global::Card2Serializer_3.Read((global::Card2pb.conditions)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
-                        } while (source.TryReadFieldHeader(fieldNumber));
-                        if(!object.ReferenceEquals(_original_list, list)) instance.condition = list;
+                        } while (source.TryReadFieldHeader(field));
+                        if(!object.ReferenceEquals(original, list)) instance.condition = list;
                         break;
                     }
                     case 4:
@@ -582,17 +582,17 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                         // reward items are appended. Reading the same bytes twice into one
                         // instance doubles the list.
                         List<global::Card2pb.RandReward> list = instance.reward;
-                        List<global::Card2pb.RandReward> _original_list = list;
+                        List<global::Card2pb.RandReward> original = list;
                         if (list == null) list = new List<global::Card2pb.RandReward>();
-                        int fieldNumber = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::Card2pb.RandReward item = global::Card2Serializer_3.Read((global::Card2pb.RandReward)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
-                        } while (source.TryReadFieldHeader(fieldNumber));
-                        if(!object.ReferenceEquals(_original_list, list)) instance.reward = list;
+                        } while (source.TryReadFieldHeader(field));
+                        if(!object.ReferenceEquals(original, list)) instance.reward = list;
                         break;
                     }
                     case 5:
@@ -656,62 +656,62 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.OperBigTypeInfo), obj.GetType());
             }
             {
-                int val0 = obj.id;
+                int id = obj.id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             }
             {
-                int val0 = obj.big_type;
+                int big_type = obj.big_type;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(big_type, dest);
             }
             {
-                int val0 = obj.sort;
+                int sort = obj.sort;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sort, dest);
             }
             {
                 // A null name is left out, but an empty string is still written as a zero-length
                 // field. The two read back differently: null keeps the reader's current value,
                 // while empty sets "".
-                string val0 = obj.name;
-                if(val0!=null)
+                string name = obj.name;
+                if(name!=null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                     // Strings are written as UTF-8 behind a length prefix.
-                    global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(name, dest);
                 }
             }
             {
-                string val0 = obj.name_en;
-                if(val0!=null)
+                string name_en = obj.name_en;
+                if(name_en!=null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(name_en, dest);
                 }
             }
             {
-                string val0 = obj.name_tw;
-                if(val0!=null)
+                string name_tw = obj.name_tw;
+                if(name_tw!=null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(name_tw, dest);
                 }
             }
             {
-                string val0 = obj.icon;
-                if(val0!=null)
+                string icon = obj.icon;
+                if(icon!=null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(icon, dest);
                 }
             }
             {
-                string val0 = obj.name_th;
-                if(val0!=null)
+                string name_th = obj.name_th;
+                if(name_th!=null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(name_th, dest);
                 }
             }
             // Unknown fields go after field 8.
@@ -722,10 +722,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
         /// </summary>
         private static global::Card2pb.OperBigTypeInfo Read(global::Card2pb.OperBigTypeInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -770,10 +770,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
 
                         // A present string field, even with zero length, overwrites the current
                         // value. An absent one leaves it unchanged.
-                        string _value = source.ReadString();
-                        if((_value!=null))
+                        string name = source.ReadString();
+                        if((name!=null))
                         {
-                            instance.name = _value;
+                            instance.name = name;
                         }
                         break;
                     }
@@ -785,10 +785,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        string _value = source.ReadString();
-                        if((_value!=null))
+                        string name_en = source.ReadString();
+                        if((name_en!=null))
                         {
-                            instance.name_en = _value;
+                            instance.name_en = name_en;
                         }
                         break;
                     }
@@ -800,10 +800,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        string _value = source.ReadString();
-                        if((_value!=null))
+                        string name_tw = source.ReadString();
+                        if((name_tw!=null))
                         {
-                            instance.name_tw = _value;
+                            instance.name_tw = name_tw;
                         }
                         break;
                     }
@@ -815,10 +815,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        string _value = source.ReadString();
-                        if((_value!=null))
+                        string icon = source.ReadString();
+                        if((icon!=null))
                         {
-                            instance.icon = _value;
+                            instance.icon = icon;
                         }
                         break;
                     }
@@ -830,10 +830,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        string _value = source.ReadString();
-                        if((_value!=null))
+                        string name_th = source.ReadString();
+                        if((name_th!=null))
                         {
-                            instance.name_th = _value;
+                            instance.name_th = name_th;
                         }
                         break;
                     }
@@ -876,74 +876,74 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             }
             {
                 // object_id is a 64-bit varint. Values up to 127 take one byte after the header.
-                long val0 = obj.object_id;
+                long object_id = obj.object_id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(object_id, dest);
             }
             {
-                int val0 = obj.object_num;
+                int object_num = obj.object_num;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(object_num, dest);
             }
             {
                 // A star of 0 is not written. On read, a missing field 3 leaves star at whatever
                 // the target object already holds, so 0 is not reset on a merge.
-                int val0 = obj.star;
-                if(val0 != default(int))
+                int star = obj.star;
+                if(star != default(int))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(star, dest);
                 }
             }
             {
                 // own = false is not written. Only true goes out, as varint 1.
-                bool val0 = obj.own;
-                if(val0 != default(bool))
+                bool own = obj.own;
+                if(own != default(bool))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(own, dest);
                 }
             }
             {
-                int val0 = obj.validity;
-                if(val0 != default(int))
+                int validity = obj.validity;
+                if(validity != default(int))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(validity, dest);
                 }
             }
             {
-                int val0 = obj.drop_type;
-                if(val0 != default(int))
+                int drop_type = obj.drop_type;
+                if(drop_type != default(int))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(drop_type, dest);
                 }
             }
             {
                 // The special_* fields are 64-bit and are skipped at 0. For example, special_cid =
                 // 300 is written as header 56 followed by the two varint bytes 0xAC 0x02.
-                long val0 = obj.special_cid;
-                if(val0 != default(long))
+                long special_cid = obj.special_cid;
+                if(special_cid != default(long))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt64(special_cid, dest);
                 }
             }
             {
-                long val0 = obj.special_sid;
-                if(val0 != default(long))
+                long special_sid = obj.special_sid;
+                if(special_sid != default(long))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt64(special_sid, dest);
                 }
             }
             {
-                long val0 = obj.special_slv;
-                if(val0 != default(long))
+                long special_slv = obj.special_slv;
+                if(special_slv != default(long))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt64(special_slv, dest);
                 }
             }
             // Unknown fields go after field 9.
@@ -955,10 +955,10 @@ public sealed partial class Card2Serializer_3 : TypeModel {
         /// </summary>
         private static global::Card2pb.RandRewardObject Read(global::Card2pb.RandRewardObject instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {

@@ -139,13 +139,13 @@ using ProtoBuf.Meta;
         /// from the input keep their existing values.
         /// </summary>
         private static global::Card2pb.ShopBaseItem Read(global::Card2pb.ShopBaseItem obj, ProtoReader source) {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns zero at the end of the input or at the end of the enclosing
             // length-prefixed sub-item, which ends the loop. Fields may arrive in any order, and a
             // repeated scalar number simply overwrites the earlier value, so the last one wins.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num) {
+                switch (fieldNumber) {
                     // Unknown field numbers are not an error. The object is created first so there
                     // is somewhere to store them, then the raw field is kept as extension data for
                     // the write that follows.
@@ -155,18 +155,16 @@ using ProtoBuf.Meta;
                             // assigned, so reference tracking sees the same object that is then
                             // filled in. The same create-and-note step is repeated in every case
                             // because the first field to arrive may be any of them.
-                            global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                            ProtoReader.NoteObject(newObj, source);
-                            obj = newObj;
+                            obj = new global::Card2pb.ShopBaseItem();
+                            ProtoReader.NoteObject(obj, source);
                         }
                         source.AppendExtensionData(obj);
                         break;
                     case 1:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -181,9 +179,8 @@ using ProtoBuf.Meta;
                     case 2:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -195,9 +192,8 @@ using ProtoBuf.Meta;
                     case 3:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -209,9 +205,8 @@ using ProtoBuf.Meta;
                     case 4:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -223,9 +218,8 @@ using ProtoBuf.Meta;
                     case 5:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -237,9 +231,8 @@ using ProtoBuf.Meta;
                     case 6:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -251,9 +244,8 @@ using ProtoBuf.Meta;
                     case 7:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -265,9 +257,8 @@ using ProtoBuf.Meta;
                     case 8:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -279,9 +270,8 @@ using ProtoBuf.Meta;
                     case 9:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -293,9 +283,8 @@ using ProtoBuf.Meta;
                     case 10:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -307,9 +296,8 @@ using ProtoBuf.Meta;
                     case 11:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -321,9 +309,8 @@ using ProtoBuf.Meta;
                     case 12:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -335,9 +322,8 @@ using ProtoBuf.Meta;
                     case 13:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -349,9 +335,8 @@ using ProtoBuf.Meta;
                     case 14:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -363,9 +348,8 @@ using ProtoBuf.Meta;
                     case 15:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -377,9 +361,8 @@ using ProtoBuf.Meta;
                     case 16:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             string value;
                             {
@@ -393,9 +376,8 @@ using ProtoBuf.Meta;
                     case 17:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             float value;
                             {
@@ -409,9 +391,8 @@ using ProtoBuf.Meta;
                     case 18:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -423,9 +404,8 @@ using ProtoBuf.Meta;
                     case 19:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -437,9 +417,8 @@ using ProtoBuf.Meta;
                     case 20:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -451,9 +430,8 @@ using ProtoBuf.Meta;
                     case 21:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -465,9 +443,8 @@ using ProtoBuf.Meta;
                     case 22:
                         {
                             if(obj==null) {
-                                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.ShopBaseItem();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -481,9 +458,8 @@ using ProtoBuf.Meta;
             // An input with no fields at all, or with an empty sub-item, still yields a fresh
             // default instance, so callers never get null back.
             if(obj == null) {
-                global::Card2pb.ShopBaseItem newObj = new global::Card2pb.ShopBaseItem();
-                ProtoReader.NoteObject(newObj, source);
-                obj = newObj;
+                obj = new global::Card2pb.ShopBaseItem();
+                ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
@@ -595,26 +571,24 @@ using ProtoBuf.Meta;
         /// read as non-null, and the reward list is appended to rather than replaced.
         /// </summary>
         private static global::Card2pb.Operation Read(global::Card2pb.Operation obj, ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num) {
+                switch (fieldNumber) {
                     // Unknown fields are stored on the object so the writer above can emit them
                     // again.
                     default:
                         if(obj == null) {
-                            global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                            ProtoReader.NoteObject(newObj, source);
-                            obj = newObj;
+                            obj = new global::Card2pb.Operation();
+                            ProtoReader.NoteObject(obj, source);
                         }
                         source.AppendExtensionData(obj);
                         break;
                     case 1:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -626,9 +600,8 @@ using ProtoBuf.Meta;
                     case 2:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             string value;
                             {
@@ -640,9 +613,8 @@ using ProtoBuf.Meta;
                     case 3:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             string value;
                             {
@@ -654,9 +626,8 @@ using ProtoBuf.Meta;
                     case 4:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -668,9 +639,8 @@ using ProtoBuf.Meta;
                     case 5:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -682,9 +652,8 @@ using ProtoBuf.Meta;
                     case 6:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -696,9 +665,8 @@ using ProtoBuf.Meta;
                     case 7:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -710,16 +678,15 @@ using ProtoBuf.Meta;
                     case 8:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             // The existing list is reused, so reading into an object that already
                             // has rewards appends to them instead of clearing them. A new list is
                             // made only when none exists.
-                            List<global::Card2pb.RewardInfo> value = obj.reward_info;
-                            if(value==null) {
-                                value = new List<global::Card2pb.RewardInfo>();
+                            List<global::Card2pb.RewardInfo> list = obj.reward_info;
+                            if(list==null) {
+                                list = new List<global::Card2pb.RewardInfo>();
                             }
                             // The field number is captured so the loop below can consume a run of
                             // consecutive field 8 entries without going back through the switch.
@@ -740,19 +707,18 @@ using ProtoBuf.Meta;
                                     // fields.
                                     ProtoReader.EndSubItem(token, source);
                                 
-                                };value.Add(elem);
+                                };list.Add(elem);
                             } while (source.TryReadFieldHeader(field));
                             // Assigns only when the list was newly created, so an existing list
                             // keeps its identity for anyone holding a reference to it.
-                            if (value != obj.reward_info) obj.reward_info = value;
+                            if (list != obj.reward_info) obj.reward_info = list;
                             break;
                         }
                     case 9:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -764,9 +730,8 @@ using ProtoBuf.Meta;
                     case 10:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -778,9 +743,8 @@ using ProtoBuf.Meta;
                     case 11:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             string value;
                             {
@@ -792,9 +756,8 @@ using ProtoBuf.Meta;
                     case 12:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -806,9 +769,8 @@ using ProtoBuf.Meta;
                     case 13:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             string value;
                             {
@@ -820,9 +782,8 @@ using ProtoBuf.Meta;
                     case 14:
                         {
                             if(obj==null) {
-                                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.Operation();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             string value;
                             {
@@ -835,9 +796,8 @@ using ProtoBuf.Meta;
             }
             // As with the other readers, empty input gives a default Operation rather than null.
             if(obj == null) {
-                global::Card2pb.Operation newObj = new global::Card2pb.Operation();
-                ProtoReader.NoteObject(newObj, source);
-                obj = newObj;
+                obj = new global::Card2pb.Operation();
+                ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
@@ -898,15 +858,14 @@ using ProtoBuf.Meta;
         /// Fields 1 to 3 overwrite in arrival order, and anything else is kept as extension data.
         /// </summary>
         private static global::Card2pb.OperStatus Read(global::Card2pb.OperStatus obj, ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num) {
+                switch (fieldNumber) {
                     default:
                         if(obj == null) {
-                            global::Card2pb.OperStatus newObj = new global::Card2pb.OperStatus();
-                            ProtoReader.NoteObject(newObj, source);
-                            obj = newObj;
+                            obj = new global::Card2pb.OperStatus();
+                            ProtoReader.NoteObject(obj, source);
                         }
                         // Preserved so a status read from a newer schema writes back its extra
                         // fields unchanged.
@@ -915,9 +874,8 @@ using ProtoBuf.Meta;
                     case 1:
                         {
                             if(obj==null) {
-                                global::Card2pb.OperStatus newObj = new global::Card2pb.OperStatus();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.OperStatus();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -929,9 +887,8 @@ using ProtoBuf.Meta;
                     case 2:
                         {
                             if(obj==null) {
-                                global::Card2pb.OperStatus newObj = new global::Card2pb.OperStatus();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.OperStatus();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -943,9 +900,8 @@ using ProtoBuf.Meta;
                     case 3:
                         {
                             if(obj==null) {
-                                global::Card2pb.OperStatus newObj = new global::Card2pb.OperStatus();
-                                ProtoReader.NoteObject(newObj, source);
-                                obj = newObj;
+                                obj = new global::Card2pb.OperStatus();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             int value;
                             {
@@ -958,9 +914,8 @@ using ProtoBuf.Meta;
             }
             // A zero-length status still produces an object with every field at its default.
             if(obj == null) {
-                global::Card2pb.OperStatus newObj = new global::Card2pb.OperStatus();
-                ProtoReader.NoteObject(newObj, source);
-                obj = newObj;
+                obj = new global::Card2pb.OperStatus();
+                ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
