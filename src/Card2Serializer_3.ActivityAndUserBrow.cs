@@ -136,10 +136,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	{
 		for (;;)
 		{
-			int num;
+			int fieldNumber;
 			// A header of zero or less marks the end of this message or sub-message, so the loop
 			// stops.
-			if ((num = reader.ReadFieldHeader()) <= 0)
+			if ((fieldNumber = reader.ReadFieldHeader()) <= 0)
 			{
 				break;
 			}
@@ -150,7 +150,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				instance = new Activity();
 				ProtoReader.NoteObject(instance, reader);
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				instance.id = reader.ReadInt32();
@@ -339,16 +339,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	{
 		for (;;)
 		{
-			int num;
-			if ((num = reader.ReadFieldHeader()) <= 0)
+			int fieldNumber;
+			if ((fieldNumber = reader.ReadFieldHeader()) <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
 						if (instance == null)
 						{

@@ -6,10 +6,10 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.LoginBonus Read(Card2pb.LoginBonus obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -23,11 +23,11 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.LoginBonus(), source);
                     }
-                    string tmp2 = source.ReadString();
+                    string title = source.ReadString();
                     // A null string leaves the existing title untouched rather than clearing it.
-                    if (tmp2 != null)
+                    if (title != null)
                     {
-                        obj.title = tmp2;
+                        obj.title = title;
                     }
                     break;
                 case 3:
@@ -63,10 +63,10 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.LoginBonus(), source);
                     }
-                    string tmp3 = source.ReadString();
-                    if (tmp3 != null)
+                    string desc = source.ReadString();
+                    if (desc != null)
                     {
-                        obj.desc = tmp3;
+                        obj.desc = desc;
                     }
                     break;
                 case 8:
@@ -74,36 +74,36 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.LoginBonus(), source);
                     }
-                    System.Collections.Generic.List<Card2pb.LoginBonusReward> tmp4 = obj.rewards;
-                    System.Collections.Generic.List<Card2pb.LoginBonusReward> tmp5 = tmp4;
-                    if (tmp4 == null)
+                    System.Collections.Generic.List<Card2pb.LoginBonusReward> list = obj.rewards;
+                    System.Collections.Generic.List<Card2pb.LoginBonusReward> original = list;
+                    if (list == null)
                     {
-                        tmp4 = new System.Collections.Generic.List<Card2pb.LoginBonusReward>();
+                        list = new System.Collections.Generic.List<Card2pb.LoginBonusReward>();
                     }
-                    int num2 = source.FieldNumber;
+                    int rewardsFieldNumber = source.FieldNumber;
                     // Packed-free repeated field: each reward arrives as its own length-delimited
                     // sub-message with the same field number, so the loop keeps consuming while
                     // the next header repeats field 8.
                     do
                     {
-                        System.Collections.Generic.List<Card2pb.LoginBonusReward> tmp6 = tmp4;
+                        System.Collections.Generic.List<Card2pb.LoginBonusReward> target = list;
                         // StartSubItem/EndSubItem bound the nested reward to its length prefix;
                         // skipping EndSubItem would leave the reader misaligned for the next
                         // field.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null lets the reward reader create a fresh instance for every
                         // entry, so rewards never share one object.
-                        Card2pb.LoginBonusReward tmp7 = Read((Card2pb.LoginBonusReward)null, source);
+                        Card2pb.LoginBonusReward item = Read((Card2pb.LoginBonusReward)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        tmp6.Add(tmp7);
-                    } while (source.TryReadFieldHeader(num2));
-                    // tmp5 still holds the original list reference; if the list was already on obj
+                        target.Add(item);
+                    } while (source.TryReadFieldHeader(rewardsFieldNumber));
+                    // original still holds the original list reference; if the list was already on obj
                     // it is set to null so the property is not reassigned, and only a newly
                     // created list is stored back.
-                    tmp5 = (ReferenceEquals(tmp5, tmp4) ? null : tmp4);
-                    if (tmp5 != null)
+                    original = (ReferenceEquals(original, list) ? null : list);
+                    if (original != null)
                     {
-                        obj.rewards = tmp5;
+                        obj.rewards = original;
                     }
                     break;
                 default:
@@ -130,40 +130,40 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
         // Only exact Banner instances are accepted; a derived type throws because this writer
         // knows no subtype fields.
         if (obj.GetType() != typeof(Card2pb.Banner)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Banner), obj.GetType());
-        string tmp0 = obj.link;
+        string link = obj.link;
         // Null strings are omitted entirely, so reading them back leaves the field at its default
         // rather than an empty string.
-        if (tmp0 != null)
+        if (link != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
+            ProtoBuf.ProtoWriter.WriteString(link, dest);
         }
-        string tmp1 = obj.img_path;
-        if (tmp1 != null)
+        string img_path = obj.img_path;
+        if (img_path != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+            ProtoBuf.ProtoWriter.WriteString(img_path, dest);
         }
         // Re-emits fields captured by Read's default case after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Card2pb.Banner Read(Card2pb.Banner obj, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // A header of zero or less means end of this message or sub-item.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.Banner(), source);
                     }
-                    string tmp2 = source.ReadString();
-                    if (tmp2 != null)
+                    string link = source.ReadString();
+                    if (link != null)
                     {
-                        obj.link = tmp2;
+                        obj.link = link;
                     }
                     break;
                 case 2:
@@ -171,10 +171,10 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.Banner(), source);
                     }
-                    string tmp3 = source.ReadString();
-                    if (tmp3 != null)
+                    string img_path = source.ReadString();
+                    if (img_path != null)
                     {
-                        obj.img_path = tmp3;
+                        obj.img_path = img_path;
                     }
                     break;
                 default:

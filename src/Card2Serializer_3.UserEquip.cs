@@ -8,437 +8,394 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static Card2pb.UserEquip Read(Card2pb.UserEquip instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num == 2)
+				if (fieldNumber == 2)
 				{
 					// The object is created only when the first field arrives. NoteObject
 					// registers it with the reader before any field is set, so reference tracking
 					// sees the same object that is returned.
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj, source);
-						instance = obj;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Field 2 is read as a 64-bit integer here, while the goods writer below sends
 					// its user_id as Int32 under the same number.
-					long num2 = source.ReadInt64();
-					instance.user_id = num2;
+					instance.user_id = source.ReadInt64();
 				}
-				else if (num == 3)
+				else if (fieldNumber == 3)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj2 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.equip_id = source.ReadInt32();
 				}
-				else if (num == 4)
+				else if (fieldNumber == 4)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj3 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.u_card_id = source.ReadInt32();
 				}
-				else if (num == 5)
+				else if (fieldNumber == 5)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj4 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj4, source);
-						instance = obj4;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.grade = source.ReadInt32();
 				}
-				else if (num == 6)
+				else if (fieldNumber == 6)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj5 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj5, source);
-						instance = obj5;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.strengthen = source.ReadInt32();
 				}
-				else if (num == 7)
+				else if (fieldNumber == 7)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj6 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj6, source);
-						instance = obj6;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.physical_atk = source.ReadSingle();
 				}
-				else if (num == 8)
+				else if (fieldNumber == 8)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj7 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj7, source);
-						instance = obj7;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.physical_def = source.ReadSingle();
 				}
-				else if (num == 9)
+				else if (fieldNumber == 9)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj8 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj8, source);
-						instance = obj8;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.magic_atk = source.ReadSingle();
 				}
-				else if (num == 10)
+				else if (fieldNumber == 10)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj9 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj9, source);
-						instance = obj9;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.magic_def = source.ReadSingle();
 				}
-				else if (num == 11)
+				else if (fieldNumber == 11)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj10 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj10, source);
-						instance = obj10;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.life = source.ReadSingle();
 				}
-				else if (num == 12)
+				else if (fieldNumber == 12)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj11 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj11, source);
-						instance = obj11;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.crit = source.ReadSingle();
 				}
-				else if (num == 13)
+				else if (fieldNumber == 13)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj12 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj12, source);
-						instance = obj12;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.dodge = source.ReadSingle();
 				}
-				else if (num == 14)
+				else if (fieldNumber == 14)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj13 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj13, source);
-						instance = obj13;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.crit_hurt = source.ReadSingle();
 				}
-				else if (num == 15)
+				else if (fieldNumber == 15)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj14 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj14, source);
-						instance = obj14;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.block = source.ReadSingle();
 				}
-				else if (num == 16)
+				else if (fieldNumber == 16)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj15 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj15, source);
-						instance = obj15;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.tough = source.ReadSingle();
 				}
-				else if (num == 17)
+				else if (fieldNumber == 17)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj16 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj16, source);
-						instance = obj16;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.life_recover = source.ReadSingle();
 				}
-				else if (num == 18)
+				else if (fieldNumber == 18)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj17 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj17, source);
-						instance = obj17;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.suck_level = source.ReadSingle();
 				}
-				else if (num == 19)
+				else if (fieldNumber == 19)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj18 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj18, source);
-						instance = obj18;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.attack_speed = source.ReadSingle();
 				}
-				else if (num == 20)
+				else if (fieldNumber == 20)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj19 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj19, source);
-						instance = obj19;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
+					string special_key = source.ReadString();
 					// A null read leaves any earlier special_key in place instead of clearing it.
-					if (text != null)
+					if (special_key != null)
 					{
-						instance.special_key = text;
+						instance.special_key = special_key;
 					}
 				}
-				else if (num == 21)
+				else if (fieldNumber == 21)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj20 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj20, source);
-						instance = obj20;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.special_val = source.ReadSingle();
 				}
-				else if (num == 22)
+				else if (fieldNumber == 22)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj21 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj21, source);
-						instance = obj21;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.special_race = source.ReadInt32();
 				}
-				else if (num == 23)
+				else if (fieldNumber == 23)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj22 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj22, source);
-						instance = obj22;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.special_cid = source.ReadInt32();
 				}
-				else if (num == 24)
+				else if (fieldNumber == 24)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj23 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj23, source);
-						instance = obj23;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.special_sid = source.ReadInt32();
 				}
-				else if (num == 25)
+				else if (fieldNumber == 25)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj24 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj24, source);
-						instance = obj24;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.special_slv = source.ReadInt32();
 				}
-				else if (num == 26)
+				else if (fieldNumber == 26)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj25 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj25, source);
-						instance = obj25;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Field 26 is a bool on this type. Field 22 of UserEquipGoods is named status
 					// too, but it is an int.
-					bool flag = source.ReadBoolean();
-					instance.status = flag;
+					instance.status = source.ReadBoolean();
 				}
-				else if (num == 51)
+				else if (fieldNumber == 51)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj26 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj26, source);
-						instance = obj26;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_1 = source.ReadInt32();
 				}
-				else if (num == 52)
+				else if (fieldNumber == 52)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj27 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj27, source);
-						instance = obj27;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_2 = source.ReadInt32();
 				}
-				else if (num == 53)
+				else if (fieldNumber == 53)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj28 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj28, source);
-						instance = obj28;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_3 = source.ReadInt32();
 				}
-				else if (num == 54)
+				else if (fieldNumber == 54)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj29 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj29, source);
-						instance = obj29;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_4 = source.ReadInt32();
 				}
-				else if (num == 55)
+				else if (fieldNumber == 55)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj30 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj30, source);
-						instance = obj30;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.star = source.ReadInt32();
 				}
-				else if (num == 56)
+				else if (fieldNumber == 56)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj31 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj31, source);
-						instance = obj31;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_1_exp = source.ReadInt32();
 				}
-				else if (num == 57)
+				else if (fieldNumber == 57)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj32 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj32, source);
-						instance = obj32;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_2_exp = source.ReadInt32();
 				}
-				else if (num == 58)
+				else if (fieldNumber == 58)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj33 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj33, source);
-						instance = obj33;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_3_exp = source.ReadInt32();
 				}
-				else if (num == 59)
+				else if (fieldNumber == 59)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj34 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj34, source);
-						instance = obj34;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.jewel_4_exp = source.ReadInt32();
 				}
-				else if (num == 60)
+				else if (fieldNumber == 60)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj35 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj35, source);
-						instance = obj35;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.wash_race = source.ReadInt32();
 				}
-				else if (num == 61)
+				else if (fieldNumber == 61)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj36 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj36, source);
-						instance = obj36;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.wash_card_id = source.ReadInt32();
 				}
-				else if (num == 62)
+				else if (fieldNumber == 62)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj37 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj37, source);
-						instance = obj37;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
+					string wash_attr = source.ReadString();
 					// A null read leaves any earlier wash_attr in place.
-					if (text2 != null)
+					if (wash_attr != null)
 					{
-						instance.wash_attr = text2;
+						instance.wash_attr = wash_attr;
 					}
 				}
-				else if (num == 63)
+				else if (fieldNumber == 63)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj38 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj38, source);
-						instance = obj38;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.wash_val = source.ReadInt32();
 				}
-				else if (num == 64)
+				else if (fieldNumber == 64)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj39 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj39, source);
-						instance = obj39;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.wash_skill = source.ReadInt32();
 				}
-				else if (num == 65)
+				else if (fieldNumber == 65)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj40 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj40, source);
-						instance = obj40;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.wash_skill_level = source.ReadInt32();
 				}
-				else if (num == 66)
+				else if (fieldNumber == 66)
 				{
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj41 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj41, source);
-						instance = obj41;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					instance.wash_skill_num = source.ReadInt32();
 				}
@@ -448,9 +405,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					// instance instead of being dropped, so it can be written out again.
 					if (instance == null)
 					{
-						Card2pb.UserEquip obj42 = new Card2pb.UserEquip();
-						ProtoBuf.ProtoReader.NoteObject(obj42, source);
-						instance = obj42;
+						instance = new Card2pb.UserEquip();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// This call consumes the field's payload. Without it the reader would not move
 					// past the field and the next header read would go wrong.
@@ -459,12 +415,11 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				// Field 1 is handled in this outer else because the first test checks num != 1.
+				// Field 1 is handled in this outer else because the first test checks fieldNumber != 1.
 				if (instance == null)
 				{
-					Card2pb.UserEquip obj43 = new Card2pb.UserEquip();
-					ProtoBuf.ProtoReader.NoteObject(obj43, source);
-					instance = obj43;
+					instance = new Card2pb.UserEquip();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				instance.id = source.ReadInt32();
 			}
@@ -472,9 +427,9 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 		// An empty input still yields a new, registered object rather than null.
 		if (instance == null)
 		{
-			Card2pb.UserEquip obj44 = new Card2pb.UserEquip();
-			ProtoBuf.ProtoReader.NoteObject(obj44, source);
-			return obj44;
+			Card2pb.UserEquip created = new Card2pb.UserEquip();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return instance;
 	}
