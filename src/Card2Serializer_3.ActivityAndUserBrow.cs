@@ -434,11 +434,9 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		int exp = instance.exp;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(exp, writer);
-		// The local name skill_level_ drops the trailing digit but holds skill_level_1. Both this
-		// line and equip_ and rune_ below map to the "_1" members.
-		int skill_level_ = instance.skill_level_1;
+		int skill_level_1 = instance.skill_level_1;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(skill_level_, writer);
+		ProtoWriter.WriteInt32(skill_level_1, writer);
 		int skill_level_2 = instance.skill_level_2;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skill_level_2, writer);
@@ -450,9 +448,9 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		ProtoWriter.WriteInt32(skill_level_4, writer);
 		// Field numbers jump from 13 to 20. Numbers 14-19 are not written here, so reusing them
 		// for new fields could clash with data that used them.
-		int equip_ = instance.equip_1;
+		int equip_1 = instance.equip_1;
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(equip_, writer);
+		ProtoWriter.WriteInt32(equip_1, writer);
 		int equip_2 = instance.equip_2;
 		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equip_2, writer);
@@ -541,9 +539,9 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		int awaken_skill_level = instance.awaken_skill_level;
 		ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(awaken_skill_level, writer);
-		int rune_ = instance.rune_1;
+		int rune_1 = instance.rune_1;
 		ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(rune_, writer);
+		ProtoWriter.WriteInt32(rune_1, writer);
 		int rune_2 = instance.rune_2;
 		ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rune_2, writer);
