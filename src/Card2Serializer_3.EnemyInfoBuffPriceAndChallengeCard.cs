@@ -12,12 +12,12 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static global::Card2pb.RandReward Read(global::Card2pb.RandReward instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop;
 		// a later duplicate of a scalar field overwrites the earlier value.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -25,79 +25,70 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					// Every case repeats this creation so that an object is only allocated once
 					// some field, known or unknown, is actually present.
-					global::Card2pb.RandReward value = new global::Card2pb.RandReward();
+					instance = new global::Card2pb.RandReward();
 					// NoteObject registers the new object with the reader before its fields are
 					// read, so reference tracking sees it under the same position it will have
 					// once complete.
-					ProtoReader.NoteObject(value, source);
-					instance = value;
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.money = num2;
+				instance.money = source.ReadInt32();
 				break;
 			}
 			case 2:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value2 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value2, source);
-					instance = value2;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.yb = num2;
+				instance.yb = source.ReadInt32();
 				break;
 			}
 			case 3:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value3 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value3, source);
-					instance = value3;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.fPoint = num2;
+				instance.fPoint = source.ReadInt32();
 				break;
 			}
 			case 4:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value4 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value4, source);
-					instance = value4;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.exp = num2;
+				instance.exp = source.ReadInt32();
 				break;
 			}
 			case 5:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value5 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value5, source);
-					instance = value5;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// The original list is kept in a separate variable so the code can tell afterwards
 				// whether a new list had to be created.
-				List<global::Card2pb.RandRewardObject> sceneItem = instance.sceneItem;
-				List<global::Card2pb.RandRewardObject> list = sceneItem;
+				List<global::Card2pb.RandRewardObject> list = instance.sceneItem;
+				List<global::Card2pb.RandRewardObject> original = list;
 				// Items are appended to an existing list rather than replacing it, so a repeated
 				// field split across several runs in the stream accumulates instead of keeping
 				// only the last run.
-				if (sceneItem == null)
+				if (list == null)
 				{
-					sceneItem = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
 				// The current field number is captured so TryReadFieldHeader only consumes further
 				// headers that continue this same repeated field; any other number stops the loop
 				// and is left for the outer switch.
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list2 = sceneItem;
+					List<global::Card2pb.RandRewardObject> target = list;
 					// Each element is length-prefixed; StartSubItem limits reading to that length,
 					// and EndSubItem must follow even when the element is empty.
 					SubItemToken token = ProtoReader.StartSubItem(source);
@@ -105,15 +96,15 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					// element with no fields still adds a default object, never a null.
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
+				while (source.TryReadFieldHeader(fieldNumber));
 				// The property is only assigned when a new list was created; if the existing list
 				// was filled in place, assigning it again is skipped.
-				List<global::Card2pb.RandRewardObject> list3 = ((sceneItem == list) ? null : sceneItem);
-				if (list3 != null)
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.sceneItem = list3;
+					instance.sceneItem = newList;
 				}
 				break;
 			}
@@ -121,32 +112,31 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value6 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value6, source);
-					instance = value6;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// Fields 6 to 10, 16, 17, 22, 28 and 30 all follow the same append-and-assign
 				// pattern as field 5.
-				List<global::Card2pb.RandRewardObject> list4 = instance.item;
-				List<global::Card2pb.RandRewardObject> list = list4;
-				if (list4 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.item;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list4 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list5 = list4;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list5.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list6 = ((list4 == list) ? null : list4);
-				if (list6 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.item = list6;
+					instance.item = newList;
 				}
 				break;
 			}
@@ -154,30 +144,29 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value7 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value7, source);
-					instance = value7;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list7 = instance.card;
-				List<global::Card2pb.RandRewardObject> list = list7;
-				if (list7 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.card;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list7 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list8 = list7;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list8.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list9 = ((list7 == list) ? null : list7);
-				if (list9 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.card = list9;
+					instance.card = newList;
 				}
 				break;
 			}
@@ -185,30 +174,29 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value8 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value8, source);
-					instance = value8;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list10 = instance.clothPart;
-				List<global::Card2pb.RandRewardObject> list = list10;
-				if (list10 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.clothPart;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list10 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list11 = list10;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list11.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list12 = ((list10 == list) ? null : list10);
-				if (list12 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.clothPart = list12;
+					instance.clothPart = newList;
 				}
 				break;
 			}
@@ -216,30 +204,29 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value9 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value9, source);
-					instance = value9;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list13 = instance.enemy;
-				List<global::Card2pb.RandRewardObject> list = list13;
-				if (list13 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.enemy;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list13 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list14 = list13;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list14.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list15 = ((list13 == list) ? null : list13);
-				if (list15 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.enemy = list15;
+					instance.enemy = newList;
 				}
 				break;
 			}
@@ -247,30 +234,29 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value10 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value10, source);
-					instance = value10;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list16 = instance.cardScrap;
-				List<global::Card2pb.RandRewardObject> list = list16;
-				if (list16 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.cardScrap;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list16 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list17 = list16;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list17.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list18 = ((list16 == list) ? null : list16);
-				if (list18 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.cardScrap = list18;
+					instance.cardScrap = newList;
 				}
 				break;
 			}
@@ -278,70 +264,61 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value11 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value11, source);
-					instance = value11;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.userExp = num2;
+				instance.userExp = source.ReadInt32();
 				break;
 			}
 			case 12:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value12 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value12, source);
-					instance = value12;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.action_point = num2;
+				instance.action_point = source.ReadInt32();
 				break;
 			}
 			case 13:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value13 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value13, source);
-					instance = value13;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.stardust = num2;
+				instance.stardust = source.ReadInt32();
 				break;
 			}
 			case 14:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value14 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value14, source);
-					instance = value14;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.challenge_coin = num2;
+				instance.challenge_coin = source.ReadInt32();
 				break;
 			}
 			case 15:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value15 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value15, source);
-					instance = value15;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// Unlike the repeated fields, the skin is merged into any existing object, so a
 				// second occurrence of field 15 updates the same skin rather than replacing it.
-				global::Card2pb.RandRewardObject randRewardObject = instance.skin;
-				SubItemToken token2 = ProtoReader.StartSubItem(source);
-				global::Card2pb.RandRewardObject randRewardObject2 = Read(randRewardObject, source);
-				ProtoReader.EndSubItem(token2, source);
-				global::Card2pb.RandRewardObject randRewardObject3 = randRewardObject2;
+				global::Card2pb.RandRewardObject skin = instance.skin;
+				SubItemToken token = ProtoReader.StartSubItem(source);
+				global::Card2pb.RandRewardObject result = Read(skin, source);
+				ProtoReader.EndSubItem(token, source);
+				global::Card2pb.RandRewardObject value = result;
 				// The element reader always returns an object, so this guard only keeps an
 				// existing skin when nothing new was produced.
-				if (randRewardObject3 != null)
+				if (value != null)
 				{
-					instance.skin = randRewardObject3;
+					instance.skin = value;
 				}
 				break;
 			}
@@ -349,30 +326,29 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value16 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value16, source);
-					instance = value16;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list19 = instance.rune;
-				List<global::Card2pb.RandRewardObject> list = list19;
-				if (list19 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.rune;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list19 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list20 = list19;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list20.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list21 = ((list19 == list) ? null : list19);
-				if (list21 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.rune = list21;
+					instance.rune = newList;
 				}
 				break;
 			}
@@ -380,30 +356,29 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value17 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value17, source);
-					instance = value17;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list22 = instance.equip;
-				List<global::Card2pb.RandRewardObject> list = list22;
-				if (list22 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.equip;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list22 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list23 = list22;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list23.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list24 = ((list22 == list) ? null : list22);
-				if (list24 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.equip = list24;
+					instance.equip = newList;
 				}
 				break;
 			}
@@ -411,78 +386,69 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value18 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value18, source);
-					instance = value18;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.magic_stone = num2;
+				instance.magic_stone = source.ReadInt32();
 				break;
 			}
 			case 19:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value19 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value19, source);
-					instance = value19;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.medal = num2;
+				instance.medal = source.ReadInt32();
 				break;
 			}
 			case 20:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value20 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value20, source);
-					instance = value20;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.construct = num2;
+				instance.construct = source.ReadInt32();
 				break;
 			}
 			case 21:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value21 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value21, source);
-					instance = value21;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.sociaty_construct = num2;
+				instance.sociaty_construct = source.ReadInt32();
 				break;
 			}
 			case 22:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value22 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value22, source);
-					instance = value22;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list25 = instance.equipJewel;
-				List<global::Card2pb.RandRewardObject> list = list25;
-				if (list25 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.equipJewel;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list25 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list26 = list25;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list26.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list27 = ((list25 == list) ? null : list25);
-				if (list27 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.equipJewel = list27;
+					instance.equipJewel = newList;
 				}
 				break;
 			}
@@ -490,90 +456,79 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value23 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value23, source);
-					instance = value23;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.dragon_coin = num2;
+				instance.dragon_coin = source.ReadInt32();
 				break;
 			}
 			case 24:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value24 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value24, source);
-					instance = value24;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.scorepvp_score = num2;
+				instance.scorepvp_score = source.ReadInt32();
 				break;
 			}
 			case 25:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value25 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value25, source);
-					instance = value25;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.crystal = num2;
+				instance.crystal = source.ReadInt32();
 				break;
 			}
 			case 26:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value26 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value26, source);
-					instance = value26;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.capacity = num2;
+				instance.capacity = source.ReadInt32();
 				break;
 			}
 			case 27:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value27 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value27, source);
-					instance = value27;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.worldboss_score = num2;
+				instance.worldboss_score = source.ReadInt32();
 				break;
 			}
 			case 28:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value28 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value28, source);
-					instance = value28;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list28 = instance.equipScrap;
-				List<global::Card2pb.RandRewardObject> list = list28;
-				if (list28 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.equipScrap;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list28 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list29 = list28;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list29.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list30 = ((list28 == list) ? null : list28);
-				if (list30 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.equipScrap = list30;
+					instance.equipScrap = newList;
 				}
 				break;
 			}
@@ -581,42 +536,39 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value29 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value29, source);
-					instance = value29;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.mine_score = num2;
+				instance.mine_score = source.ReadInt32();
 				break;
 			}
 			case 30:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value30 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value30, source);
-					instance = value30;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
-				List<global::Card2pb.RandRewardObject> list31 = instance.equipGoods;
-				List<global::Card2pb.RandRewardObject> list = list31;
-				if (list31 == null)
+				List<global::Card2pb.RandRewardObject> list = instance.equipGoods;
+				List<global::Card2pb.RandRewardObject> original = list;
+				if (list == null)
 				{
-					list31 = new List<global::Card2pb.RandRewardObject>();
+					list = new List<global::Card2pb.RandRewardObject>();
 				}
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.RandRewardObject> list32 = list31;
+					List<global::Card2pb.RandRewardObject> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.RandRewardObject item = Read((global::Card2pb.RandRewardObject)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list32.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.RandRewardObject> list33 = ((list31 == list) ? null : list31);
-				if (list33 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.RandRewardObject> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.equipGoods = list33;
+					instance.equipGoods = newList;
 				}
 				break;
 			}
@@ -626,9 +578,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				// first.
 				if (instance == null)
 				{
-					global::Card2pb.RandReward value31 = new global::Card2pb.RandReward();
-					ProtoReader.NoteObject(value31, source);
-					instance = value31;
+					instance = new global::Card2pb.RandReward();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -637,9 +588,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		// Reached when the message had no fields at all, so callers always get a non-null result.
 		if (instance == null)
 		{
-			global::Card2pb.RandReward value32 = new global::Card2pb.RandReward();
-			ProtoReader.NoteObject(value32, source);
-			instance = value32;
+			instance = new global::Card2pb.RandReward();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -659,9 +609,9 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		// Scalar fields are written even when zero, so a zero id, level or fight point still
 		// appears on the wire.
-		long num = instance.id;
+		long id = instance.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num, dest);
+		ProtoWriter.WriteInt64(id, dest);
 		string name = instance.name;
 		// A null name is left out entirely, while an empty string is still written as a
 		// zero-length field.
@@ -670,12 +620,12 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(name, dest);
 		}
-		int num2 = instance.level;
+		int level = instance.level;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.fight_point;
+		ProtoWriter.WriteInt32(level, dest);
+		int fight_point = instance.fight_point;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
+		ProtoWriter.WriteInt32(fight_point, dest);
 		List<global::Card2pb.CardBaseInfo> userCard = instance.userCard;
 		// A null card list writes nothing, just like an empty one, so the reader cannot tell them
 		// apart and will leave userCard as it was.
@@ -701,36 +651,33 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static global::Card2pb.EnemyInfo Read(global::Card2pb.EnemyInfo instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.EnemyInfo value = new global::Card2pb.EnemyInfo();
-					ProtoReader.NoteObject(value, source);
-					instance = value;
+					instance = new global::Card2pb.EnemyInfo();
+					ProtoReader.NoteObject(instance, source);
 				}
-				long num2 = source.ReadInt64();
-				instance.id = num2;
+				instance.id = source.ReadInt64();
 				break;
 			}
 			case 2:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.EnemyInfo value2 = new global::Card2pb.EnemyInfo();
-					ProtoReader.NoteObject(value2, source);
-					instance = value2;
+					instance = new global::Card2pb.EnemyInfo();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// A null result leaves any earlier name in place instead of clearing it.
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string name = source.ReadString();
+				if (name != null)
 				{
-					instance.name = text2;
+					instance.name = name;
 				}
 				break;
 			}
@@ -738,67 +685,61 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (instance == null)
 				{
-					global::Card2pb.EnemyInfo value3 = new global::Card2pb.EnemyInfo();
-					ProtoReader.NoteObject(value3, source);
-					instance = value3;
+					instance = new global::Card2pb.EnemyInfo();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num3 = source.ReadInt32();
-				instance.level = num3;
+				instance.level = source.ReadInt32();
 				break;
 			}
 			case 4:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.EnemyInfo value4 = new global::Card2pb.EnemyInfo();
-					ProtoReader.NoteObject(value4, source);
-					instance = value4;
+					instance = new global::Card2pb.EnemyInfo();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num3 = source.ReadInt32();
-				instance.fight_point = num3;
+				instance.fight_point = source.ReadInt32();
 				break;
 			}
 			case 5:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.EnemyInfo value5 = new global::Card2pb.EnemyInfo();
-					ProtoReader.NoteObject(value5, source);
-					instance = value5;
+					instance = new global::Card2pb.EnemyInfo();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// Cards are appended to any list already on the instance, so reading into an
 				// existing object merges card lists rather than replacing them.
-				List<global::Card2pb.CardBaseInfo> userCard = instance.userCard;
-				List<global::Card2pb.CardBaseInfo> list = userCard;
-				if (userCard == null)
+				List<global::Card2pb.CardBaseInfo> list = instance.userCard;
+				List<global::Card2pb.CardBaseInfo> original = list;
+				if (list == null)
 				{
-					userCard = new List<global::Card2pb.CardBaseInfo>();
+					list = new List<global::Card2pb.CardBaseInfo>();
 				}
 				// Consecutive field 5 entries are read in one pass; field 5 entries separated by
 				// other fields are read in later passes and added to the same list.
-				num = source.FieldNumber;
+				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Card2pb.CardBaseInfo> list2 = userCard;
+					List<global::Card2pb.CardBaseInfo> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Card2pb.CardBaseInfo item = Read((global::Card2pb.CardBaseInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					target.Add(item);
 				}
-				while (source.TryReadFieldHeader(num));
-				List<global::Card2pb.CardBaseInfo> list3 = ((userCard == list) ? null : userCard);
-				if (list3 != null)
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::Card2pb.CardBaseInfo> newList = ((list == original) ? null : list);
+				if (newList != null)
 				{
-					instance.userCard = list3;
+					instance.userCard = newList;
 				}
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Card2pb.EnemyInfo value6 = new global::Card2pb.EnemyInfo();
-					ProtoReader.NoteObject(value6, source);
-					instance = value6;
+					instance = new global::Card2pb.EnemyInfo();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -806,9 +747,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		if (instance == null)
 		{
-			global::Card2pb.EnemyInfo value7 = new global::Card2pb.EnemyInfo();
-			ProtoReader.NoteObject(value7, source);
-			instance = value7;
+			instance = new global::Card2pb.EnemyInfo();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -854,12 +794,12 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.BuffPrice), instance.GetType());
 		}
-		int num = instance.type;
+		int type = instance.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.price;
+		ProtoWriter.WriteInt32(type, dest);
+		int price = instance.price;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
+		ProtoWriter.WriteInt32(price, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -869,41 +809,36 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static global::Card2pb.BuffPrice Read(global::Card2pb.BuffPrice instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.BuffPrice value = new global::Card2pb.BuffPrice();
-					ProtoReader.NoteObject(value, source);
-					instance = value;
+					instance = new global::Card2pb.BuffPrice();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.type = num2;
+				instance.type = source.ReadInt32();
 				break;
 			}
 			case 2:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.BuffPrice value2 = new global::Card2pb.BuffPrice();
-					ProtoReader.NoteObject(value2, source);
-					instance = value2;
+					instance = new global::Card2pb.BuffPrice();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.price = num2;
+				instance.price = source.ReadInt32();
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Card2pb.BuffPrice value3 = new global::Card2pb.BuffPrice();
-					ProtoReader.NoteObject(value3, source);
-					instance = value3;
+					instance = new global::Card2pb.BuffPrice();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -911,9 +846,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		if (instance == null)
 		{
-			global::Card2pb.BuffPrice value4 = new global::Card2pb.BuffPrice();
-			ProtoReader.NoteObject(value4, source);
-			instance = value4;
+			instance = new global::Card2pb.BuffPrice();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -928,15 +862,15 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ChallengeCard), instance.GetType());
 		}
-		int num = instance.id;
+		int id = instance.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.hp;
+		ProtoWriter.WriteInt32(id, dest);
+		int hp = instance.hp;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.ep;
+		ProtoWriter.WriteInt32(hp, dest);
+		int ep = instance.ep;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
+		ProtoWriter.WriteInt32(ep, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -946,53 +880,46 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static global::Card2pb.ChallengeCard Read(global::Card2pb.ChallengeCard instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.ChallengeCard value = new global::Card2pb.ChallengeCard();
-					ProtoReader.NoteObject(value, source);
-					instance = value;
+					instance = new global::Card2pb.ChallengeCard();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.id = num2;
+				instance.id = source.ReadInt32();
 				break;
 			}
 			case 2:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.ChallengeCard value2 = new global::Card2pb.ChallengeCard();
-					ProtoReader.NoteObject(value2, source);
-					instance = value2;
+					instance = new global::Card2pb.ChallengeCard();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.hp = num2;
+				instance.hp = source.ReadInt32();
 				break;
 			}
 			case 3:
 			{
 				if (instance == null)
 				{
-					global::Card2pb.ChallengeCard value3 = new global::Card2pb.ChallengeCard();
-					ProtoReader.NoteObject(value3, source);
-					instance = value3;
+					instance = new global::Card2pb.ChallengeCard();
+					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.ep = num2;
+				instance.ep = source.ReadInt32();
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Card2pb.ChallengeCard value4 = new global::Card2pb.ChallengeCard();
-					ProtoReader.NoteObject(value4, source);
-					instance = value4;
+					instance = new global::Card2pb.ChallengeCard();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -1001,9 +928,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		// An empty ChallengeCard message still produces a new object with default values.
 		if (instance == null)
 		{
-			global::Card2pb.ChallengeCard value5 = new global::Card2pb.ChallengeCard();
-			ProtoReader.NoteObject(value5, source);
-			instance = value5;
+			instance = new global::Card2pb.ChallengeCard();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

@@ -10,40 +10,37 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyBossSetting Read(Card2pb.UserSociatyBossSetting obj, ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns zero at the end of the message or sub-item, so the loop
             // stops there. A field number that appears twice is simply read again, and the later
             // scalar value wins.
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber)
                 {
                     case 1:
                     {
                         // The instance is created lazily inside each case, so an empty message
                         // still reaches the fallback after the loop. NoteObject registers the new
                         // object with the reader before any field is set on it.
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int id = source.ReadInt32();
-                        obj.id = id;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.id = source.ReadInt32();
                         break;
                     }
                     case 2:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int level = source.ReadInt32();
-                        obj.level = level;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.level = source.ReadInt32();
                         break;
                     }
                     case 3:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int hp_rate = source.ReadInt32();
-                        obj.hp_rate = hp_rate;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.hp_rate = source.ReadInt32();
                         break;
                     }
                     case 5:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         // The list is appended to, not replaced. When obj already holds values,
                         // the decoded entries are added after them.
                         System.Collections.Generic.List<int> list = obj.super_card;
@@ -54,14 +51,14 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                         // form the writer used.
                         if (source.WireType != ProtoBuf.WireType.String)
                         {
-                            int num2 = source.FieldNumber;
+                            int field = source.FieldNumber;
                             // In the unpacked form the first value's header is already consumed.
                             // TryReadFieldHeader then takes each following header with the same
                             // field number, so a run of values such as 5,5,5 fills the list in one
                             // pass.
                             do {
                                 list.Add(source.ReadInt32());
-                            } while (source.TryReadFieldHeader(num2));
+                            } while (source.TryReadFieldHeader(field));
                         }
                         else
                         {
@@ -83,16 +80,16 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     }
                     case 6:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         System.Collections.Generic.List<int> list = obj.super_card_plus;
                         System.Collections.Generic.List<int> oldList = list;
                         if (list == null) {list = new System.Collections.Generic.List<int>();}
                         if (source.WireType != ProtoBuf.WireType.String)
                         {
-                            int num2 = source.FieldNumber;
+                            int field = source.FieldNumber;
                             do {
                                 list.Add(source.ReadInt32());
-                            } while (source.TryReadFieldHeader(num2));
+                            } while (source.TryReadFieldHeader(field));
                         }
                         else
                         {
@@ -108,14 +105,13 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     }
                     case 7:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int inspire_time = source.ReadInt32();
-                        obj.inspire_time = inspire_time;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.inspire_time = source.ReadInt32();
                         break;
                     }
                     case 8:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         // The string is assigned only when ReadString returns non-null, so a
                         // non-null result never clears an existing value. The same null-skipping
                         // pattern is used for every string field below.
@@ -125,30 +121,27 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     }
                     case 9:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int boss_state = source.ReadInt32();
-                        obj.boss_state = boss_state;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.boss_state = source.ReadInt32();
                         break;
                     }
                     case 10:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int start_time = source.ReadInt32();
-                        obj.start_time = start_time;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.start_time = source.ReadInt32();
                         break;
                     }
                     case 11:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int keep_time = source.ReadInt32();
-                        obj.keep_time = keep_time;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.keep_time = source.ReadInt32();
                         break;
                     }
                     default:
                     {
                         // Unknown field numbers, including 4 here, are stored as extension data on
                         // obj. This lets a later write re-emit them.
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         source.AppendExtensionData(obj);
                         break;
                     }
@@ -156,7 +149,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             }
             // An empty input still yields a non-null object, so callers never receive null from
             // this method.
-            if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSetting newobj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+            if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
             return obj;
         }
     /// <summary>
@@ -171,26 +164,26 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyBossPersonal), obj.GetType());
             }
-            int num = obj.current_damage;
+            int current_damage = obj.current_damage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(current_damage, dest);
             // total_damage is written as a 64-bit varint, while current_damage is 32-bit. The
             // reader must use ReadInt64 for field 2 to stay in step with this.
-            long num2 = obj.total_damage;
+            long total_damage = obj.total_damage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
-            int num3 = obj.times;
+            ProtoBuf.ProtoWriter.WriteInt64(total_damage, dest);
+            int times = obj.times;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-            int num4 = obj.time;
+            ProtoBuf.ProtoWriter.WriteInt32(times, dest);
+            int time = obj.time;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
-            int num5 = obj.inspire_times;
+            ProtoBuf.ProtoWriter.WriteInt32(time, dest);
+            int inspire_times = obj.inspire_times;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
-            int num6 = obj.is_inspire;
+            ProtoBuf.ProtoWriter.WriteInt32(inspire_times, dest);
+            int is_inspire = obj.is_inspire;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(is_inspire, dest);
             // Extension data captured while reading is appended after the known fields. Unknown
             // fields therefore survive a read-then-write round trip.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -201,64 +194,58 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyBossPersonal Read(Card2pb.UserSociatyBossPersonal obj, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber)
                 {
                     case 1:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int current_damage = source.ReadInt32();
-                        obj.current_damage = current_damage;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.current_damage = source.ReadInt32();
                         break;
                     }
                     case 2:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         // Field 2 is read as Int64 to match the writer, so a total above
                         // int.MaxValue, such as 3000000000, is kept intact.
-                        long total_damage = source.ReadInt64();
-                        obj.total_damage = total_damage;
+                        obj.total_damage = source.ReadInt64();
                         break;
                     }
                     case 3:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int times = source.ReadInt32();
-                        obj.times = times;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.times = source.ReadInt32();
                         break;
                     }
                     case 5:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int time = source.ReadInt32();
-                        obj.time = time;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.time = source.ReadInt32();
                         break;
                     }
                     case 6:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int inspire_times = source.ReadInt32();
-                        obj.inspire_times = inspire_times;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.inspire_times = source.ReadInt32();
                         break;
                     }
                     case 7:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int is_inspire = source.ReadInt32();
-                        obj.is_inspire = is_inspire;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.is_inspire = source.ReadInt32();
                         break;
                     }
                     default:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             // An empty message still produces an instance, never null.
-            if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonal newobj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+            if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
             return obj;
         }
     /// <summary>
@@ -271,9 +258,9 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyBossSociatyRank), obj.GetType());
             }
-            int num = obj.sociaty_id;
+            int sociaty_id = obj.sociaty_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(sociaty_id, dest);
             string text = obj.name;
             if (text != null)
             {
@@ -288,15 +275,15 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(text, dest);
             }
-            int num2 = obj.level;
+            int level = obj.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-            int num3 = obj.boss_level;
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+            int boss_level = obj.boss_level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-            int num4 = obj.hp_rate;
+            ProtoBuf.ProtoWriter.WriteInt32(boss_level, dest);
+            int hp_rate = obj.hp_rate;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(hp_rate, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     /// <summary>
@@ -305,61 +292,57 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyBossSociatyRank Read(Card2pb.UserSociatyBossSociatyRank obj, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber)
                 {
                     case 1:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int sociaty_id = source.ReadInt32();
-                        obj.sociaty_id = sociaty_id;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.sociaty_id = source.ReadInt32();
                         break;
                     }
                     case 2:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         string name = source.ReadString();
                         if (name != null) {obj.name = name;}
                         break;
                     }
                     case 3:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         string icon = source.ReadString();
                         if (icon != null) {obj.icon = icon;}
                         break;
                     }
                     case 4:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int level = source.ReadInt32();
-                        obj.level = level;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.level = source.ReadInt32();
                         break;
                     }
                     case 5:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int boss_level = source.ReadInt32();
-                        obj.boss_level = boss_level;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.boss_level = source.ReadInt32();
                         break;
                     }
                     case 6:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int hp_rate = source.ReadInt32();
-                        obj.hp_rate = hp_rate;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.hp_rate = source.ReadInt32();
                         break;
                     }
                     default:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossSociatyRank newobj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+            if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
             return obj;
         }
     /// <summary>
@@ -372,33 +355,33 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyBossPersonalRank), obj.GetType());
             }
-            long num = obj.user_id;
+            long user_id = obj.user_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
             string text = obj.nickname;
             if (text != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(text, dest);
             }
-            int num2 = obj.level;
+            int level = obj.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-            int num3 = obj.vip;
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+            int vip = obj.vip;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(vip, dest);
             text = obj.head;
             if (text != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(text, dest);
             }
-            int num4 = obj.job;
+            int job = obj.job;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
-            long num5 = obj.damage;
+            ProtoBuf.ProtoWriter.WriteInt32(job, dest);
+            long damage = obj.damage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(damage, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     /// <summary>
@@ -407,68 +390,63 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyBossPersonalRank Read(Card2pb.UserSociatyBossPersonalRank obj, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber)
                 {
                     case 1:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        long user_id = source.ReadInt64();
-                        obj.user_id = user_id;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.user_id = source.ReadInt64();
                         break;
                     }
                     case 2:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         string nickname = source.ReadString();
                         if (nickname != null) {obj.nickname = nickname;}
                         break;
                     }
                     case 3:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int level = source.ReadInt32();
-                        obj.level = level;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.level = source.ReadInt32();
                         break;
                     }
                     case 4:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int vip = source.ReadInt32();
-                        obj.vip = vip;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.vip = source.ReadInt32();
                         break;
                     }
                     case 5:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         string head = source.ReadString();
                         if (head != null) {obj.head = head;}
                         break;
                     }
                     case 6:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int job = source.ReadInt32();
-                        obj.job = job;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.job = source.ReadInt32();
                         break;
                     }
                     case 7:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        long damage = source.ReadInt64();
-                        obj.damage = damage;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.damage = source.ReadInt64();
                         break;
                     }
                     default:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBossPersonalRank newobj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+            if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
             return obj;
         }
     /// <summary>
@@ -495,9 +473,9 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             if (personal_data != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(personal_data, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(personal_data, dest);
                 Write(personal_data, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // A null list writes nothing, and so does an empty list. Either way the reader then
             // keeps whatever list the target already held.
@@ -510,38 +488,38 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                 {
                     // Each element is written with its own field-3 header. This is the unpacked
                     // form the reader's do/while loop expects.
-                    Card2pb.UserSociatyBossSociatyRank current = enumerator.Current;
+                    Card2pb.UserSociatyBossSociatyRank item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-                    Write(current, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> personal_rank = obj.personal_rank;
             if (personal_rank != null)
             {
-                System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> list2 = personal_rank;
-                var enumerator2 = list2.GetEnumerator();
-                while (enumerator2.MoveNext())
+                System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> list = personal_rank;
+                var enumerator = list.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    Card2pb.UserSociatyBossPersonalRank current2 = enumerator2.Current;
+                    Card2pb.UserSociatyBossPersonalRank item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(current2, dest);
-                    Write(current2, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            int num = obj.coming_soon;
+            int coming_soon = obj.coming_soon;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(coming_soon, dest);
             // start_time and end_time are 64-bit here, while UserSociatyBossSetting keeps 32-bit
             // times. The reader must match each message's own widths.
-            long num2 = obj.start_time;
+            long start_time = obj.start_time;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
-            long num3 = obj.end_time;
+            ProtoBuf.ProtoWriter.WriteInt64(start_time, dest);
+            long end_time = obj.end_time;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(end_time, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     /// <summary>
@@ -550,18 +528,18 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyBoss Read(Card2pb.UserSociatyBoss obj, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber)
                 {
                     case 1:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         // The existing boss object is passed in, so a second field-1 block merges
                         // into it instead of replacing it.
-                        Card2pb.UserSociatyBossSetting objValue = obj.boss;
+                        Card2pb.UserSociatyBossSetting boss = obj.boss;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Card2pb.UserSociatyBossSetting value = Read(objValue, source);
+                        Card2pb.UserSociatyBossSetting value = Read(boss, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The nested Read always returns an instance, so in practice this
                         // condition holds every time it runs.
@@ -570,85 +548,82 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     }
                     case 2:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        Card2pb.UserSociatyBossPersonal objValue2 = obj.personal_data;
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Card2pb.UserSociatyBossPersonal value2 = Read(objValue2, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        if (value2 != null) {obj.personal_data = value2;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        Card2pb.UserSociatyBossPersonal personal_data = obj.personal_data;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        Card2pb.UserSociatyBossPersonal value = Read(personal_data, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (value != null) {obj.personal_data = value;}
                         break;
                     }
                     case 3:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         System.Collections.Generic.List<Card2pb.UserSociatyBossSociatyRank> list = obj.sociaty_rank;
                         System.Collections.Generic.List<Card2pb.UserSociatyBossSociatyRank> oldList = list;
                         if (list == null) {list = new System.Collections.Generic.List<Card2pb.UserSociatyBossSociatyRank>();}
                         // Consecutive field-3 entries are gathered in one pass. Each element is
                         // read into a fresh object by passing null, so elements never share state.
-                        int num2 = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do {
                             System.Collections.Generic.List<Card2pb.UserSociatyBossSociatyRank> target = list;
                             // Every element is bounded by its own length prefix. EndSubItem moves
                             // the reader to the end of the element even when that element's fields
                             // are unknown.
-                            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             Card2pb.UserSociatyBossSociatyRank item = Read((Card2pb.UserSociatyBossSociatyRank)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             target.Add(item);
-                        } while (source.TryReadFieldHeader(num2));
+                        } while (source.TryReadFieldHeader(field));
                         oldList = ReferenceEquals(oldList, list) ? null : list;
                         if (oldList != null) {obj.sociaty_rank = oldList;}
                         break;
                     }
                     case 4:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> list2 = obj.personal_rank;
-                        System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> oldList2 = list2;
-                        if (list2 == null) {list2 = new System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank>();}
-                        int num3 = source.FieldNumber;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> list = obj.personal_rank;
+                        System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> oldList = list;
+                        if (list == null) {list = new System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank>();}
+                        int field = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> target2 = list2;
-                            ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            Card2pb.UserSociatyBossPersonalRank item2 = Read((Card2pb.UserSociatyBossPersonalRank)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                            target2.Add(item2);
-                        } while (source.TryReadFieldHeader(num3));
-                        oldList2 = ReferenceEquals(oldList2, list2) ? null : list2;
-                        if (oldList2 != null) {obj.personal_rank = oldList2;}
+                            System.Collections.Generic.List<Card2pb.UserSociatyBossPersonalRank> target = list;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            Card2pb.UserSociatyBossPersonalRank item = Read((Card2pb.UserSociatyBossPersonalRank)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            target.Add(item);
+                        } while (source.TryReadFieldHeader(field));
+                        oldList = ReferenceEquals(oldList, list) ? null : list;
+                        if (oldList != null) {obj.personal_rank = oldList;}
                         break;
                     }
                     case 5:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        int coming_soon = source.ReadInt32();
-                        obj.coming_soon = coming_soon;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.coming_soon = source.ReadInt32();
                         break;
                     }
                     case 6:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        long start_time = source.ReadInt64();
-                        obj.start_time = start_time;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.start_time = source.ReadInt64();
                         break;
                     }
                     case 7:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
-                        long end_time = source.ReadInt64();
-                        obj.end_time = end_time;
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                        obj.end_time = source.ReadInt64();
                         break;
                     }
                     default:
                     {
-                        if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+                        if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if (object.ReferenceEquals(obj, null)) {Card2pb.UserSociatyBoss newobj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(newobj, source); obj = newobj;}
+            if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
             return obj;
         }
     /// <summary>
@@ -661,27 +636,27 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyHistory), obj.GetType());
             }
-            int num = obj.id;
+            int id = obj.id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-            int num2 = obj.sociaty_id;
+            ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+            int sociaty_id = obj.sociaty_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-            int num3 = obj.event_id;
+            ProtoBuf.ProtoWriter.WriteInt32(sociaty_id, dest);
+            int event_id = obj.event_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-            long num4 = obj.user_id;
+            ProtoBuf.ProtoWriter.WriteInt32(event_id, dest);
+            long user_id = obj.user_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
-            string text = obj.content;
-            if (text != null)
+            ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
+            string content = obj.content;
+            if (content != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(text, dest);
+                ProtoBuf.ProtoWriter.WriteString(content, dest);
             }
-            int num5 = obj.time;
+            int time = obj.time;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(time, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 }

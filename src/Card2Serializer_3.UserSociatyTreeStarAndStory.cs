@@ -8,17 +8,17 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyHistory Read(Card2pb.UserSociatyHistory obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 default:
                     // The instance is created lazily inside each branch so that a null obj with an
                     // empty message still gets created after the loop, and NoteObject registers it
                     // with the reader before any nested data is read.
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyHistory(), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyHistory(), source);
@@ -40,8 +40,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyHistory(), source);
                     // A null string from the reader is not assigned, so content keeps whatever
                     // value obj already had instead of being cleared.
-                    var tail = source.ReadString();
-                    if(!(tail is null)) obj.content = tail;
+                    var content = source.ReadString();
+                    if(!(content is null)) obj.content = content;
                     break;
                 case 6:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyHistory(), source);
@@ -64,33 +64,33 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         // is rejected with an exception instead.
         if(obj.GetType() != typeof(Card2pb.UserSociatyInstitute)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyInstitute), obj.GetType());
         {
-            var tail = obj.id;
+            var id = obj.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         {
-            var tail = obj.sociaty_id;
+            var sociaty_id = obj.sociaty_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(sociaty_id, dest);
         }
         {
-            var tail = obj.skill_id;
+            var skill_id = obj.skill_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(skill_id, dest);
         }
         {
-            var tail = obj.exp;
+            var exp = obj.exp;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
         }
         {
-            var tail = obj.level;
+            var level = obj.level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
         // Unknown fields captured on read are written after the known ones, which keeps data from
         // newer senders intact through a read-write round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Field numbers 1 to 5 must stay matched with the Write method above; changing one side alone
@@ -98,14 +98,14 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyInstitute Read(Card2pb.UserSociatyInstitute obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 default:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyInstitute(), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyInstitute(), source);
@@ -140,58 +140,58 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Card2pb.UserSociatyPersonal)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyPersonal), obj.GetType());
         {
-            var tail = obj.id;
+            var id = obj.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         {
-            var tail = obj.sociaty_id;
+            var sociaty_id = obj.sociaty_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(sociaty_id, dest);
         }
         {
             // user_id is a 64-bit value, unlike the other ids here, and must be read back with
             // ReadInt64 to avoid truncation.
-            var tail = obj.user_id;
+            var user_id = obj.user_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
         }
         {
-            var tail = obj.job;
+            var job = obj.job;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(job, dest);
         }
         {
-            var tail = obj.construct;
+            var construct = obj.construct;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(construct, dest);
         }
         {
-            var tail = obj.super_water_tree;
+            var super_water_tree = obj.super_water_tree;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(super_water_tree, dest);
         }
         {
-            var tail = obj.gold_water_tree_cd;
+            var gold_water_tree_cd = obj.gold_water_tree_cd;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(gold_water_tree_cd, dest);
         }
         {
-            var tail = obj.gem_water_tree_cd;
+            var gem_water_tree_cd = obj.gem_water_tree_cd;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(gem_water_tree_cd, dest);
         }
         {
-            var tail = obj.current_time;
+            var current_time = obj.current_time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(current_time, dest);
         }
         {
-            var tail = obj.time;
+            var time = obj.time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(time, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Repeated headers for the same scalar field overwrite each other, so the last value on the
@@ -199,14 +199,14 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserSociatyPersonal Read(Card2pb.UserSociatyPersonal obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 default:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyPersonal(), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyPersonal(), source);
@@ -260,37 +260,37 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Card2pb.UserSociatyTree)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyTree), obj.GetType());
         {
-            var tail = obj.id;
+            var id = obj.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         {
-            var tail = obj.sociaty_id;
+            var sociaty_id = obj.sociaty_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(sociaty_id, dest);
         }
         {
-            var tail = obj.level;
+            var level = obj.level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
         {
-            var tail = obj.exp;
+            var exp = obj.exp;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Card2pb.UserSociatyTree Read(Card2pb.UserSociatyTree obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 default:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyTree(), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserSociatyTree(), source);
@@ -321,42 +321,42 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Card2pb.UserStar)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserStar), obj.GetType());
         {
-            var tail = obj.id;
+            var id = obj.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         {
-            var tail = obj.user_id;
+            var user_id = obj.user_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
         }
         {
-            var tail = obj.star_id;
+            var star_id = obj.star_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(star_id, dest);
         }
         {
-            var tail = obj.star_level;
+            var star_level = obj.star_level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(star_level, dest);
         }
         {
-            var tail = obj.star_reward;
+            var star_reward = obj.star_reward;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(star_reward, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Card2pb.UserStar Read(Card2pb.UserStar obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 default:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserStar(), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserStar(), source);
@@ -391,47 +391,47 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Card2pb.UserStory)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserStory), obj.GetType());
         {
-            var tail = obj.id;
+            var id = obj.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         {
-            var tail = obj.user_id;
+            var user_id = obj.user_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
         }
         {
-            var tail = obj.story_id;
+            var story_id = obj.story_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(story_id, dest);
         }
         {
-            var tail = obj.score;
+            var score = obj.score;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         }
         {
-            var tail = obj.last_time;
+            var last_time = obj.last_time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(last_time, dest);
         }
         {
-            var tail = obj.time;
+            var time = obj.time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(time, dest);
         }
         {
-            var tail = obj.daily_times;
+            var daily_times = obj.daily_times;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(daily_times, dest);
         }
         {
             // Each element is written unpacked, with its own field-8 header. A null list writes
             // nothing, and so does an empty list, so a reader cannot tell null from empty.
-            var tail = obj.star_condition;
-            if(tail is not null)
+            var star_condition = obj.star_condition;
+            if(star_condition is not null)
             {
-                foreach(var item in tail)
+                foreach(var item in star_condition)
                 {
                     // Variant encoding of a negative Int32 always takes ten bytes, so negative
                     // star conditions cost far more space than small positive ones.
@@ -440,7 +440,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reading into an existing obj appends star_condition values to its current list rather than
@@ -448,14 +448,14 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserStory Read(Card2pb.UserStory obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 default:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserStory(), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserStory(), source);
@@ -488,11 +488,11 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                 case 8:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserStory(), source);
                     {
-                        var val = obj.star_condition;
-                        var oldVal = val;
+                        var list = obj.star_condition;
+                        var original = list;
                         // A null list is replaced only when field 8 actually appears; a message
                         // with no field 8 leaves star_condition as it was, possibly null.
-                        if(val is null) val = new global::System.Collections.Generic.List<int>();
+                        if(list is null) list = new global::System.Collections.Generic.List<int>();
                         // Field 8 may arrive packed (one length-delimited block holding many
                         // varints) or unpacked (one header per value); both are accepted so either
                         // encoding reads back into the same list.
@@ -503,7 +503,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             // the packed block.
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-                            val.Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         else
@@ -512,14 +512,14 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             // reading while the next header is still field 8, so a run of N
                             // consecutive entries is read in one pass of this case.
                             var field = source.FieldNumber;
-                            do { val.Add(source.ReadInt32()); }
+                            do { list.Add(source.ReadInt32()); }
                             while(source.TryReadFieldHeader(field));
                         }
                         // If star_condition was already set, values were appended to that same
                         // list in place, so it is not reassigned; only a newly created list is
                         // stored back on the object.
-                        var tmp = ReferenceEquals(oldVal, val) ? null : val;
-                        if(tmp is not null) obj.star_condition = tmp;
+                        var newList = ReferenceEquals(original, list) ? null : list;
+                        if(newList is not null) obj.star_condition = newList;
                     }
                     break;
             }
@@ -535,36 +535,36 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Card2pb.UserStoryChapterReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserStoryChapterReward), obj.GetType());
         {
-            var tail = obj.id;
+            var id = obj.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         {
-            var tail = obj.user_id;
+            var user_id = obj.user_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
         }
         {
-            var tail = obj.chapter_id;
+            var chapter_id = obj.chapter_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(chapter_id, dest);
         }
         {
-            var tail = obj.star_reward1;
+            var star_reward1 = obj.star_reward1;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(star_reward1, dest);
         }
         {
-            var tail = obj.star_reward2;
+            var star_reward2 = obj.star_reward2;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(star_reward2, dest);
         }
         {
-            var tail = obj.star_reward3;
+            var star_reward3 = obj.star_reward3;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tail, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(star_reward3, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Read accepts fields in any order and ignores none: anything outside 1 to 6 is retained as
@@ -572,14 +572,14 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.UserStoryChapterReward Read(Card2pb.UserStoryChapterReward obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 default:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserStoryChapterReward(), source);
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Card2pb.UserStoryChapterReward(), source);

@@ -14,63 +14,63 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Card2pb.UserVipBuyPackage), obj.GetType());
     // Scalars are written with no default check. A zero id or vip level still produces a header
     // and a one-byte varint, so the reader always sees the field.
-    int num1 = obj.id;
+    int id = obj.id;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(id, writer);
     // user_id is the only 64-bit field. Writing it with WriteInt32, or reading it with ReadInt32,
     // would cut off large ids.
-    long num2 = obj.user_id;
+    long user_id = obj.user_id;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
-    int num3 = obj.vip1;
+    ProtoBuf.ProtoWriter.WriteInt64(user_id, writer);
+    int vip1 = obj.vip1;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-    int num4 = obj.vip2;
+    ProtoBuf.ProtoWriter.WriteInt32(vip1, writer);
+    int vip2 = obj.vip2;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
-    int num5 = obj.vip3;
+    ProtoBuf.ProtoWriter.WriteInt32(vip2, writer);
+    int vip3 = obj.vip3;
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
-    int num6 = obj.vip4;
+    ProtoBuf.ProtoWriter.WriteInt32(vip3, writer);
+    int vip4 = obj.vip4;
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
-    int num7 = obj.vip5;
+    ProtoBuf.ProtoWriter.WriteInt32(vip4, writer);
+    int vip5 = obj.vip5;
     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-    int num8 = obj.vip6;
+    ProtoBuf.ProtoWriter.WriteInt32(vip5, writer);
+    int vip6 = obj.vip6;
     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
-    int num9 = obj.vip7;
+    ProtoBuf.ProtoWriter.WriteInt32(vip6, writer);
+    int vip7 = obj.vip7;
     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
-    int num10 = obj.vip8;
+    ProtoBuf.ProtoWriter.WriteInt32(vip7, writer);
+    int vip8 = obj.vip8;
     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num10, writer);
-    int num11 = obj.vip9;
+    ProtoBuf.ProtoWriter.WriteInt32(vip8, writer);
+    int vip9 = obj.vip9;
     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num11, writer);
-    int num12 = obj.vip10;
+    ProtoBuf.ProtoWriter.WriteInt32(vip9, writer);
+    int vip10 = obj.vip10;
     ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num12, writer);
-    int num13 = obj.vip11;
+    ProtoBuf.ProtoWriter.WriteInt32(vip10, writer);
+    int vip11 = obj.vip11;
     ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num13, writer);
-    int num14 = obj.vip12;
+    ProtoBuf.ProtoWriter.WriteInt32(vip11, writer);
+    int vip12 = obj.vip12;
     ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num14, writer);
-    int num15 = obj.vip13;
+    ProtoBuf.ProtoWriter.WriteInt32(vip12, writer);
+    int vip13 = obj.vip13;
     ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num15, writer);
-    int num16 = obj.vip14;
+    ProtoBuf.ProtoWriter.WriteInt32(vip13, writer);
+    int vip14 = obj.vip14;
     ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num16, writer);
-    int num17 = obj.vip15;
+    ProtoBuf.ProtoWriter.WriteInt32(vip14, writer);
+    int vip15 = obj.vip15;
     ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num17, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(vip15, writer);
     // Fields this model did not recognise when the object was read are stored as extension data.
     // They are re-emitted here, after the known fields, so a message passing through this server
     // keeps them.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -81,12 +81,12 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     Card2pb.UserVipBuyPackage obj,
     ProtoBuf.ProtoReader reader)
   {
-    int num1;
+    int fieldNumber;
     // ReadFieldHeader returns zero at the end of the message or sub-message, which ends the loop.
     // A repeated field number simply overwrites the earlier value.
-    while ((num1 = reader.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (fieldNumber)
       {
         case 1:
           // The instance is created lazily on the first field. NoteObject registers it with the
@@ -94,184 +94,149 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
           // instance that is returned.
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num2 = reader.ReadInt32();
-          obj.id = num2;
+          obj.id = reader.ReadInt32();
           break;
         case 2:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // Field 2 is read as a 64-bit value to match WriteInt64 on the write side.
-          long num3 = reader.ReadInt64();
-          obj.user_id = num3;
+          obj.user_id = reader.ReadInt64();
           break;
         case 3:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num4 = reader.ReadInt32();
-          obj.vip1 = num4;
+          obj.vip1 = reader.ReadInt32();
           break;
         case 4:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num5 = reader.ReadInt32();
-          obj.vip2 = num5;
+          obj.vip2 = reader.ReadInt32();
           break;
         case 5:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num6 = reader.ReadInt32();
-          obj.vip3 = num6;
+          obj.vip3 = reader.ReadInt32();
           break;
         case 6:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num7 = reader.ReadInt32();
-          obj.vip4 = num7;
+          obj.vip4 = reader.ReadInt32();
           break;
         case 7:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num8 = reader.ReadInt32();
-          obj.vip5 = num8;
+          obj.vip5 = reader.ReadInt32();
           break;
         case 8:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num9 = reader.ReadInt32();
-          obj.vip6 = num9;
+          obj.vip6 = reader.ReadInt32();
           break;
         case 9:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num10 = reader.ReadInt32();
-          obj.vip7 = num10;
+          obj.vip7 = reader.ReadInt32();
           break;
         case 10:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num11 = reader.ReadInt32();
-          obj.vip8 = num11;
+          obj.vip8 = reader.ReadInt32();
           break;
         case 11:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num12 = reader.ReadInt32();
-          obj.vip9 = num12;
+          obj.vip9 = reader.ReadInt32();
           break;
         case 12:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num13 = reader.ReadInt32();
-          obj.vip10 = num13;
+          obj.vip10 = reader.ReadInt32();
           break;
         case 13:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num14 = reader.ReadInt32();
-          obj.vip11 = num14;
+          obj.vip11 = reader.ReadInt32();
           break;
         case 14:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num15 = reader.ReadInt32();
-          obj.vip12 = num15;
+          obj.vip12 = reader.ReadInt32();
           break;
         case 15:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num16 = reader.ReadInt32();
-          obj.vip13 = num16;
+          obj.vip13 = reader.ReadInt32();
           break;
         case 16:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num17 = reader.ReadInt32();
-          obj.vip14 = num17;
+          obj.vip14 = reader.ReadInt32();
           break;
         case 17:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          int num18 = reader.ReadInt32();
-          obj.vip15 = num18;
+          obj.vip15 = reader.ReadInt32();
           break;
         // Unknown field numbers are not skipped and lost. They are kept as extension data so the
         // Write overload can append them again.
         default:
           if (obj == null)
           {
-            Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-            ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-            obj = userVipBuyPackage;
+            obj = new Card2pb.UserVipBuyPackage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -279,9 +244,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     // than null. All its members then hold their default values.
     if (obj == null)
     {
-      Card2pb.UserVipBuyPackage userVipBuyPackage = new Card2pb.UserVipBuyPackage();
-      ProtoBuf.ProtoReader.NoteObject((object) userVipBuyPackage, reader);
-      obj = userVipBuyPackage;
+      obj = new Card2pb.UserVipBuyPackage();
+      ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -296,18 +260,18 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     // Same exact-type rule as for UserVipBuyPackage. Subclasses throw.
     if ((object) obj.GetType() != (object) typeof (Card2pb.RandReward))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Card2pb.RandReward), obj.GetType());
-    int num1 = obj.money;
+    int money = obj.money;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
-    int num2 = obj.yb;
+    ProtoBuf.ProtoWriter.WriteInt32(money, writer);
+    int yb = obj.yb;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
-    int num3 = obj.fPoint;
+    ProtoBuf.ProtoWriter.WriteInt32(yb, writer);
+    int fPoint = obj.fPoint;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-    int num4 = obj.exp;
+    ProtoBuf.ProtoWriter.WriteInt32(fPoint, writer);
+    int exp = obj.exp;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
     // A null list writes nothing, and so does an empty one. A reader cannot tell these two cases
     // apart.
     if (obj.sceneItem != null)
@@ -321,21 +285,21 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
         // StartSubItem reserves the length prefix and EndSubItem fills it in. Every start must be
         // paired with its end on the same writer before the next header, or the length and
         // everything after it is corrupt.
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) sceneItem, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(sceneItem, writer);
         // Delegates to the RandRewardObject overload, which does its own exact-type check for each
         // element.
         Write(sceneItem, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.item != null)
     {
-      foreach (Card2pb.RandRewardObject randRewardObject in obj.item)
+      foreach (Card2pb.RandRewardObject item in obj.item)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) randRewardObject, writer);
-        Write(randRewardObject, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.card != null)
@@ -343,19 +307,19 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
       foreach (Card2pb.RandRewardObject card in obj.card)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) card, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card, writer);
         Write(card, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.clothPart != null)
     {
-      foreach (Card2pb.RandRewardObject randRewardObject in obj.clothPart)
+      foreach (Card2pb.RandRewardObject item in obj.clothPart)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) randRewardObject, writer);
-        Write(randRewardObject, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.enemy != null)
@@ -363,9 +327,9 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
       foreach (Card2pb.RandRewardObject enemy in obj.enemy)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) enemy, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(enemy, writer);
         Write(enemy, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.cardScrap != null)
@@ -373,116 +337,116 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
       foreach (Card2pb.RandRewardObject cardScrap in obj.cardScrap)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) cardScrap, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardScrap, writer);
         Write(cardScrap, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     // From here the scalar fields resume with field 11. Zero values are still written, as they are
     // for fields 1 to 4.
-    int num5 = obj.userExp;
+    int userExp = obj.userExp;
     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
-    int num6 = obj.action_point;
+    ProtoBuf.ProtoWriter.WriteInt32(userExp, writer);
+    int action_point = obj.action_point;
     ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
-    int num7 = obj.stardust;
+    ProtoBuf.ProtoWriter.WriteInt32(action_point, writer);
+    int stardust = obj.stardust;
     ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-    int num8 = obj.challenge_coin;
+    ProtoBuf.ProtoWriter.WriteInt32(stardust, writer);
+    int challenge_coin = obj.challenge_coin;
     ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(challenge_coin, writer);
     // skin is a single optional object, not a list. It is written at most once under field 15, and
     // null means the field is absent.
     if (obj.skin != null)
     {
       Card2pb.RandRewardObject skin = obj.skin;
       ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) skin, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(skin, writer);
       Write(skin, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     if (obj.rune != null)
     {
-      foreach (Card2pb.RandRewardObject randRewardObject in obj.rune)
+      foreach (Card2pb.RandRewardObject item in obj.rune)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) randRewardObject, writer);
-        Write(randRewardObject, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.equip != null)
     {
-      foreach (Card2pb.RandRewardObject randRewardObject in obj.equip)
+      foreach (Card2pb.RandRewardObject item in obj.equip)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) randRewardObject, writer);
-        Write(randRewardObject, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    int num9 = obj.magic_stone;
+    int magic_stone = obj.magic_stone;
     ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
-    int num10 = obj.medal;
+    ProtoBuf.ProtoWriter.WriteInt32(magic_stone, writer);
+    int medal = obj.medal;
     ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num10, writer);
-    int num11 = obj.construct;
+    ProtoBuf.ProtoWriter.WriteInt32(medal, writer);
+    int construct = obj.construct;
     ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num11, writer);
-    int num12 = obj.sociaty_construct;
+    ProtoBuf.ProtoWriter.WriteInt32(construct, writer);
+    int sociaty_construct = obj.sociaty_construct;
     ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num12, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(sociaty_construct, writer);
     if (obj.equipJewel != null)
     {
-      foreach (Card2pb.RandRewardObject randRewardObject in obj.equipJewel)
+      foreach (Card2pb.RandRewardObject item in obj.equipJewel)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) randRewardObject, writer);
-        Write(randRewardObject, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    int num13 = obj.dragon_coin;
+    int dragon_coin = obj.dragon_coin;
     ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num13, writer);
-    int num14 = obj.scorepvp_score;
+    ProtoBuf.ProtoWriter.WriteInt32(dragon_coin, writer);
+    int scorepvp_score = obj.scorepvp_score;
     ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num14, writer);
-    int num15 = obj.crystal;
+    ProtoBuf.ProtoWriter.WriteInt32(scorepvp_score, writer);
+    int crystal = obj.crystal;
     ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num15, writer);
-    int num16 = obj.capacity;
+    ProtoBuf.ProtoWriter.WriteInt32(crystal, writer);
+    int capacity = obj.capacity;
     ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num16, writer);
-    int num17 = obj.worldboss_score;
+    ProtoBuf.ProtoWriter.WriteInt32(capacity, writer);
+    int worldboss_score = obj.worldboss_score;
     ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num17, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(worldboss_score, writer);
     if (obj.equipScrap != null)
     {
-      foreach (Card2pb.RandRewardObject randRewardObject in obj.equipScrap)
+      foreach (Card2pb.RandRewardObject item in obj.equipScrap)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) randRewardObject, writer);
-        Write(randRewardObject, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    int num18 = obj.mine_score;
+    int mine_score = obj.mine_score;
     ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(num18, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(mine_score, writer);
     if (obj.equipGoods != null)
     {
-      foreach (Card2pb.RandRewardObject randRewardObject in obj.equipGoods)
+      foreach (Card2pb.RandRewardObject item in obj.equipGoods)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) randRewardObject, writer);
-        Write(randRewardObject, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     // Unknown fields carried over from an earlier read are appended last, after field 30.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }
