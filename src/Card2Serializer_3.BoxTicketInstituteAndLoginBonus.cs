@@ -9,19 +9,18 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Card2pb.ZhiXian Read(Card2pb.ZhiXian value, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of this message or sub-message, which
         // ends the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
-                    if (num != 3)
+                    if (fieldNumber != 3)
                     {
-                        if (num != 4)
+                        if (fieldNumber != 4)
                         {
                             // The instance is made only when the first field needs it, and
                             // NoteObject registers it with the reader right after creation. Every
@@ -42,8 +41,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                                 value = new Card2pb.ZhiXian();
                                 ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            num2 = source.ReadInt32();
-                            value.reset = num2;
+                            value.reset = source.ReadInt32();
                         }
                     }
                     else
@@ -53,8 +51,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                             value = new Card2pb.ZhiXian();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        num2 = source.ReadInt32();
-                        value.times = num2;
+                        value.times = source.ReadInt32();
                     }
                 }
                 else
@@ -64,8 +61,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                         value = new Card2pb.ZhiXian();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    num2 = source.ReadInt32();
-                    value.stage_id = num2;
+                    value.stage_id = source.ReadInt32();
                 }
             }
             else
@@ -75,8 +71,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     value = new Card2pb.ZhiXian();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                num2 = source.ReadInt32();
-                value.chapter_id = num2;
+                value.chapter_id = source.ReadInt32();
             }
         }
         // An empty message with no instance passed in still yields a new default object, never
@@ -93,51 +88,51 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// Writes fields 1 to 4 as varint integers and fields 5 to 7 as length-delimited strings, in
     /// field-number order.
     /// </summary>
-    private static void Write(Card2pb.BoxInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.BoxInfo value, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass would throw here rather than be written with
         // these field numbers and lose its own fields.
-        if (((object)a).GetType() != typeof(Card2pb.BoxInfo))
+        if (value.GetType() != typeof(Card2pb.BoxInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BoxInfo), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BoxInfo), value.GetType());
         }
-        int box_id = a.box_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(box_id, b);
-        int time = a.time;
+        int box_id = value.box_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(box_id, dest);
+        int time = value.time;
         // Scalar fields are written on every call, even when zero, so a zero value still costs its
         // field header on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(time, b);
-        int player_count = a.player_count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(player_count, b);
-        int is_help = a.is_help;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(is_help, b);
-        string icon = a.icon;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(time, dest);
+        int player_count = value.player_count;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(player_count, dest);
+        int is_help = value.is_help;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(is_help, dest);
+        string icon = value.icon;
         // A null string is left out entirely, so a reader leaves that member as it was; an empty
         // string is still written and reads back as empty.
         if (icon != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(icon, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(icon, dest);
         }
-        string desc = a.desc1;
-        if (desc != null)
+        string desc1 = value.desc1;
+        if (desc1 != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(desc, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(desc1, dest);
         }
-        string desc2 = a.desc2;
+        string desc2 = value.desc2;
         if (desc2 != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(desc2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(desc2, dest);
         }
         // Unknown fields kept from an earlier read go after the known ones, so a round trip keeps
         // data this build does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -148,7 +143,6 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
-            int num;
             string text;
             if (field != 1)
             {
@@ -224,8 +218,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                                 value = new Card2pb.BoxInfo();
                                 ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            num = source.ReadInt32();
-                            value.is_help = num;
+                            value.is_help = source.ReadInt32();
                         }
                     }
                     else
@@ -235,8 +228,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                             value = new Card2pb.BoxInfo();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        num = source.ReadInt32();
-                        value.player_count = num;
+                        value.player_count = source.ReadInt32();
                     }
                 }
                 else
@@ -246,8 +238,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                         value = new Card2pb.BoxInfo();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    num = source.ReadInt32();
-                    value.time = num;
+                    value.time = source.ReadInt32();
                 }
             }
             else
@@ -257,8 +248,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     value = new Card2pb.BoxInfo();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                num = source.ReadInt32();
-                value.box_id = num;
+                value.box_id = source.ReadInt32();
             }
         }
         if (value == null)
@@ -272,704 +262,677 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes id and type, then the optional nested reward as field 3.
     /// </summary>
-    private static void Write(Card2pb.TicketReward a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.TicketReward value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.TicketReward))
+        if (value.GetType() != typeof(Card2pb.TicketReward))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.TicketReward), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.TicketReward), value.GetType());
         }
-        int id = a.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(id, b);
-        int type = a.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(type, b);
-        Card2pb.RandReward reward = a.reward;
+        int id = value.id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+        int type = value.type;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+        Card2pb.RandReward reward = value.reward;
         // A null reward writes nothing, so on reading the reward member stays unset or keeps its
         // earlier value.
         if (reward != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must bracket the nested Write, because they frame the
             // length-delimited body. Writing to the writer between them in any other way would
             // corrupt that framing.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)reward, b);
-            Write(reward, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+            Write(reward, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
     /// Reads id, type and the nested reward, and keeps unknown fields.
     /// </summary>
-    private static Card2pb.TicketReward Read(Card2pb.TicketReward a, ProtoBuf.ProtoReader b)
+    private static Card2pb.TicketReward Read(Card2pb.TicketReward value, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int d;
-            if (c != 1)
+            if (fieldNumber != 1)
             {
-                if (c != 2)
+                if (fieldNumber != 2)
                 {
-                    if (c != 3)
+                    if (fieldNumber != 3)
                     {
-                        if ((a == null))
+                        if ((value == null))
                         {
-                            a = new Card2pb.TicketReward();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new Card2pb.TicketReward();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        b.AppendExtensionData(a);
+                        source.AppendExtensionData(value);
                     }
                     else
                     {
-                        if ((a == null))
+                        if ((value == null))
                         {
-                            a = new Card2pb.TicketReward();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new Card2pb.TicketReward();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         // The current reward is passed into the nested Read, so a repeated field 3
                         // merges into the same object instead of replacing it.
-                        Card2pb.RandReward f = a.reward;
+                        Card2pb.RandReward reward = value.reward;
                         // The nested Read stops at the end of the sub-item rather than the end of
                         // the outer message. EndSubItem then moves the reader back out to the
                         // parent.
-                        ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Card2pb.RandReward h = Read(f, b);
-                        ProtoBuf.ProtoReader.EndSubItem(g, b);
-                        Card2pb.RandReward i = h;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        Card2pb.RandReward readReward = Read(reward, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        Card2pb.RandReward newReward = readReward;
                         // A null result never clears a reward that is already set.
-                        if ((i != null))
+                        if ((newReward != null))
                         {
-                            a.reward = i;
+                            value.reward = newReward;
                         }
                     }
                 }
                 else
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.TicketReward();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.TicketReward();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    d = b.ReadInt32();
-                    a.type = d;
+                    value.type = source.ReadInt32();
                 }
             }
             else
             {
-                if ((a == null))
+                if ((value == null))
                 {
-                    a = new Card2pb.TicketReward();
-                    ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Card2pb.TicketReward();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                d = b.ReadInt32();
-                a.id = d;
+                value.id = source.ReadInt32();
             }
         }
-        if ((a == null))
+        if ((value == null))
         {
-            a = new Card2pb.TicketReward();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            value = new Card2pb.TicketReward();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return a;
+        return value;
     }
 
-    private static void Write(Card2pb.Institutedouble a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.Institutedouble value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.Institutedouble))
+        if (value.GetType() != typeof(Card2pb.Institutedouble))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Institutedouble), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Institutedouble), value.GetType());
         }
-        int @double = a.@double;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(@double, b);
-        string type = a.type;
+        int @double = value.@double;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(@double, dest);
+        string type = value.type;
         // Field 2, the type string, is skipped when null. The integer fields around it are always
         // written.
         if (type != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(type, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(type, dest);
         }
-        int num = a.num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        int time = a.time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(time, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        int num = value.num;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        int time = value.time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(time, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
     /// Reads the four Institutedouble fields; the string in field 2 is only assigned when not null.
     /// </summary>
-    private static Card2pb.Institutedouble Read(Card2pb.Institutedouble a, ProtoBuf.ProtoReader b)
+    private static Card2pb.Institutedouble Read(Card2pb.Institutedouble value, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int d;
-            if (c != 1)
+            if (fieldNumber != 1)
             {
-                if (c != 2)
+                if (fieldNumber != 2)
                 {
-                    if (c != 3)
+                    if (fieldNumber != 3)
                     {
-                        if (c != 4)
+                        if (fieldNumber != 4)
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.Institutedouble();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.Institutedouble();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            b.AppendExtensionData(a);
+                            source.AppendExtensionData(value);
                         }
                         else
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.Institutedouble();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.Institutedouble();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            d = b.ReadInt32();
-                            a.time = d;
+                            value.time = source.ReadInt32();
                         }
                     }
                     else
                     {
-                        if ((a == null))
+                        if ((value == null))
                         {
-                            a = new Card2pb.Institutedouble();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new Card2pb.Institutedouble();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        d = b.ReadInt32();
-                        a.num = d;
+                        value.num = source.ReadInt32();
                     }
                 }
                 else
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.Institutedouble();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.Institutedouble();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    string e = b.ReadString();
-                    if ((e != null))
+                    string type = source.ReadString();
+                    if ((type != null))
                     {
-                        a.type = e;
+                        value.type = type;
                     }
                 }
             }
             else
             {
-                if ((a == null))
+                if ((value == null))
                 {
-                    a = new Card2pb.Institutedouble();
-                    ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Card2pb.Institutedouble();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                d = b.ReadInt32();
-                a.@double = d;
+                value.@double = source.ReadInt32();
             }
         }
-        if ((a == null))
+        if ((value == null))
         {
-            a = new Card2pb.Institutedouble();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            value = new Card2pb.Institutedouble();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return a;
+        return value;
     }
 
-    private static void Write(Card2pb.InstituteCd a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.InstituteCd value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.InstituteCd))
+        if (value.GetType() != typeof(Card2pb.InstituteCd))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.InstituteCd), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.InstituteCd), value.GetType());
         }
-        int cd = a.cd;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(cd, b);
-        int @lock = a.@lock;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(@lock, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        int cd = value.cd;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(cd, dest);
+        int @lock = value.@lock;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(@lock, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
-    private static Card2pb.InstituteCd Read(Card2pb.InstituteCd a, ProtoBuf.ProtoReader b)
+    private static Card2pb.InstituteCd Read(Card2pb.InstituteCd value, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int d;
-            if (c != 1)
+            if (fieldNumber != 1)
             {
-                if (c != 2)
+                if (fieldNumber != 2)
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.InstituteCd();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.InstituteCd();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(value);
                 }
                 else
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.InstituteCd();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.InstituteCd();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    d = b.ReadInt32();
-                    a.@lock = d;
+                    value.@lock = source.ReadInt32();
                 }
             }
             else
             {
-                if ((a == null))
+                if ((value == null))
                 {
-                    a = new Card2pb.InstituteCd();
-                    ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Card2pb.InstituteCd();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                d = b.ReadInt32();
-                a.cd = d;
+                value.cd = source.ReadInt32();
             }
         }
-        if ((a == null))
+        if ((value == null))
         {
-            a = new Card2pb.InstituteCd();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            value = new Card2pb.InstituteCd();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// Writes line_id, lave_time, mine_id and speedup_time as fields 1 to 4, always, zeros
     /// included.
     /// </summary>
-    private static void Write(Card2pb.MineLine a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.MineLine value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.MineLine))
+        if (value.GetType() != typeof(Card2pb.MineLine))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MineLine), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MineLine), value.GetType());
         }
-        int line_id = a.line_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(line_id, b);
-        int lave_time = a.lave_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(lave_time, b);
-        int mine_id = a.mine_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(mine_id, b);
-        int speedup_time = a.speedup_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(speedup_time, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        int line_id = value.line_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(line_id, dest);
+        int lave_time = value.lave_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(lave_time, dest);
+        int mine_id = value.mine_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(mine_id, dest);
+        int speedup_time = value.speedup_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(speedup_time, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
     /// Reads fields 1 to 4 into the MineLine members, keeping any other fields.
     /// </summary>
-    private static Card2pb.MineLine Read(Card2pb.MineLine a, ProtoBuf.ProtoReader b)
+    private static Card2pb.MineLine Read(Card2pb.MineLine value, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int d;
-            if (c != 1)
+            if (fieldNumber != 1)
             {
-                if (c != 2)
+                if (fieldNumber != 2)
                 {
-                    if (c != 3)
+                    if (fieldNumber != 3)
                     {
-                        if (c != 4)
+                        if (fieldNumber != 4)
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.MineLine();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.MineLine();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            b.AppendExtensionData(a);
+                            source.AppendExtensionData(value);
                         }
                         else
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.MineLine();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.MineLine();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            d = b.ReadInt32();
-                            a.speedup_time = d;
+                            value.speedup_time = source.ReadInt32();
                         }
                     }
                     else
                     {
-                        if ((a == null))
+                        if ((value == null))
                         {
-                            a = new Card2pb.MineLine();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new Card2pb.MineLine();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        d = b.ReadInt32();
-                        a.mine_id = d;
+                        value.mine_id = source.ReadInt32();
                     }
                 }
                 else
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.MineLine();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.MineLine();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    d = b.ReadInt32();
-                    a.lave_time = d;
+                    value.lave_time = source.ReadInt32();
                 }
             }
             else
             {
-                if ((a == null))
+                if ((value == null))
                 {
-                    a = new Card2pb.MineLine();
-                    ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Card2pb.MineLine();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                d = b.ReadInt32();
-                a.line_id = d;
+                value.line_id = source.ReadInt32();
             }
         }
-        if ((a == null))
+        if ((value == null))
         {
-            a = new Card2pb.MineLine();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            value = new Card2pb.MineLine();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// Writes id, star and state, then the optional nested reward as field 4. TicketReward puts its
     /// reward in field 3, so the two differ.
     /// </summary>
-    private static void Write(Card2pb.BountyTasks a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.BountyTasks value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.BountyTasks))
+        if (value.GetType() != typeof(Card2pb.BountyTasks))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BountyTasks), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BountyTasks), value.GetType());
         }
-        int id = a.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(id, b);
-        int star = a.star;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(star, b);
-        int state = a.state;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(state, b);
-        Card2pb.RandReward reward = a.reward;
+        int id = value.id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+        int star = value.star;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(star, dest);
+        int state = value.state;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(state, dest);
+        Card2pb.RandReward reward = value.reward;
         if (reward != null)
         {
             // WireType.String marks a length-delimited body here, which is also how a nested
             // message is encoded.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)reward, b);
-            Write(reward, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+            Write(reward, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
     /// Reads BountyTasks. Field 4 is the nested reward, merged into any existing instance.
     /// </summary>
-    private static Card2pb.BountyTasks Read(Card2pb.BountyTasks a, ProtoBuf.ProtoReader b)
+    private static Card2pb.BountyTasks Read(Card2pb.BountyTasks value, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int d;
-            if (c != 1)
+            if (fieldNumber != 1)
             {
-                if (c != 2)
+                if (fieldNumber != 2)
                 {
-                    if (c != 3)
+                    if (fieldNumber != 3)
                     {
-                        if (c != 4)
+                        if (fieldNumber != 4)
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.BountyTasks();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.BountyTasks();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            b.AppendExtensionData(a);
+                            source.AppendExtensionData(value);
                         }
                         else
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.BountyTasks();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.BountyTasks();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            Card2pb.RandReward f = a.reward;
+                            Card2pb.RandReward reward = value.reward;
                             // The token from StartSubItem has to go to the matching EndSubItem, or
                             // reading goes out of step for every field after this one.
-                            ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(b);
-                            Card2pb.RandReward h = Read(f, b);
-                            ProtoBuf.ProtoReader.EndSubItem(g, b);
-                            Card2pb.RandReward i = h;
-                            if ((i != null))
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            Card2pb.RandReward readReward = Read(reward, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Card2pb.RandReward newReward = readReward;
+                            if ((newReward != null))
                             {
-                                a.reward = i;
+                                value.reward = newReward;
                             }
                         }
                     }
                     else
                     {
-                        if ((a == null))
+                        if ((value == null))
                         {
-                            a = new Card2pb.BountyTasks();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new Card2pb.BountyTasks();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        d = b.ReadInt32();
-                        a.state = d;
+                        value.state = source.ReadInt32();
                     }
                 }
                 else
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.BountyTasks();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.BountyTasks();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    d = b.ReadInt32();
-                    a.star = d;
+                    value.star = source.ReadInt32();
                 }
             }
             else
             {
-                if ((a == null))
+                if ((value == null))
                 {
-                    a = new Card2pb.BountyTasks();
-                    ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Card2pb.BountyTasks();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                d = b.ReadInt32();
-                a.id = d;
+                value.id = source.ReadInt32();
             }
         }
-        if ((a == null))
+        if ((value == null))
         {
-            a = new Card2pb.BountyTasks();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            value = new Card2pb.BountyTasks();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// Writes friend_id and invite_time as fields 1 and 2.
     /// </summary>
-    private static void Write(Card2pb.PvpOnlineFriend a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.PvpOnlineFriend value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.PvpOnlineFriend))
+        if (value.GetType() != typeof(Card2pb.PvpOnlineFriend))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpOnlineFriend), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpOnlineFriend), value.GetType());
         }
-        int friend_id = a.friend_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(friend_id, b);
-        int invite_time = a.invite_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(invite_time, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        int friend_id = value.friend_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(friend_id, dest);
+        int invite_time = value.invite_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(invite_time, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
     /// Reads friend_id and invite_time. Other fields are kept as extension data.
     /// </summary>
-    private static Card2pb.PvpOnlineFriend Read(Card2pb.PvpOnlineFriend a, ProtoBuf.ProtoReader b)
+    private static Card2pb.PvpOnlineFriend Read(Card2pb.PvpOnlineFriend value, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int d;
-            if (c != 1)
+            if (fieldNumber != 1)
             {
-                if (c != 2)
+                if (fieldNumber != 2)
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.PvpOnlineFriend();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.PvpOnlineFriend();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(value);
                 }
                 else
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.PvpOnlineFriend();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.PvpOnlineFriend();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    d = b.ReadInt32();
-                    a.invite_time = d;
+                    value.invite_time = source.ReadInt32();
                 }
             }
             else
             {
-                if ((a == null))
+                if ((value == null))
                 {
-                    a = new Card2pb.PvpOnlineFriend();
-                    ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Card2pb.PvpOnlineFriend();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                d = b.ReadInt32();
-                a.friend_id = d;
+                value.friend_id = source.ReadInt32();
             }
         }
-        if ((a == null))
+        if ((value == null))
         {
-            a = new Card2pb.PvpOnlineFriend();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            value = new Card2pb.PvpOnlineFriend();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// Writes day, group and reward_id as Int32 and highlight as a boolean varint, fields 1 to 4.
     /// </summary>
-    private static void Write(Card2pb.LoginBonusReward a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.LoginBonusReward value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.LoginBonusReward))
+        if (value.GetType() != typeof(Card2pb.LoginBonusReward))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LoginBonusReward), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LoginBonusReward), value.GetType());
         }
-        int day = a.day;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(day, b);
-        int group = a.group;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(group, b);
-        int reward_id = a.reward_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(reward_id, b);
-        bool highlight = a.highlight;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
+        int day = value.day;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(day, dest);
+        int group = value.group;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(group, dest);
+        int reward_id = value.reward_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(reward_id, dest);
+        bool highlight = value.highlight;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // WriteBoolean writes a varint, and ReadBoolean in Read turns it back into a bool.
-        ProtoBuf.ProtoWriter.WriteBoolean(highlight, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.WriteBoolean(highlight, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
     /// Reads LoginBonusReward. Field 4 comes back through ReadBoolean, all the others through
     /// ReadInt32.
     /// </summary>
-    private static Card2pb.LoginBonusReward Read(Card2pb.LoginBonusReward a, ProtoBuf.ProtoReader b)
+    private static Card2pb.LoginBonusReward Read(Card2pb.LoginBonusReward value, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int d;
-            if (c != 1)
+            if (fieldNumber != 1)
             {
-                if (c != 2)
+                if (fieldNumber != 2)
                 {
-                    if (c != 3)
+                    if (fieldNumber != 3)
                     {
-                        if (c != 4)
+                        if (fieldNumber != 4)
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.LoginBonusReward();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.LoginBonusReward();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            b.AppendExtensionData(a);
+                            source.AppendExtensionData(value);
                         }
                         else
                         {
-                            if ((a == null))
+                            if ((value == null))
                             {
-                                a = new Card2pb.LoginBonusReward();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new Card2pb.LoginBonusReward();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            bool e = b.ReadBoolean();
-                            a.highlight = e;
+                            value.highlight = source.ReadBoolean();
                         }
                     }
                     else
                     {
-                        if ((a == null))
+                        if ((value == null))
                         {
-                            a = new Card2pb.LoginBonusReward();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new Card2pb.LoginBonusReward();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        d = b.ReadInt32();
-                        a.reward_id = d;
+                        value.reward_id = source.ReadInt32();
                     }
                 }
                 else
                 {
-                    if ((a == null))
+                    if ((value == null))
                     {
-                        a = new Card2pb.LoginBonusReward();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                        value = new Card2pb.LoginBonusReward();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    d = b.ReadInt32();
-                    a.group = d;
+                    value.group = source.ReadInt32();
                 }
             }
             else
             {
-                if ((a == null))
+                if ((value == null))
                 {
-                    a = new Card2pb.LoginBonusReward();
-                    ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Card2pb.LoginBonusReward();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                d = b.ReadInt32();
-                a.day = d;
+                value.day = source.ReadInt32();
             }
         }
-        if ((a == null))
+        if ((value == null))
         {
-            a = new Card2pb.LoginBonusReward();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            value = new Card2pb.LoginBonusReward();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// Writes the LoginBonus header fields 1 to 7, then each entry of rewards as its own field 8.
     /// </summary>
-    private static void Write(Card2pb.LoginBonus a, ProtoBuf.ProtoWriter b)
+    private static void Write(Card2pb.LoginBonus value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)a).GetType() != typeof(Card2pb.LoginBonus))
+        if (value.GetType() != typeof(Card2pb.LoginBonus))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LoginBonus), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.LoginBonus), value.GetType());
         }
-        int id = a.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(id, b);
-        string title = a.title;
+        int id = value.id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+        string title = value.title;
         if (title != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(title, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(title, dest);
         }
-        int type = a.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(type, b);
+        int type = value.type;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         // start_time and end_time are longs, so they go through WriteInt64. Writing them as Int32
         // would cut off values above the Int32 range.
-        long start_time = a.start_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt64(start_time, b);
-        long end_time = a.end_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt64(end_time, b);
-        int user_count = a.user_count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(user_count, b);
-        string desc = a.desc;
+        long start_time = value.start_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(start_time, dest);
+        long end_time = value.end_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(end_time, dest);
+        int user_count = value.user_count;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(user_count, dest);
+        string desc = value.desc;
         if (desc != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(desc, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(desc, dest);
         }
-        List<Card2pb.LoginBonusReward> rewards = a.rewards;
+        List<Card2pb.LoginBonusReward> rewards = value.rewards;
         // A null list writes nothing, and so does an empty one. On the wire, both look like a
         // message with no rewards.
         if (rewards != null)
@@ -977,24 +940,24 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             List<Card2pb.LoginBonusReward> list = rewards;
             // The list is walked with its enumerator, so changing it from elsewhere during the
             // write makes the enumerator throw.
-            using (List<Card2pb.LoginBonusReward>.Enumerator enumerate = list.GetEnumerator())
+            using (List<Card2pb.LoginBonusReward>.Enumerator enumerator = list.GetEnumerator())
             {
-                while (enumerate.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    Card2pb.LoginBonusReward subValue = enumerate.Current;
+                    Card2pb.LoginBonusReward item = enumerator.Current;
                     // Each element gets its own field 8 header and sub-item frame, so the rewards
                     // are sent as repeated non-packed entries in list order.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)subValue, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     // The element is passed to Write without a null check, and Write calls GetType
                     // on it first, so a null entry throws instead of being skipped.
-                    Write(subValue, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // Extension data comes after the repeated rewards, so unknown fields follow every known
         // field.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

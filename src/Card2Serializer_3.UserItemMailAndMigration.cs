@@ -9,100 +9,88 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserItem)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserItem), obj.GetType());
     }
-    int num1 = obj.id;
+    int id = obj.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    long num2 = obj.user_id;
+    ProtoWriter.WriteInt32(id, dest);
+    long user_id = obj.user_id;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num2, dest);
-    long num3 = obj.item_id;
+    ProtoWriter.WriteInt64(user_id, dest);
+    long item_id = obj.item_id;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num3, dest);
-    int num4 = obj.number;
+    ProtoWriter.WriteInt64(item_id, dest);
+    int number = obj.number;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num4, dest);
-    int num5 = obj.get_time;
+    ProtoWriter.WriteInt32(number, dest);
+    int get_time = obj.get_time;
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num5, dest);
+    ProtoWriter.WriteInt32(get_time, dest);
     // Unknown fields captured on read are written back after the known ones, so a message passing
     // through this build keeps fields added by a newer schema.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static global::Card2pb.UserItem Read(global::Card2pb.UserItem obj, ProtoReader source) {
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of this message or sub-message, which ends the loop;
     // fields may arrive in any order and a repeated field number simply overwrites the earlier
     // value.
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           // The instance is created lazily on the first field seen, so a caller-supplied obj is
           // filled in place and only a null one is replaced.
           if (obj == null) {
-            global::Card2pb.UserItem objA = new global::Card2pb.UserItem();
+            obj = new global::Card2pb.UserItem();
             // NoteObject registers the new instance with the reader before any field is assigned,
             // keeping the reader's object tracking in step with the order objects are created.
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            ProtoReader.NoteObject(obj, source);
           }
-          int num1 = source.ReadInt32();
-          obj.id = num1;
+          obj.id = source.ReadInt32();
           continue;
         case 2:
           if (obj == null) {
-            global::Card2pb.UserItem objA = new global::Card2pb.UserItem();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserItem();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num2 = source.ReadInt64();
-          obj.user_id = num2;
+          obj.user_id = source.ReadInt64();
           continue;
         case 3:
           if (obj == null) {
-            global::Card2pb.UserItem objA = new global::Card2pb.UserItem();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserItem();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num3 = source.ReadInt64();
-          obj.item_id = num3;
+          obj.item_id = source.ReadInt64();
           continue;
         case 4:
           if (obj == null) {
-            global::Card2pb.UserItem objA = new global::Card2pb.UserItem();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserItem();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num4 = source.ReadInt32();
-          obj.number = num4;
+          obj.number = source.ReadInt32();
           continue;
         case 5:
           if (obj == null) {
-            global::Card2pb.UserItem objA = new global::Card2pb.UserItem();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserItem();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num5 = source.ReadInt32();
-          obj.get_time = num5;
+          obj.get_time = source.ReadInt32();
           continue;
         default:
           // An unrecognized field number is still stored as extension data rather than skipped,
           // which is what lets Write re-emit it unchanged.
           if (obj == null) {
-            global::Card2pb.UserItem objA = new global::Card2pb.UserItem();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserItem();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     // An empty payload never enters the loop, so this still returns a fresh instance with default
     // values instead of null.
     if (obj == null) {
-      global::Card2pb.UserItem objA = new global::Card2pb.UserItem();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.UserItem();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -116,23 +104,23 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserJewel)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserJewel), obj.GetType());
     }
-    int num1 = obj.id;
+    int id = obj.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    long num2 = obj.user_id;
+    ProtoWriter.WriteInt32(id, dest);
+    long user_id = obj.user_id;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num2, dest);
+    ProtoWriter.WriteInt64(user_id, dest);
     // Field 3 is written as Int32, unlike the Int64 item_id in UserItem.
-    int num3 = obj.item_id;
+    int item_id = obj.item_id;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
-    int num4 = obj.number;
+    ProtoWriter.WriteInt32(item_id, dest);
+    int number = obj.number;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num4, dest);
-    int num5 = obj.get_time;
+    ProtoWriter.WriteInt32(number, dest);
+    int get_time = obj.get_time;
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num5, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.WriteInt32(get_time, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -140,68 +128,56 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// data.
   /// </summary>
   private static global::Card2pb.UserJewel Read(global::Card2pb.UserJewel obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
-            global::Card2pb.UserJewel objA = new global::Card2pb.UserJewel();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserJewel();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num1 = source.ReadInt32();
-          obj.id = num1;
+          obj.id = source.ReadInt32();
           continue;
         case 2:
           if (obj == null) {
-            global::Card2pb.UserJewel objA = new global::Card2pb.UserJewel();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserJewel();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num2 = source.ReadInt64();
-          obj.user_id = num2;
+          obj.user_id = source.ReadInt64();
           continue;
         case 3:
           if (obj == null) {
-            global::Card2pb.UserJewel objA = new global::Card2pb.UserJewel();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserJewel();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num3 = source.ReadInt32();
-          obj.item_id = num3;
+          obj.item_id = source.ReadInt32();
           continue;
         case 4:
           if (obj == null) {
-            global::Card2pb.UserJewel objA = new global::Card2pb.UserJewel();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserJewel();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num4 = source.ReadInt32();
-          obj.number = num4;
+          obj.number = source.ReadInt32();
           continue;
         case 5:
           if (obj == null) {
-            global::Card2pb.UserJewel objA = new global::Card2pb.UserJewel();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserJewel();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num5 = source.ReadInt32();
-          obj.get_time = num5;
+          obj.get_time = source.ReadInt32();
           continue;
         default:
           if (obj == null) {
-            global::Card2pb.UserJewel objA = new global::Card2pb.UserJewel();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserJewel();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) {
-      global::Card2pb.UserJewel objA = new global::Card2pb.UserJewel();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.UserJewel();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -214,25 +190,25 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserMail)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserMail), obj.GetType());
     }
-    int num1 = obj.id;
+    int id = obj.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = obj.type;
+    ProtoWriter.WriteInt32(id, dest);
+    int type = obj.type;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    long num3 = obj.sender_id;
+    ProtoWriter.WriteInt32(type, dest);
+    long sender_id = obj.sender_id;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num3, dest);
-    string str = obj.sender_name;
+    ProtoWriter.WriteInt64(sender_id, dest);
+    string sender_name = obj.sender_name;
     // A null string produces no field at all, so the reader keeps whatever value the target object
     // already had; an empty string is still written and read back as empty.
-    if (str != null) {
+    if (sender_name != null) {
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-      ProtoWriter.WriteString(str, dest);
+      ProtoWriter.WriteString(sender_name, dest);
     }
-    long num4 = obj.receiver_id;
+    long receiver_id = obj.receiver_id;
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num4, dest);
+    ProtoWriter.WriteInt64(receiver_id, dest);
     string title = obj.title;
     if (title != null) {
       ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
@@ -243,15 +219,15 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
       ProtoWriter.WriteString(content, dest);
     }
-    global::Card2pb.RandReward from = obj.reward;
+    global::Card2pb.RandReward reward = obj.reward;
     // The reward is nested as a length-delimited sub-message; StartSubItem and EndSubItem must
     // bracket the nested Write so the length prefix covers exactly those bytes.
-    if (from != null) {
+    if (reward != null) {
       ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) from, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
       // Resolves by overload to the RandReward writer, which sits in another part of this partial
       // class.
-      Write(from, dest);
+      Write(reward, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     string order_id = obj.order_id;
@@ -259,15 +235,15 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
       ProtoWriter.WriteString(order_id, dest);
     }
-    int num5 = obj.module_id;
+    int module_id = obj.module_id;
     ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num5, dest);
-    int num6 = obj.s_time;
+    ProtoWriter.WriteInt32(module_id, dest);
+    int s_time = obj.s_time;
     ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num6, dest);
-    int num7 = obj.r_time;
+    ProtoWriter.WriteInt32(s_time, dest);
+    int r_time = obj.r_time;
     ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num7, dest);
+    ProtoWriter.WriteInt32(r_time, dest);
     bool is_receiver = obj.is_receiver;
     // Booleans go out as varints, so true and false each take a single byte after the header.
     ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
@@ -275,7 +251,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     bool is_read = obj.is_read;
     ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(is_read, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -283,61 +259,51 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// leaves those members untouched if the payload has no such field.
   /// </summary>
   private static global::Card2pb.UserMail Read(global::Card2pb.UserMail obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num1 = source.ReadInt32();
-          obj.id = num1;
+          obj.id = source.ReadInt32();
           continue;
         case 2:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num2 = source.ReadInt32();
-          obj.type = num2;
+          obj.type = source.ReadInt32();
           continue;
         case 3:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num3 = source.ReadInt64();
-          obj.sender_id = num3;
+          obj.sender_id = source.ReadInt64();
           continue;
         case 4:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          string str = source.ReadString();
-          if (str != null) {
-            obj.sender_name = str;
+          string sender_name = source.ReadString();
+          if (sender_name != null) {
+            obj.sender_name = sender_name;
           }
           continue;
         case 5:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num4 = source.ReadInt64();
-          obj.receiver_id = num4;
+          obj.receiver_id = source.ReadInt64();
           continue;
         case 6:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
           string title = source.ReadString();
           if (title != null) {
@@ -346,9 +312,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
           continue;
         case 7:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
           string content = source.ReadString();
           if (content != null) {
@@ -357,28 +322,26 @@ public sealed partial class Card2Serializer_3 : TypeModel {
           continue;
         case 8:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
           // The current reward is passed in so the nested reader can merge into it; if that reader
           // returns null, the existing reward is kept.
-          global::Card2pb.RandReward s = obj.reward;
+          global::Card2pb.RandReward reward = obj.reward;
           // The token returned here has to be given back to EndSubItem, which checks that the
           // nested read stopped exactly at the sub-message's length boundary.
-          SubItemToken token1 = ProtoReader.StartSubItem(source);
-          global::Card2pb.RandReward from = Read(s, source);
-          ProtoReader.EndSubItem(token1, source);
-          global::Card2pb.RandReward randReward = from;
-          if (randReward != null) {
-            obj.reward = randReward;
+          SubItemToken token = ProtoReader.StartSubItem(source);
+          global::Card2pb.RandReward readReward = Read(reward, source);
+          ProtoReader.EndSubItem(token, source);
+          global::Card2pb.RandReward newReward = readReward;
+          if (newReward != null) {
+            obj.reward = newReward;
           }
           continue;
         case 9:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
           string order_id = source.ReadString();
           if (order_id != null) {
@@ -387,63 +350,51 @@ public sealed partial class Card2Serializer_3 : TypeModel {
           continue;
         case 10:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num5 = source.ReadInt32();
-          obj.module_id = num5;
+          obj.module_id = source.ReadInt32();
           continue;
         case 11:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num6 = source.ReadInt32();
-          obj.s_time = num6;
+          obj.s_time = source.ReadInt32();
           continue;
         case 12:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num7 = source.ReadInt32();
-          obj.r_time = num7;
+          obj.r_time = source.ReadInt32();
           continue;
         case 13:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          bool flag1 = source.ReadBoolean();
-          obj.is_receiver = flag1;
+          obj.is_receiver = source.ReadBoolean();
           continue;
         case 14:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          bool flag2 = source.ReadBoolean();
-          obj.is_read = flag2;
+          obj.is_read = source.ReadBoolean();
           continue;
         default:
           if (obj == null) {
-            global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.UserMail();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) {
-      global::Card2pb.UserMail objA = new global::Card2pb.UserMail();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.UserMail();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -455,39 +406,35 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     if ((object)obj.GetType() != (object)typeof(global::Card2pb.IssueMigrationRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.IssueMigrationRequest), obj.GetType());
     }
-    long num = obj.user_id;
+    long user_id = obj.user_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.WriteInt64(user_id, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static global::Card2pb.IssueMigrationRequest Read(global::Card2pb.IssueMigrationRequest obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
-            global::Card2pb.IssueMigrationRequest objA = new global::Card2pb.IssueMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.IssueMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num1 = source.ReadInt64();
-          obj.user_id = num1;
+          obj.user_id = source.ReadInt64();
           continue;
         default:
           if (obj == null) {
-            global::Card2pb.IssueMigrationRequest objA = new global::Card2pb.IssueMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.IssueMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) {
-      global::Card2pb.IssueMigrationRequest objA = new global::Card2pb.IssueMigrationRequest();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.IssueMigrationRequest();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -498,55 +445,50 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     }
     // The migration ID is sent only when it is set; error_code is always written, so a reply with
     // no ID can still report a code, including 0.
-    string num1 = obj.migration_id;
-    if (num1 != null) {
+    string migration_id = obj.migration_id;
+    if (migration_id != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-      ProtoWriter.WriteString(num1, dest);
+      ProtoWriter.WriteString(migration_id, dest);
     }
-    int num2 = obj.error_code;
+    int error_code = obj.error_code;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.WriteInt32(error_code, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static global::Card2pb.IssueMigrationResponse Read(global::Card2pb.IssueMigrationResponse obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
-            global::Card2pb.IssueMigrationResponse objA = new global::Card2pb.IssueMigrationResponse();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.IssueMigrationResponse();
+            ProtoReader.NoteObject(obj, source);
           }
-          string str = source.ReadString();
-          if (str != null) {
-            obj.migration_id = str;
+          string migration_id = source.ReadString();
+          if (migration_id != null) {
+            obj.migration_id = migration_id;
           }
           continue;
         case 2:
           if (obj == null) {
-            global::Card2pb.IssueMigrationResponse objA = new global::Card2pb.IssueMigrationResponse();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.IssueMigrationResponse();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num1 = source.ReadInt32();
-          obj.error_code = num1;
+          obj.error_code = source.ReadInt32();
           continue;
         default:
           if (obj == null) {
-            global::Card2pb.IssueMigrationResponse objA = new global::Card2pb.IssueMigrationResponse();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.IssueMigrationResponse();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) {
-      global::Card2pb.IssueMigrationResponse objA = new global::Card2pb.IssueMigrationResponse();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.IssueMigrationResponse();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -559,9 +501,9 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     if ((object)obj.GetType() != (object)typeof(global::Card2pb.RegistMigrationRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.RegistMigrationRequest), obj.GetType());
     }
-    long num1 = obj.user_id;
+    long user_id = obj.user_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num1, dest);
+    ProtoWriter.WriteInt64(user_id, dest);
     string migration_id = obj.migration_id;
     if (migration_id != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -574,7 +516,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
       ProtoWriter.WriteString(migration_pw, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -582,54 +524,48 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// value for it is left unchanged.
   /// </summary>
   private static global::Card2pb.RegistMigrationRequest Read(global::Card2pb.RegistMigrationRequest obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
-            global::Card2pb.RegistMigrationRequest objA = new global::Card2pb.RegistMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.RegistMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num1 = source.ReadInt64();
-          obj.user_id = num1;
+          obj.user_id = source.ReadInt64();
           continue;
         case 2:
           if (obj == null) {
-            global::Card2pb.RegistMigrationRequest objA = new global::Card2pb.RegistMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.RegistMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          string str1 = source.ReadString();
-          if (str1 != null) {
-            obj.migration_id = str1;
+          string migration_id = source.ReadString();
+          if (migration_id != null) {
+            obj.migration_id = migration_id;
           }
           continue;
         case 3:
           if (obj == null) {
-            global::Card2pb.RegistMigrationRequest objA = new global::Card2pb.RegistMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.RegistMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          string str2 = source.ReadString();
-          if (str2 != null) {
-            obj.migration_pw = str2;
+          string migration_pw = source.ReadString();
+          if (migration_pw != null) {
+            obj.migration_pw = migration_pw;
           }
           continue;
         default:
           if (obj == null) {
-            global::Card2pb.RegistMigrationRequest objA = new global::Card2pb.RegistMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.RegistMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) {
-      global::Card2pb.RegistMigrationRequest objA = new global::Card2pb.RegistMigrationRequest();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.RegistMigrationRequest();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -642,39 +578,35 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     if ((object)obj.GetType() != (object)typeof(global::Card2pb.RegistMigrationResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.RegistMigrationResponse), obj.GetType());
     }
-    int num = obj.error_code;
+    int error_code = obj.error_code;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.WriteInt32(error_code, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static global::Card2pb.RegistMigrationResponse Read(global::Card2pb.RegistMigrationResponse obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
-            global::Card2pb.RegistMigrationResponse objA = new global::Card2pb.RegistMigrationResponse();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.RegistMigrationResponse();
+            ProtoReader.NoteObject(obj, source);
           }
-          int num1 = source.ReadInt32();
-          obj.error_code = num1;
+          obj.error_code = source.ReadInt32();
           continue;
         default:
           if (obj == null) {
-            global::Card2pb.RegistMigrationResponse objA = new global::Card2pb.RegistMigrationResponse();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.RegistMigrationResponse();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) {
-      global::Card2pb.RegistMigrationResponse objA = new global::Card2pb.RegistMigrationResponse();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.RegistMigrationResponse();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -687,9 +619,9 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     if ((object)obj.GetType() != (object)typeof(global::Card2pb.ExecuteMigrationRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ExecuteMigrationRequest), obj.GetType());
     }
-    long num1 = obj.user_id;
+    long user_id = obj.user_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num1, dest);
+    ProtoWriter.WriteInt64(user_id, dest);
     string migration_id = obj.migration_id;
     if (migration_id != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -707,7 +639,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
       ProtoWriter.WriteString(platform, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -715,65 +647,58 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// of causing an error.
   /// </summary>
   private static global::Card2pb.ExecuteMigrationRequest Read(global::Card2pb.ExecuteMigrationRequest obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
-            global::Card2pb.ExecuteMigrationRequest objA = new global::Card2pb.ExecuteMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.ExecuteMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          long num1 = source.ReadInt64();
-          obj.user_id = num1;
+          obj.user_id = source.ReadInt64();
           continue;
         case 2:
           if (obj == null) {
-            global::Card2pb.ExecuteMigrationRequest objA = new global::Card2pb.ExecuteMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.ExecuteMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          string str1 = source.ReadString();
-          if (str1 != null) {
-            obj.migration_id = str1;
+          string migration_id = source.ReadString();
+          if (migration_id != null) {
+            obj.migration_id = migration_id;
           }
           continue;
         case 3:
           if (obj == null) {
-            global::Card2pb.ExecuteMigrationRequest objA = new global::Card2pb.ExecuteMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.ExecuteMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          string str2 = source.ReadString();
-          if (str2 != null) {
-            obj.migration_pw = str2;
+          string migration_pw = source.ReadString();
+          if (migration_pw != null) {
+            obj.migration_pw = migration_pw;
           }
           continue;
         case 4:
           if (obj == null) {
-            global::Card2pb.ExecuteMigrationRequest objA = new global::Card2pb.ExecuteMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.ExecuteMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          string str3 = source.ReadString();
-          if (str3 != null) {
-            obj.platform = str3;
+          string platform = source.ReadString();
+          if (platform != null) {
+            obj.platform = platform;
           }
           continue;
         default:
           if (obj == null) {
-            global::Card2pb.ExecuteMigrationRequest objA = new global::Card2pb.ExecuteMigrationRequest();
-            ProtoReader.NoteObject((object) objA, source);
-            obj = objA;
+            obj = new global::Card2pb.ExecuteMigrationRequest();
+            ProtoReader.NoteObject(obj, source);
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) {
-      global::Card2pb.ExecuteMigrationRequest objA = new global::Card2pb.ExecuteMigrationRequest();
-      ProtoReader.NoteObject((object) objA, source);
-      obj = objA;
+      obj = new global::Card2pb.ExecuteMigrationRequest();
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -798,9 +723,9 @@ public sealed partial class Card2Serializer_3 : TypeModel {
     }
     // Written last as field 3, but a reader accepts fields in any order, so its position here does
     // not matter for decoding.
-    int num = obj.error_code;
+    int error_code = obj.error_code;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.WriteInt32(error_code, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 }
