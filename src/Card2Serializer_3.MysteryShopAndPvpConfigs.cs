@@ -14,15 +14,15 @@
             /// </summary>
             private static Card2pb.MineAllConfig Read(Card2pb.MineAllConfig instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
+                int field;
                 // ReadFieldHeader returns 0 at the end of the current message or sub-item, which
                 // ends the loop.
-                while((num = reader.ReadFieldHeader()) > 0)
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
                     List<Card2pb.Lockline> list;
                     int fieldNumber;
                     ProtoBuf.SubItemToken token;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             // The instance is only created once a field is actually seen, and
@@ -30,9 +30,8 @@
                             // read.
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance2 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance2, reader);
-                                instance = newInstance2;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             // Unrecognised field numbers are stored on the instance rather than
                             // skipped, so Write can emit them again through AppendExtensionData.
@@ -41,15 +40,14 @@
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance3 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance3, reader);
-                                instance = newInstance3;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             list = instance.lockline;
                             // Remembers the list the instance already held, so that after reading
                             // it can tell whether a new list was made or the existing one was
                             // extended in place.
-                            List<Card2pb.Lockline> typedValue4 = list;
+                            List<Card2pb.Lockline> original = list;
                             if(list == null)
                             {
                                 list = new List<Card2pb.Lockline>();
@@ -60,21 +58,21 @@
                             fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<Card2pb.Lockline> obj = list;
+                                List<Card2pb.Lockline> items = list;
                                 // Each Lockline is length-prefixed, and StartSubItem/EndSubItem
                                 // limit the nested Read to exactly that span. EndSubItem must
                                 // follow the nested Read, or the outer loop would resume mid-item.
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Passing null makes the nested Read create a fresh Lockline for
                                 // every element instead of reusing one object.
-                                Card2pb.Lockline instance4 = Read((Card2pb.Lockline)null, reader);
+                                Card2pb.Lockline item = Read((Card2pb.Lockline)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                obj.Add(instance4);
+                                items.Add(item);
                             } while(reader.TryReadFieldHeader(fieldNumber));
                             // If the items went into the list the instance already owned, writing
                             // it back would do nothing. Only a newly created list has to be
                             // assigned.
-                            if(object.ReferenceEquals(typedValue4, list))
+                            if(object.ReferenceEquals(original, list))
                             {
                                 list = null;
                             }
@@ -86,107 +84,92 @@
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance5 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                                instance = newInstance5;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             // fieldNumber is reused here as a plain holder for the decoded int
                             // value and is not a field number.
-                            fieldNumber = reader.ReadInt32();
-                            instance.occupy_high_cost = fieldNumber;
+                            instance.occupy_high_cost = reader.ReadInt32();
                             break;
                         case 3:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance6 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance6, reader);
-                                instance = newInstance6;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.sociaty_add_value = fieldNumber;
+                            instance.sociaty_add_value = reader.ReadInt32();
                             break;
                         case 4:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance7 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance7, reader);
-                                instance = newInstance7;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.sociaty_add_value_max = fieldNumber;
+                            instance.sociaty_add_value_max = reader.ReadInt32();
                             break;
                         case 5:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance8 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance8, reader);
-                                instance = newInstance8;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.speedup_second_cost = fieldNumber;
+                            instance.speedup_second_cost = reader.ReadInt32();
                             break;
                         case 6:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance9 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance9, reader);
-                                instance = newInstance9;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.buy_speedup_max_time = fieldNumber;
+                            instance.buy_speedup_max_time = reader.ReadInt32();
                             break;
                         case 7:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance10 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance10, reader);
-                                instance = newInstance10;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.buy_protect_max_time = fieldNumber;
+                            instance.buy_protect_max_time = reader.ReadInt32();
                             break;
                         case 8:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance11 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance11, reader);
-                                instance = newInstance11;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.speedup_double = fieldNumber;
+                            instance.speedup_double = reader.ReadInt32();
                             break;
                         case 9:
                             if(instance == null)
                             {
-                                Card2pb.MineAllConfig newInstance12 = new Card2pb.MineAllConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance12, reader);
-                                instance = newInstance12;
+                                instance = new Card2pb.MineAllConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             // Same pattern as lockline: a repeated sub-message field is appended
                             // to any existing list and assigned only when the list was newly
                             // created.
-                            List<Card2pb.MineDelayConfig> typedValue9 = instance.mine_delay_config;
-                            List<Card2pb.MineDelayConfig> typedValue12 = typedValue9;
-                            if(typedValue9 == null)
+                            List<Card2pb.MineDelayConfig> mineDelayConfigs = instance.mine_delay_config;
+                            List<Card2pb.MineDelayConfig> originalMineDelayConfigs = mineDelayConfigs;
+                            if(mineDelayConfigs == null)
                             {
-                                typedValue9 = new List<Card2pb.MineDelayConfig>();
+                                mineDelayConfigs = new List<Card2pb.MineDelayConfig>();
                             }
                             fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<Card2pb.MineDelayConfig> obj2 = typedValue9;
+                                List<Card2pb.MineDelayConfig> items = mineDelayConfigs;
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Card2pb.MineDelayConfig instance13 = Read((Card2pb.MineDelayConfig)null, reader);
+                                Card2pb.MineDelayConfig item = Read((Card2pb.MineDelayConfig)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                obj2.Add(instance13);
+                                items.Add(item);
                             } while(reader.TryReadFieldHeader(fieldNumber));
-                            if(object.ReferenceEquals(typedValue12, typedValue9))
+                            if(object.ReferenceEquals(originalMineDelayConfigs, mineDelayConfigs))
                             {
-                                typedValue9 = null;
+                                mineDelayConfigs = null;
                             }
-                            if(typedValue9 != null)
+                            if(mineDelayConfigs != null)
                             {
-                                instance.mine_delay_config = typedValue9;
+                                instance.mine_delay_config = mineDelayConfigs;
                             }
                             break;
                     }
@@ -195,9 +178,8 @@
                 // instance, so callers never receive null.
                 if(instance == null)
                 {
-                    Card2pb.MineAllConfig newInstance14 = new Card2pb.MineAllConfig();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance14, reader);
-                    instance = newInstance14;
+                    instance = new Card2pb.MineAllConfig();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }
@@ -210,12 +192,12 @@
                 // Only the exact type is accepted. A derived instance would lose its extra members
                 // in this hand-written layout, so it raises an error instead of being written.
                 if(instance.GetType() != typeof(Card2pb.Mysterylevel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.Mysterylevel), instance.GetType());
-                int num = instance.level;
+                int level = instance.level;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-                int value = instance.score;
+                ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+                int score = instance.score;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(score, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
             /// <summary>
@@ -224,48 +206,41 @@
             /// </summary>
             private static Card2pb.Mysterylevel Read(Card2pb.Mysterylevel instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
-                while((num = reader.ReadFieldHeader()) > 0)
+                int field;
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
-                    int fieldNumber;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             if(instance == null)
                             {
-                                Card2pb.Mysterylevel newInstance2 = new Card2pb.Mysterylevel();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance2, reader);
-                                instance = newInstance2;
+                                instance = new Card2pb.Mysterylevel();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                             break;
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.Mysterylevel newInstance3 = new Card2pb.Mysterylevel();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance3, reader);
-                                instance = newInstance3;
+                                instance = new Card2pb.Mysterylevel();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.level = fieldNumber;
+                            instance.level = reader.ReadInt32();
                             break;
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.Mysterylevel newInstance4 = new Card2pb.Mysterylevel();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance4, reader);
-                                instance = newInstance4;
+                                instance = new Card2pb.Mysterylevel();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.score = fieldNumber;
+                            instance.score = reader.ReadInt32();
                             break;
                     }
                 }
                 if(instance == null)
                 {
-                    Card2pb.Mysterylevel newInstance5 = new Card2pb.Mysterylevel();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                    instance = newInstance5;
+                    instance = new Card2pb.Mysterylevel();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }
@@ -277,27 +252,27 @@
             private static void Write(Card2pb.MysteryShopConfig instance, ProtoBuf.ProtoWriter writer)
             {
                 if(instance.GetType() != typeof(Card2pb.MysteryShopConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.MysteryShopConfig), instance.GetType());
-                int num = instance.mystery_refreshtime1;
+                int mystery_refreshtime1 = instance.mystery_refreshtime1;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-                int value = instance.mystery_refreshtime2;
+                ProtoBuf.ProtoWriter.WriteInt32(mystery_refreshtime1, writer);
+                int mystery_refreshtime2 = instance.mystery_refreshtime2;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
-                List<Card2pb.Mysterylevel> typedValue = instance.mysterylevel;
-                if(typedValue != null)
+                ProtoBuf.ProtoWriter.WriteInt32(mystery_refreshtime2, writer);
+                List<Card2pb.Mysterylevel> mysterylevel = instance.mysterylevel;
+                if(mysterylevel != null)
                 {
-                    List<Card2pb.Mysterylevel> typedValue2 = typedValue;
-                    var enumerator = typedValue2.GetEnumerator();
+                    List<Card2pb.Mysterylevel> list = mysterylevel;
+                    var enumerator = list.GetEnumerator();
                     while(enumerator.MoveNext())
                     {
-                        Card2pb.Mysterylevel token2 = enumerator.Current;
+                        Card2pb.Mysterylevel item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                         // StartSubItem reserves the length prefix that EndSubItem fills in once
                         // the nested Write has finished. The two calls must stay paired around the
                         // nested write.
-                        ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(token2, writer);
-                        Write(token2, writer);
-                        ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
                 // Extension data is appended after the known fields, so unknown fields kept from a
@@ -311,81 +286,74 @@
             /// </summary>
             private static Card2pb.MysteryShopConfig Read(Card2pb.MysteryShopConfig instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
-                while((num = reader.ReadFieldHeader()) > 0)
+                int field;
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
                     int fieldNumber;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             if(instance == null)
                             {
-                                Card2pb.MysteryShopConfig newInstance5 = new Card2pb.MysteryShopConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                                instance = newInstance5;
+                                instance = new Card2pb.MysteryShopConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                             break;
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.MysteryShopConfig newInstance6 = new Card2pb.MysteryShopConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance6, reader);
-                                instance = newInstance6;
+                                instance = new Card2pb.MysteryShopConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.mystery_refreshtime1 = fieldNumber;
+                            instance.mystery_refreshtime1 = reader.ReadInt32();
                             break;
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.MysteryShopConfig newInstance7 = new Card2pb.MysteryShopConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance7, reader);
-                                instance = newInstance7;
+                                instance = new Card2pb.MysteryShopConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.mystery_refreshtime2 = fieldNumber;
+                            instance.mystery_refreshtime2 = reader.ReadInt32();
                             break;
                         case 3:
                             if(instance == null)
                             {
-                                Card2pb.MysteryShopConfig newInstance8 = new Card2pb.MysteryShopConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance8, reader);
-                                instance = newInstance8;
+                                instance = new Card2pb.MysteryShopConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             // The original reference is kept so that a list which already existed
                             // is not reassigned after items are added to it.
-                            List<Card2pb.Mysterylevel> typedValue7 = instance.mysterylevel;
-                            List<Card2pb.Mysterylevel> typedValue9 = typedValue7;
-                            if(typedValue7 == null)
+                            List<Card2pb.Mysterylevel> list = instance.mysterylevel;
+                            List<Card2pb.Mysterylevel> original = list;
+                            if(list == null)
                             {
-                                typedValue7 = new List<Card2pb.Mysterylevel>();
+                                list = new List<Card2pb.Mysterylevel>();
                             }
                             fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<Card2pb.Mysterylevel> obj = typedValue7;
-                                ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Card2pb.Mysterylevel instance10 = Read((Card2pb.Mysterylevel)null, reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token6, reader);
-                                obj.Add(instance10);
+                                List<Card2pb.Mysterylevel> items = list;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                Card2pb.Mysterylevel item = Read((Card2pb.Mysterylevel)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                                items.Add(item);
                             } while(reader.TryReadFieldHeader(fieldNumber));
-                            if(object.ReferenceEquals(typedValue9, typedValue7))
+                            if(object.ReferenceEquals(original, list))
                             {
-                                typedValue7 = null;
+                                list = null;
                             }
-                            if(typedValue7 != null)
+                            if(list != null)
                             {
-                                instance.mysterylevel = typedValue7;
+                                instance.mysterylevel = list;
                             }
                             break;
                     }
                 }
                 if(instance == null)
                 {
-                    Card2pb.MysteryShopConfig newInstance11 = new Card2pb.MysteryShopConfig();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance11, reader);
-                    instance = newInstance11;
+                    instance = new Card2pb.MysteryShopConfig();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }
@@ -396,21 +364,21 @@
             private static void Write(Card2pb.PvpOnlineTime instance, ProtoBuf.ProtoWriter writer)
             {
                 if(instance.GetType() != typeof(Card2pb.PvpOnlineTime)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpOnlineTime), instance.GetType());
-                string text = instance.start_time;
-                if(text != null)
+                string start_time = instance.start_time;
+                if(start_time != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString(text, writer);
+                    ProtoBuf.ProtoWriter.WriteString(start_time, writer);
                 }
-                string value = instance.end_time;
-                if(value != null)
+                string end_time = instance.end_time;
+                if(end_time != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString(value, writer);
+                    ProtoBuf.ProtoWriter.WriteString(end_time, writer);
                 }
-                int num = instance.start_day;
+                int start_day = instance.start_day;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(start_day, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
             /// <summary>
@@ -419,27 +387,25 @@
             /// </summary>
             private static Card2pb.PvpOnlineTime Read(Card2pb.PvpOnlineTime instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
-                while((num = reader.ReadFieldHeader()) > 0)
+                int field;
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
                     string text;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             if(instance == null)
                             {
-                                Card2pb.PvpOnlineTime newInstance3 = new Card2pb.PvpOnlineTime();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance3, reader);
-                                instance = newInstance3;
+                                instance = new Card2pb.PvpOnlineTime();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                             break;
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.PvpOnlineTime newInstance4 = new Card2pb.PvpOnlineTime();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance4, reader);
-                                instance = newInstance4;
+                                instance = new Card2pb.PvpOnlineTime();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             text = reader.ReadString();
                             // This guard keeps a null result from overwriting a string the
@@ -452,9 +418,8 @@
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.PvpOnlineTime newInstance5 = new Card2pb.PvpOnlineTime();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                                instance = newInstance5;
+                                instance = new Card2pb.PvpOnlineTime();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             text = reader.ReadString();
                             if(text != null)
@@ -465,20 +430,17 @@
                         case 3:
                             if(instance == null)
                             {
-                                Card2pb.PvpOnlineTime newInstance6 = new Card2pb.PvpOnlineTime();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance6, reader);
-                                instance = newInstance6;
+                                instance = new Card2pb.PvpOnlineTime();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            int fieldNumber = reader.ReadInt32();
-                            instance.start_day = fieldNumber;
+                            instance.start_day = reader.ReadInt32();
                             break;
                     }
                 }
                 if(instance == null)
                 {
-                    Card2pb.PvpOnlineTime newInstance7 = new Card2pb.PvpOnlineTime();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance7, reader);
-                    instance = newInstance7;
+                    instance = new Card2pb.PvpOnlineTime();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }
@@ -499,60 +461,60 @@
                 int invitetime = instance.invitetime;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(invitetime, writer);
-                List<Card2pb.PvpOnlineTime> typedValue = instance.ovo_time;
-                if(typedValue != null)
+                List<Card2pb.PvpOnlineTime> ovo_time = instance.ovo_time;
+                if(ovo_time != null)
                 {
-                    List<Card2pb.PvpOnlineTime> typedValue2 = typedValue;
-                    var enumerator = typedValue2.GetEnumerator();
+                    List<Card2pb.PvpOnlineTime> list = ovo_time;
+                    var enumerator = list.GetEnumerator();
                     while(enumerator.MoveNext())
                     {
-                        Card2pb.PvpOnlineTime token2 = enumerator.Current;
+                        Card2pb.PvpOnlineTime item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(token2, writer);
-                        Write(token2, writer);
-                        ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
-                List<Card2pb.PvpOnlineTime> typedValue3 = instance.thvth_time;
-                if(typedValue3 != null)
+                List<Card2pb.PvpOnlineTime> thvth_time = instance.thvth_time;
+                if(thvth_time != null)
                 {
-                    List<Card2pb.PvpOnlineTime> typedValue4 = typedValue3;
-                    var enumerator2 = typedValue4.GetEnumerator();
-                    while(enumerator2.MoveNext())
+                    List<Card2pb.PvpOnlineTime> list = thvth_time;
+                    var enumerator = list.GetEnumerator();
+                    while(enumerator.MoveNext())
                     {
-                        Card2pb.PvpOnlineTime token5 = enumerator2.Current;
+                        Card2pb.PvpOnlineTime item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(token5, writer);
-                        Write(token5, writer);
-                        ProtoBuf.ProtoWriter.EndSubItem(token6, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
-                List<Card2pb.PvpOnlineTime> typedValue5 = instance.thvth_fair_time;
-                if(typedValue5 != null)
+                List<Card2pb.PvpOnlineTime> thvth_fair_time = instance.thvth_fair_time;
+                if(thvth_fair_time != null)
                 {
-                    List<Card2pb.PvpOnlineTime> typedValue6 = typedValue5;
-                    var enumerator3 = typedValue6.GetEnumerator();
-                    while(enumerator3.MoveNext())
+                    List<Card2pb.PvpOnlineTime> list = thvth_fair_time;
+                    var enumerator = list.GetEnumerator();
+                    while(enumerator.MoveNext())
                     {
-                        Card2pb.PvpOnlineTime token8 = enumerator3.Current;
+                        Card2pb.PvpOnlineTime item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.SubItemToken token9 = ProtoBuf.ProtoWriter.StartSubItem(token8, writer);
-                        Write(token8, writer);
-                        ProtoBuf.ProtoWriter.EndSubItem(token9, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
                 // The rewards are written unpacked, and the reader accepts both the unpacked form
                 // and the packed form.
-                List<int> typedValue7 = instance.pvp_reward;
-                if(typedValue7 != null)
+                List<int> pvp_reward = instance.pvp_reward;
+                if(pvp_reward != null)
                 {
-                    List<int> typedValue8 = typedValue7;
-                    var enumerator4 = typedValue8.GetEnumerator();
-                    while(enumerator4.MoveNext())
+                    List<int> list = pvp_reward;
+                    var enumerator = list.GetEnumerator();
+                    while(enumerator.MoveNext())
                     {
-                        int num = enumerator4.Current;
+                        int item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                     }
                 }
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -563,28 +525,26 @@
             /// </summary>
             private static Card2pb.PvpConfig Read(Card2pb.PvpConfig instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
-                while((num = reader.ReadFieldHeader()) > 0)
+                int field;
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
                     string text;
                     int fieldNumber;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             if(instance == null)
                             {
-                                Card2pb.PvpConfig newInstance3 = new Card2pb.PvpConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance3, reader);
-                                instance = newInstance3;
+                                instance = new Card2pb.PvpConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                             break;
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.PvpConfig newInstance4 = new Card2pb.PvpConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance4, reader);
-                                instance = newInstance4;
+                                instance = new Card2pb.PvpConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             text = reader.ReadString();
                             if(text != null)
@@ -595,118 +555,112 @@
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.PvpConfig newInstance5 = new Card2pb.PvpConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                                instance = newInstance5;
+                                instance = new Card2pb.PvpConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.invitetime = fieldNumber;
+                            instance.invitetime = reader.ReadInt32();
                             break;
                         case 3:
                             if(instance == null)
                             {
-                                Card2pb.PvpConfig newInstance6 = new Card2pb.PvpConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance6, reader);
-                                instance = newInstance6;
+                                instance = new Card2pb.PvpConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            List<Card2pb.PvpOnlineTime> typedValue5 = instance.ovo_time;
-                            List<Card2pb.PvpOnlineTime> typedValue6 = typedValue5;
-                            if(typedValue5 == null)
+                            List<Card2pb.PvpOnlineTime> ovoTimes = instance.ovo_time;
+                            List<Card2pb.PvpOnlineTime> originalOvoTimes = ovoTimes;
+                            if(ovoTimes == null)
                             {
-                                typedValue5 = new List<Card2pb.PvpOnlineTime>();
+                                ovoTimes = new List<Card2pb.PvpOnlineTime>();
                             }
                             fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<Card2pb.PvpOnlineTime> obj = typedValue5;
-                                ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Card2pb.PvpOnlineTime instance10 = Read((Card2pb.PvpOnlineTime)null, reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token6, reader);
-                                obj.Add(instance10);
+                                List<Card2pb.PvpOnlineTime> items = ovoTimes;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                Card2pb.PvpOnlineTime item = Read((Card2pb.PvpOnlineTime)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                                items.Add(item);
                             } while(reader.TryReadFieldHeader(fieldNumber));
-                            if(object.ReferenceEquals(typedValue6, typedValue5))
+                            if(object.ReferenceEquals(originalOvoTimes, ovoTimes))
                             {
-                                typedValue5 = null;
+                                ovoTimes = null;
                             }
-                            if(typedValue5 != null)
+                            if(ovoTimes != null)
                             {
-                                instance.ovo_time = typedValue5;
+                                instance.ovo_time = ovoTimes;
                             }
                             break;
                         case 4:
                             if(instance == null)
                             {
-                                Card2pb.PvpConfig newInstance11 = new Card2pb.PvpConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance11, reader);
-                                instance = newInstance11;
+                                instance = new Card2pb.PvpConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            List<Card2pb.PvpOnlineTime> typedValue10 = instance.thvth_time;
-                            List<Card2pb.PvpOnlineTime> typedValue11 = typedValue10;
-                            if(typedValue10 == null)
+                            List<Card2pb.PvpOnlineTime> thvthTimes = instance.thvth_time;
+                            List<Card2pb.PvpOnlineTime> originalThvthTimes = thvthTimes;
+                            if(thvthTimes == null)
                             {
-                                typedValue10 = new List<Card2pb.PvpOnlineTime>();
+                                thvthTimes = new List<Card2pb.PvpOnlineTime>();
                             }
                             fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<Card2pb.PvpOnlineTime> obj2 = typedValue10;
-                                ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Card2pb.PvpOnlineTime instance15 = Read((Card2pb.PvpOnlineTime)null, reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token11, reader);
-                                obj2.Add(instance15);
+                                List<Card2pb.PvpOnlineTime> items = thvthTimes;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                Card2pb.PvpOnlineTime item = Read((Card2pb.PvpOnlineTime)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                                items.Add(item);
                             } while(reader.TryReadFieldHeader(fieldNumber));
-                            if(object.ReferenceEquals(typedValue11, typedValue10))
+                            if(object.ReferenceEquals(originalThvthTimes, thvthTimes))
                             {
-                                typedValue10 = null;
+                                thvthTimes = null;
                             }
-                            if(typedValue10 != null)
+                            if(thvthTimes != null)
                             {
-                                instance.thvth_time = typedValue10;
+                                instance.thvth_time = thvthTimes;
                             }
                             break;
                         case 5:
                             if(instance == null)
                             {
-                                Card2pb.PvpConfig newInstance16 = new Card2pb.PvpConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance16, reader);
-                                instance = newInstance16;
+                                instance = new Card2pb.PvpConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            List<Card2pb.PvpOnlineTime> typedValue15 = instance.thvth_fair_time;
-                            List<Card2pb.PvpOnlineTime> typedValue16 = typedValue15;
-                            if(typedValue15 == null)
+                            List<Card2pb.PvpOnlineTime> thvthFairTimes = instance.thvth_fair_time;
+                            List<Card2pb.PvpOnlineTime> originalThvthFairTimes = thvthFairTimes;
+                            if(thvthFairTimes == null)
                             {
-                                typedValue15 = new List<Card2pb.PvpOnlineTime>();
+                                thvthFairTimes = new List<Card2pb.PvpOnlineTime>();
                             }
                             fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<Card2pb.PvpOnlineTime> obj3 = typedValue15;
-                                ProtoBuf.SubItemToken token16 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Card2pb.PvpOnlineTime instance20 = Read((Card2pb.PvpOnlineTime)null, reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token16, reader);
-                                obj3.Add(instance20);
+                                List<Card2pb.PvpOnlineTime> items = thvthFairTimes;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                Card2pb.PvpOnlineTime item = Read((Card2pb.PvpOnlineTime)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                                items.Add(item);
                             } while(reader.TryReadFieldHeader(fieldNumber));
-                            if(object.ReferenceEquals(typedValue16, typedValue15))
+                            if(object.ReferenceEquals(originalThvthFairTimes, thvthFairTimes))
                             {
-                                typedValue15 = null;
+                                thvthFairTimes = null;
                             }
-                            if(typedValue15 != null)
+                            if(thvthFairTimes != null)
                             {
-                                instance.thvth_fair_time = typedValue15;
+                                instance.thvth_fair_time = thvthFairTimes;
                             }
                             break;
                         case 6:
                             if(instance == null)
                             {
-                                Card2pb.PvpConfig newInstance21 = new Card2pb.PvpConfig();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance21, reader);
-                                instance = newInstance21;
+                                instance = new Card2pb.PvpConfig();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            List<int> typedValue20 = instance.pvp_reward;
-                            List<int> typedValue21 = typedValue20;
-                            if(typedValue20 == null)
+                            List<int> pvpRewards = instance.pvp_reward;
+                            List<int> originalPvpRewards = pvpRewards;
+                            if(pvpRewards == null)
                             {
-                                typedValue20 = new List<int>();
+                                pvpRewards = new List<int>();
                             }
                             // A wire type other than String means unpacked varints, each with its
                             // own header, read in a run for as long as field 6 repeats.
@@ -715,7 +669,7 @@
                                 fieldNumber = reader.FieldNumber;
                                 do
                                 {
-                                    typedValue20.Add(reader.ReadInt32());
+                                    pvpRewards.Add(reader.ReadInt32());
                                 } while(reader.TryReadFieldHeader(fieldNumber));
                             }
                             else
@@ -723,31 +677,30 @@
                                 // With the String wire type, field 6 is one packed block, and
                                 // HasSubValue keeps reading varints until the block's length is
                                 // used up.
-                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
-                                    typedValue20.Add(reader.ReadInt32());
+                                    pvpRewards.Add(reader.ReadInt32());
                                 }
-                                ProtoBuf.ProtoReader.EndSubItem(token4, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             }
                             // As with the other lists, only a newly created list is assigned back.
                             // An existing list has already been extended in place.
-                            if(object.ReferenceEquals(typedValue21, typedValue20))
+                            if(object.ReferenceEquals(originalPvpRewards, pvpRewards))
                             {
-                                typedValue20 = null;
+                                pvpRewards = null;
                             }
-                            if(typedValue20 != null)
+                            if(pvpRewards != null)
                             {
-                                instance.pvp_reward = typedValue20;
+                                instance.pvp_reward = pvpRewards;
                             }
                             break;
                     }
                 }
                 if(instance == null)
                 {
-                    Card2pb.PvpConfig newInstance22 = new Card2pb.PvpConfig();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance22, reader);
-                    instance = newInstance22;
+                    instance = new Card2pb.PvpConfig();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }
@@ -758,14 +711,14 @@
             private static void Write(Card2pb.PvpDanToExp instance, ProtoBuf.ProtoWriter writer)
             {
                 if(instance.GetType() != typeof(Card2pb.PvpDanToExp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpDanToExp), instance.GetType());
-                int num = instance.exp;
+                int exp = instance.exp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-                string text = instance.icon;
-                if(text != null)
+                ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
+                string icon = instance.icon;
+                if(icon != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString(text, writer);
+                    ProtoBuf.ProtoWriter.WriteString(icon, writer);
                 }
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
@@ -775,37 +728,32 @@
             /// </summary>
             private static Card2pb.PvpDanToExp Read(Card2pb.PvpDanToExp instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
-                while((num = reader.ReadFieldHeader()) > 0)
+                int field;
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
-                    int fieldNumber;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             if(instance == null)
                             {
-                                Card2pb.PvpDanToExp newInstance2 = new Card2pb.PvpDanToExp();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance2, reader);
-                                instance = newInstance2;
+                                instance = new Card2pb.PvpDanToExp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                             break;
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.PvpDanToExp newInstance3 = new Card2pb.PvpDanToExp();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance3, reader);
-                                instance = newInstance3;
+                                instance = new Card2pb.PvpDanToExp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.exp = fieldNumber;
+                            instance.exp = reader.ReadInt32();
                             break;
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.PvpDanToExp newInstance4 = new Card2pb.PvpDanToExp();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance4, reader);
-                                instance = newInstance4;
+                                instance = new Card2pb.PvpDanToExp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             string text = reader.ReadString();
                             if(text != null)
@@ -817,9 +765,8 @@
                 }
                 if(instance == null)
                 {
-                    Card2pb.PvpDanToExp newInstance5 = new Card2pb.PvpDanToExp();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                    instance = newInstance5;
+                    instance = new Card2pb.PvpDanToExp();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }
@@ -829,12 +776,12 @@
             private static void Write(Card2pb.PvpCrossCost instance, ProtoBuf.ProtoWriter writer)
             {
                 if(instance.GetType() != typeof(Card2pb.PvpCrossCost)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpCrossCost), instance.GetType());
-                int num = instance.cost;
+                int cost = instance.cost;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-                int value = instance.time;
+                ProtoBuf.ProtoWriter.WriteInt32(cost, writer);
+                int time = instance.time;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(time, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
             /// <summary>
@@ -843,48 +790,41 @@
             /// </summary>
             private static Card2pb.PvpCrossCost Read(Card2pb.PvpCrossCost instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
-                while((num = reader.ReadFieldHeader()) > 0)
+                int field;
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
-                    int fieldNumber;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             if(instance == null)
                             {
-                                Card2pb.PvpCrossCost newInstance2 = new Card2pb.PvpCrossCost();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance2, reader);
-                                instance = newInstance2;
+                                instance = new Card2pb.PvpCrossCost();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                             break;
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.PvpCrossCost newInstance3 = new Card2pb.PvpCrossCost();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance3, reader);
-                                instance = newInstance3;
+                                instance = new Card2pb.PvpCrossCost();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.cost = fieldNumber;
+                            instance.cost = reader.ReadInt32();
                             break;
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.PvpCrossCost newInstance4 = new Card2pb.PvpCrossCost();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance4, reader);
-                                instance = newInstance4;
+                                instance = new Card2pb.PvpCrossCost();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.time = fieldNumber;
+                            instance.time = reader.ReadInt32();
                             break;
                     }
                 }
                 if(instance == null)
                 {
-                    Card2pb.PvpCrossCost newInstance5 = new Card2pb.PvpCrossCost();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                    instance = newInstance5;
+                    instance = new Card2pb.PvpCrossCost();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }
@@ -895,18 +835,18 @@
             private static void Write(Card2pb.BattleType instance, ProtoBuf.ProtoWriter writer)
             {
                 if(instance.GetType() != typeof(Card2pb.BattleType)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BattleType), instance.GetType());
-                int num = instance.type;
+                int type = instance.type;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-                int value = instance.add_double;
+                ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+                int add_double = instance.add_double;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
-                int value2 = instance.vigor;
+                ProtoBuf.ProtoWriter.WriteInt32(add_double, writer);
+                int vigor = instance.vigor;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
-                int value3 = instance.fight_point_rate;
+                ProtoBuf.ProtoWriter.WriteInt32(vigor, writer);
+                int fight_point_rate = instance.fight_point_rate;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(fight_point_rate, writer);
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
             }
             /// <summary>
@@ -915,60 +855,50 @@
             /// </summary>
             private static Card2pb.BattleType Read(Card2pb.BattleType instance, ProtoBuf.ProtoReader reader)
             {
-                int num;
-                while((num = reader.ReadFieldHeader()) > 0)
+                int field;
+                while((field = reader.ReadFieldHeader()) > 0)
                 {
-                    int fieldNumber;
-                    switch(num)
+                    switch(field)
                     {
                         default:
                             if(instance == null)
                             {
-                                Card2pb.BattleType newInstance2 = new Card2pb.BattleType();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance2, reader);
-                                instance = newInstance2;
+                                instance = new Card2pb.BattleType();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                             break;
                         case 1:
                             if(instance == null)
                             {
-                                Card2pb.BattleType newInstance3 = new Card2pb.BattleType();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance3, reader);
-                                instance = newInstance3;
+                                instance = new Card2pb.BattleType();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.type = fieldNumber;
+                            instance.type = reader.ReadInt32();
                             break;
                         case 2:
                             if(instance == null)
                             {
-                                Card2pb.BattleType newInstance4 = new Card2pb.BattleType();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance4, reader);
-                                instance = newInstance4;
+                                instance = new Card2pb.BattleType();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.add_double = fieldNumber;
+                            instance.add_double = reader.ReadInt32();
                             break;
                         case 3:
                             if(instance == null)
                             {
-                                Card2pb.BattleType newInstance5 = new Card2pb.BattleType();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance5, reader);
-                                instance = newInstance5;
+                                instance = new Card2pb.BattleType();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.vigor = fieldNumber;
+                            instance.vigor = reader.ReadInt32();
                             break;
                         case 4:
                             if(instance == null)
                             {
-                                Card2pb.BattleType newInstance6 = new Card2pb.BattleType();
-                                ProtoBuf.ProtoReader.NoteObject(newInstance6, reader);
-                                instance = newInstance6;
+                                instance = new Card2pb.BattleType();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            fieldNumber = reader.ReadInt32();
-                            instance.fight_point_rate = fieldNumber;
+                            instance.fight_point_rate = reader.ReadInt32();
                             break;
                     }
                 }
@@ -976,9 +906,8 @@
                 // so the method never returns null.
                 if(instance == null)
                 {
-                    Card2pb.BattleType newInstance7 = new Card2pb.BattleType();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance7, reader);
-                    instance = newInstance7;
+                    instance = new Card2pb.BattleType();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 return instance;
             }

@@ -408,63 +408,63 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int num = enumerator.Current;
+					int item = enumerator.Current;
 					// Tag for field 1 as a varint is (1 << 3) | 0 = 8, one byte. An int32 varint
 					// is sign-extended, so -1 costs 10 bytes while 300 costs 2.
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(num, writer);
+					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
 		}
 		System.Collections.Generic.List<int> star = obj.star;
 		if (star != null)
 		{
-			using (System.Collections.Generic.List<int>.Enumerator enumerator2 = star.GetEnumerator())
+			using (System.Collections.Generic.List<int>.Enumerator enumerator = star.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int num2 = enumerator2.Current;
+					int item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(num2, writer);
+					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
 		}
 		System.Collections.Generic.List<int> level_add = obj.level_add;
 		if (level_add != null)
 		{
-			using (System.Collections.Generic.List<int>.Enumerator enumerator3 = level_add.GetEnumerator())
+			using (System.Collections.Generic.List<int>.Enumerator enumerator = level_add.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int num3 = enumerator3.Current;
+					int item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(num3, writer);
+					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
 		}
 		System.Collections.Generic.List<int> gem = obj.gem;
 		if (gem != null)
 		{
-			using (System.Collections.Generic.List<int>.Enumerator enumerator4 = gem.GetEnumerator())
+			using (System.Collections.Generic.List<int>.Enumerator enumerator = gem.GetEnumerator())
 			{
-				while (enumerator4.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int num4 = enumerator4.Current;
+					int item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(num4, writer);
+					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
 		}
 		System.Collections.Generic.List<int> vip = obj.vip;
 		if (vip != null)
 		{
-			using (System.Collections.Generic.List<int>.Enumerator enumerator5 = vip.GetEnumerator())
+			using (System.Collections.Generic.List<int>.Enumerator enumerator = vip.GetEnumerator())
 			{
-				while (enumerator5.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int num5 = enumerator5.Current;
+					int item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(num5, writer);
+					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
 		}
@@ -491,12 +491,11 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				// it with the reader before any of its fields are filled.
 				if (obj == null)
 				{
-					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				System.Collections.Generic.List<int> list = obj.refresh_time;
-				System.Collections.Generic.List<int> list2 = list;
+				System.Collections.Generic.List<int> original = list;
 				if (list == null)
 				{
 					list = new System.Collections.Generic.List<int>();
@@ -520,19 +519,19 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					// Packed block: varints are read until the block's length is used up. An empty
 					// block adds nothing.
-					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(subItemToken, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				// The result is non-null only when a new list was allocated here. An existing list
 				// was already filled in place and needs no reassignment.
-				list2 = ((list2 == list) ? null : list);
-				if (list2 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					obj.refresh_time = list2;
+					obj.refresh_time = original;
 				}
 				break;
 			}
@@ -540,38 +539,37 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				System.Collections.Generic.List<int> list3 = obj.star;
-				System.Collections.Generic.List<int> list4 = list3;
-				if (list3 == null)
+				System.Collections.Generic.List<int> list = obj.star;
+				System.Collections.Generic.List<int> original = list;
+				if (list == null)
 				{
-					list3 = new System.Collections.Generic.List<int>();
+					list = new System.Collections.Generic.List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
 					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						list3.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list3.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(subItemToken, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
-				list4 = ((list4 == list3) ? null : list3);
-				if (list4 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					obj.star = list4;
+					obj.star = original;
 				}
 				break;
 			}
@@ -579,38 +577,37 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				System.Collections.Generic.List<int> list5 = obj.level_add;
-				System.Collections.Generic.List<int> list6 = list5;
-				if (list5 == null)
+				System.Collections.Generic.List<int> list = obj.level_add;
+				System.Collections.Generic.List<int> original = list;
+				if (list == null)
 				{
-					list5 = new System.Collections.Generic.List<int>();
+					list = new System.Collections.Generic.List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
 					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						list5.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list5.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(subItemToken, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
-				list6 = ((list6 == list5) ? null : list5);
-				if (list6 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					obj.level_add = list6;
+					obj.level_add = original;
 				}
 				break;
 			}
@@ -618,38 +615,37 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				System.Collections.Generic.List<int> list7 = obj.gem;
-				System.Collections.Generic.List<int> list8 = list7;
-				if (list7 == null)
+				System.Collections.Generic.List<int> list = obj.gem;
+				System.Collections.Generic.List<int> original = list;
+				if (list == null)
 				{
-					list7 = new System.Collections.Generic.List<int>();
+					list = new System.Collections.Generic.List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
 					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						list7.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list7.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(subItemToken, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
-				list8 = ((list8 == list7) ? null : list7);
-				if (list8 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					obj.gem = list8;
+					obj.gem = original;
 				}
 				break;
 			}
@@ -657,38 +653,37 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				System.Collections.Generic.List<int> list9 = obj.vip;
-				System.Collections.Generic.List<int> list10 = list9;
-				if (list9 == null)
+				System.Collections.Generic.List<int> list = obj.vip;
+				System.Collections.Generic.List<int> original = list;
+				if (list == null)
 				{
-					list9 = new System.Collections.Generic.List<int>();
+					list = new System.Collections.Generic.List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
 					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						list9.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list9.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(subItemToken, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
-				list10 = ((list10 == list9) ? null : list9);
-				if (list10 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					obj.vip = list10;
+					obj.vip = original;
 				}
 				break;
 			}
@@ -698,9 +693,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.BountyTaskConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -710,9 +704,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		// Input with no fields still yields a default instance, so Read never returns null.
 		if (obj == null)
 		{
-			Card2pb.BountyTaskConfig created = new Card2pb.BountyTaskConfig();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+			obj = new Card2pb.BountyTaskConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -746,35 +739,30 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.Strengthen created = new Card2pb.Strengthen();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.Strengthen();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// If a scalar field occurs more than once, each occurrence overwrites the last, so
 				// the final value wins.
-				int num = reader.ReadInt32();
-				obj.quality = num;
+				obj.quality = reader.ReadInt32();
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					Card2pb.Strengthen created = new Card2pb.Strengthen();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.Strengthen();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				float num2 = reader.ReadSingle();
-				obj.precent = num2;
+				obj.precent = reader.ReadSingle();
 				break;
 			}
 			default:
 			{
 				if (obj == null)
 				{
-					Card2pb.Strengthen created = new Card2pb.Strengthen();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.Strengthen();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -783,9 +771,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		if (obj == null)
 		{
-			Card2pb.Strengthen created = new Card2pb.Strengthen();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+			obj = new Card2pb.Strengthen();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -818,33 +805,28 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.Synthesis created = new Card2pb.Synthesis();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.Synthesis();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num = reader.ReadInt32();
-				obj.quality = num;
+				obj.quality = reader.ReadInt32();
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					Card2pb.Synthesis created = new Card2pb.Synthesis();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.Synthesis();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.price = num2;
+				obj.price = reader.ReadInt32();
 				break;
 			}
 			default:
 			{
 				if (obj == null)
 				{
-					Card2pb.Synthesis created = new Card2pb.Synthesis();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.Synthesis();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -853,9 +835,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		if (obj == null)
 		{
-			Card2pb.Synthesis created = new Card2pb.Synthesis();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+			obj = new Card2pb.Synthesis();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -872,25 +853,25 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		System.Collections.Generic.List<Card2pb.Strengthen> strengthen = obj.strengthen;
 		if (strengthen != null)
 		{
-			foreach (Card2pb.Strengthen current in strengthen)
+			foreach (Card2pb.Strengthen item in strengthen)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem and EndSubItem frame the element's length prefix. The nested Write
 				// must run between them and nothing else may be written in between.
-				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-				Card2Serializer_3.Write(current, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Card2Serializer_3.Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		System.Collections.Generic.List<Card2pb.Synthesis> synthesis = obj.synthesis;
 		if (synthesis != null)
 		{
-			foreach (Card2pb.Synthesis current2 in synthesis)
+			foreach (Card2pb.Synthesis item in synthesis)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
-				Card2Serializer_3.Write(current2, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Card2Serializer_3.Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -906,12 +887,11 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipConfig created = new Card2pb.EquipConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				System.Collections.Generic.List<Card2pb.Strengthen> list = obj.strengthen;
-				System.Collections.Generic.List<Card2pb.Strengthen> list2 = list;
+				System.Collections.Generic.List<Card2pb.Strengthen> original = list;
 				if (list == null)
 				{
 					list = new System.Collections.Generic.List<Card2pb.Strengthen>();
@@ -931,10 +911,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				// Same rule as for the int lists: reassign only when a new list was allocated.
-				list2 = ((list2 == list) ? null : list);
-				if (list2 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					obj.strengthen = list2;
+					obj.strengthen = original;
 				}
 				break;
 			}
@@ -942,30 +922,29 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipConfig created = new Card2pb.EquipConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				System.Collections.Generic.List<Card2pb.Synthesis> list3 = obj.synthesis;
-				System.Collections.Generic.List<Card2pb.Synthesis> list4 = list3;
-				if (list3 == null)
+				System.Collections.Generic.List<Card2pb.Synthesis> list = obj.synthesis;
+				System.Collections.Generic.List<Card2pb.Synthesis> original = list;
+				if (list == null)
 				{
-					list3 = new System.Collections.Generic.List<Card2pb.Synthesis>();
+					list = new System.Collections.Generic.List<Card2pb.Synthesis>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Card2pb.Synthesis> items = list3;
+					System.Collections.Generic.List<Card2pb.Synthesis> items = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					Card2pb.Synthesis item = Card2Serializer_3.Read((Card2pb.Synthesis)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					items.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
-				list4 = ((list4 == list3) ? null : list3);
-				if (list4 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					obj.synthesis = list4;
+					obj.synthesis = original;
 				}
 				break;
 			}
@@ -973,9 +952,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipConfig created = new Card2pb.EquipConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -984,9 +962,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		if (obj == null)
 		{
-			Card2pb.EquipConfig created = new Card2pb.EquipConfig();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+			obj = new Card2pb.EquipConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -1080,204 +1057,170 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num = reader.ReadInt32();
-				obj.jewel_count_1 = num;
+				obj.jewel_count_1 = reader.ReadInt32();
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.jewel_count_2 = num2;
+				obj.jewel_count_2 = reader.ReadInt32();
 				break;
 			}
 			case 3:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num3 = reader.ReadInt32();
-				obj.jewel_count_3 = num3;
+				obj.jewel_count_3 = reader.ReadInt32();
 				break;
 			}
 			case 4:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num4 = reader.ReadInt32();
-				obj.jewel_count_4 = num4;
+				obj.jewel_count_4 = reader.ReadInt32();
 				break;
 			}
 			case 5:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num5 = reader.ReadInt32();
-				obj.jewel_count_5 = num5;
+				obj.jewel_count_5 = reader.ReadInt32();
 				break;
 			}
 			case 6:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num6 = reader.ReadInt32();
-				obj.jewel_count_6 = num6;
+				obj.jewel_count_6 = reader.ReadInt32();
 				break;
 			}
 			case 7:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num7 = reader.ReadInt32();
-				obj.jewel_count_7 = num7;
+				obj.jewel_count_7 = reader.ReadInt32();
 				break;
 			}
 			case 8:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num8 = reader.ReadInt32();
-				obj.jewel_count_8 = num8;
+				obj.jewel_count_8 = reader.ReadInt32();
 				break;
 			}
 			case 9:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num9 = reader.ReadInt32();
-				obj.jewel_count_9 = num9;
+				obj.jewel_count_9 = reader.ReadInt32();
 				break;
 			}
 			case 10:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num10 = reader.ReadInt32();
-				obj.jewel_count_10 = num10;
+				obj.jewel_count_10 = reader.ReadInt32();
 				break;
 			}
 			case 11:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num11 = reader.ReadInt32();
-				obj.jewel_count_11 = num11;
+				obj.jewel_count_11 = reader.ReadInt32();
 				break;
 			}
 			case 12:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num12 = reader.ReadInt32();
-				obj.blue_drill_2 = num12;
+				obj.blue_drill_2 = reader.ReadInt32();
 				break;
 			}
 			case 13:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num13 = reader.ReadInt32();
-				obj.purple_drill_2 = num13;
+				obj.purple_drill_2 = reader.ReadInt32();
 				break;
 			}
 			case 14:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num14 = reader.ReadInt32();
-				obj.purple_drill_3 = num14;
+				obj.purple_drill_3 = reader.ReadInt32();
 				break;
 			}
 			case 15:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num15 = reader.ReadInt32();
-				obj.orange_drill_2 = num15;
+				obj.orange_drill_2 = reader.ReadInt32();
 				break;
 			}
 			case 16:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num16 = reader.ReadInt32();
-				obj.orange_drill_3 = num16;
+				obj.orange_drill_3 = reader.ReadInt32();
 				break;
 			}
 			case 17:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num17 = reader.ReadInt32();
-				obj.orange_drill_4 = num17;
+				obj.orange_drill_4 = reader.ReadInt32();
 				break;
 			}
 			// Fields 38 to 41 follow the gap after 17. They must match the numbers used in Write,
@@ -1286,48 +1229,40 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num18 = reader.ReadInt32();
-				obj.synthesis_count = num18;
+				obj.synthesis_count = reader.ReadInt32();
 				break;
 			}
 			case 39:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num19 = reader.ReadInt32();
-				obj.unlock_story_id = num19;
+				obj.unlock_story_id = reader.ReadInt32();
 				break;
 			}
 			case 40:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num20 = reader.ReadInt32();
-				obj.jewel_levelup_cost = num20;
+				obj.jewel_levelup_cost = reader.ReadInt32();
 				break;
 			}
 			case 41:
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num21 = reader.ReadInt32();
-				obj.jewel_inlay_cost = num21;
+				obj.jewel_inlay_cost = reader.ReadInt32();
 				break;
 			}
 			// Includes numbers 18 to 37 and anything above 41. These are kept and rewritten after
@@ -1336,9 +1271,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-					ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new Card2pb.EquipJewelConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -1347,9 +1281,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		if (obj == null)
 		{
-			Card2pb.EquipJewelConfig created = new Card2pb.EquipJewelConfig();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+			obj = new Card2pb.EquipJewelConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
