@@ -87,8 +87,6 @@
                                 instance = new Card2pb.MineAllConfig();
                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            // fieldNumber is reused here as a plain holder for the decoded int
-                            // value and is not a field number.
                             instance.occupy_high_cost = reader.ReadInt32();
                             break;
                         case 3:
