@@ -14,14 +14,14 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     {
         // Holds the current field number; ReadFieldHeader returns 0 or less at the end of the
         // message or group, which ends the loop.
-        int num;
+        int fieldNumber;
         // Fields may arrive in any order. A scalar field that appears more than once keeps its
         // last value, and list fields keep appending.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-          int num2;
+          int repeatedFieldNumber;
           string text;
-          switch (num)
+          switch (fieldNumber)
           {
             // In every case the instance is created only when the first field arrives. NoteObject
             // registers it with the reader before any member is set, so reference tracking sees
@@ -29,171 +29,138 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             case 1:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig, source);
-                  instance = sociatyBattleConfig;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
               // ReadInt32 accepts the wire types the reader allows for an int. The value is stored
               // as is, with no range check.
-              num2 = source.ReadInt32();
-              instance.min_sociaty_level = num2;
+              instance.min_sociaty_level = source.ReadInt32();
               continue;
             case 3:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig2 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig2, source);
-                  instance = sociatyBattleConfig2;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.start_hour = num2;
+              instance.start_hour = source.ReadInt32();
               continue;
             case 4:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig3 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig3, source);
-                  instance = sociatyBattleConfig3;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.keep_time = num2;
+              instance.keep_time = source.ReadInt32();
               continue;
             case 5:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig4 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig4, source);
-                  instance = sociatyBattleConfig4;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_start_time = num2;
+              instance.big_dragon_start_time = source.ReadInt32();
               continue;
             case 6:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig5 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig5, source);
-                  instance = sociatyBattleConfig5;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_start_time = num2;
+              instance.little_dragon_start_time = source.ReadInt32();
               continue;
             case 7:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig6 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig6, source);
-                  instance = sociatyBattleConfig6;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_id = num2;
+              instance.big_dragon_id = source.ReadInt32();
               continue;
             case 8:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig7 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig7, source);
-                  instance = sociatyBattleConfig7;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_id = num2;
+              instance.little_dragon_id = source.ReadInt32();
               continue;
             case 9:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig8 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig8, source);
-                  instance = sociatyBattleConfig8;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_alive_again_time = num2;
+              instance.big_dragon_alive_again_time = source.ReadInt32();
               continue;
             case 10:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig9 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig9, source);
-                  instance = sociatyBattleConfig9;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_alive_again_time = num2;
+              instance.little_dragon_alive_again_time = source.ReadInt32();
               continue;
             case 11:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig10 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig10, source);
-                  instance = sociatyBattleConfig10;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_buff_keep_time = num2;
+              instance.big_dragon_buff_keep_time = source.ReadInt32();
               continue;
             case 12:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig11 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig11, source);
-                  instance = sociatyBattleConfig11;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_buff_keep_time = num2;
+              instance.little_dragon_buff_keep_time = source.ReadInt32();
               continue;
             case 14:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig12 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig12, source);
-                  instance = sociatyBattleConfig12;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.kill_score = num2;
+              instance.kill_score = source.ReadInt32();
               continue;
             case 15:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig13 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig13, source);
-                  instance = sociatyBattleConfig13;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.dead_product_times = num2;
+              instance.dead_product_times = source.ReadInt32();
               continue;
             case 16:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig14 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig14, source);
-                  instance = sociatyBattleConfig14;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.dead_product_keep_time = num2;
+              instance.dead_product_keep_time = source.ReadInt32();
               continue;
             case 17:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig15 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig15, source);
-                  instance = sociatyBattleConfig15;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.dead_product_rate = num2;
+              instance.dead_product_rate = source.ReadInt32();
               continue;
             case 18:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig16 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig16, source);
-                  instance = sociatyBattleConfig16;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.basic_construct = num2;
+              instance.basic_construct = source.ReadInt32();
               continue;
             case 19:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig17 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig17, source);
-                  instance = sociatyBattleConfig17;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
               // A null result leaves the existing description untouched rather than clearing it.
               text = source.ReadString();
@@ -205,9 +172,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             case 20:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig18 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig18, source);
-                  instance = sociatyBattleConfig18;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
               text = source.ReadString();
               if (text != null)
@@ -218,154 +184,125 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             case 22:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig19 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig19, source);
-                  instance = sociatyBattleConfig19;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.recover_time = num2;
+              instance.recover_time = source.ReadInt32();
               continue;
             case 23:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig20 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig20, source);
-                  instance = sociatyBattleConfig20;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.free_times = num2;
+              instance.free_times = source.ReadInt32();
               continue;
             case 24:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig21 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig21, source);
-                  instance = sociatyBattleConfig21;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_buff_id = num2;
+              instance.big_dragon_buff_id = source.ReadInt32();
               continue;
             case 25:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig22 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig22, source);
-                  instance = sociatyBattleConfig22;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_buff_id = num2;
+              instance.little_dragon_buff_id = source.ReadInt32();
               continue;
             case 27:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig23 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig23, source);
-                  instance = sociatyBattleConfig23;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_buff_total_times = num2;
+              instance.big_dragon_buff_total_times = source.ReadInt32();
               continue;
             case 28:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig24 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig24, source);
-                  instance = sociatyBattleConfig24;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_buff_total_times = num2;
+              instance.little_dragon_buff_total_times = source.ReadInt32();
               continue;
             case 29:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig25 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig25, source);
-                  instance = sociatyBattleConfig25;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_score = num2;
+              instance.big_dragon_score = source.ReadInt32();
               continue;
             case 30:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig26 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig26, source);
-                  instance = sociatyBattleConfig26;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_score = num2;
+              instance.little_dragon_score = source.ReadInt32();
               continue;
             case 31:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig27 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig27, source);
-                  instance = sociatyBattleConfig27;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_construct = num2;
+              instance.big_dragon_construct = source.ReadInt32();
               continue;
             case 32:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig28 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig28, source);
-                  instance = sociatyBattleConfig28;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_construct = num2;
+              instance.little_dragon_construct = source.ReadInt32();
               continue;
             case 33:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig29 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig29, source);
-                  instance = sociatyBattleConfig29;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_buff_add_score_rate = num2;
+              instance.big_dragon_buff_add_score_rate = source.ReadInt32();
               continue;
             case 34:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig30 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig30, source);
-                  instance = sociatyBattleConfig30;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_buff_add_score_rate = num2;
+              instance.little_dragon_buff_add_score_rate = source.ReadInt32();
               continue;
             case 36:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig31 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig31, source);
-                  instance = sociatyBattleConfig31;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.big_dragon_alive_time = num2;
+              instance.big_dragon_alive_time = source.ReadInt32();
               continue;
             case 37:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig32 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig32, source);
-                  instance = sociatyBattleConfig32;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.little_dragon_alive_time = num2;
+              instance.little_dragon_alive_time = source.ReadInt32();
               continue;
             case 38:
                 if (instance == null)
                 {
-                    global::Card2pb.SociatyBattleConfig sociatyBattleConfig33 = new global::Card2pb.SociatyBattleConfig();
-                    global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig33, source);
-                    instance = sociatyBattleConfig33;
+                    instance = new global::Card2pb.SociatyBattleConfig();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Keeps the original list reference so the code below can tell whether a new list
                 // had to be created.
                 List<int> normal_vs_dragon_cost = instance.normal_vs_dragon_cost;
-                List<int> list = normal_vs_dragon_cost;
+                List<int> original_normal_vs_dragon_cost = normal_vs_dragon_cost;
                 // With no existing list, a fresh one is built. It is attached to the instance only
                 // at the end of the case.
                 if (normal_vs_dragon_cost == null)
@@ -380,14 +317,14 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     // Remembers this field number so that following entries with the same number
                     // are read in this loop, rather than going back through the switch one element
                     // at a time.
-                    num2 = source.FieldNumber;
+                    repeatedFieldNumber = source.FieldNumber;
                     do
                     {
                       // Values are appended, so an existing list from the instance is extended
                       // rather than replaced.
                       normal_vs_dragon_cost.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                 }
                 else
                 {
@@ -405,98 +342,88 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                 }
                 // If the list already belonged to the instance it is filled in place and needs no
                 // assignment. Only a newly created list is assigned back.
-                list = ((list == normal_vs_dragon_cost) ? null : normal_vs_dragon_cost);
-                if (list != null)
+                original_normal_vs_dragon_cost = ((original_normal_vs_dragon_cost == normal_vs_dragon_cost) ? null : normal_vs_dragon_cost);
+                if (original_normal_vs_dragon_cost != null)
                 {
-                    instance.normal_vs_dragon_cost = list;
+                    instance.normal_vs_dragon_cost = original_normal_vs_dragon_cost;
                 }
               continue;
             case 39:
                 if (instance == null)
                 {
-                    global::Card2pb.SociatyBattleConfig sociatyBattleConfig34 = new global::Card2pb.SociatyBattleConfig();
-                    global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig34, source);
-                    instance = sociatyBattleConfig34;
+                    instance = new global::Card2pb.SociatyBattleConfig();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Same merge rules as field 38: packed and unpacked forms are both accepted,
                 // values are appended to any existing list, and a new list is assigned only when
                 // none was present.
                 List<int> full_vs_dragon_cost = instance.full_vs_dragon_cost;
-                List<int> list2 = full_vs_dragon_cost;
+                List<int> original_full_vs_dragon_cost = full_vs_dragon_cost;
                 if (full_vs_dragon_cost == null)
                 {
                     full_vs_dragon_cost = new List<int>();
                 }
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    num2 = source.FieldNumber;
+                    repeatedFieldNumber = source.FieldNumber;
                     do
                     {
                       full_vs_dragon_cost.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                 }
                 else
                 {
-                    global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                     {
                       full_vs_dragon_cost.Add(source.ReadInt32());
                     }
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                list2 = ((list2 == full_vs_dragon_cost) ? null : full_vs_dragon_cost);
-                if (list2 != null)
+                original_full_vs_dragon_cost = ((original_full_vs_dragon_cost == full_vs_dragon_cost) ? null : full_vs_dragon_cost);
+                if (original_full_vs_dragon_cost != null)
                 {
-                    instance.full_vs_dragon_cost = list2;
+                    instance.full_vs_dragon_cost = original_full_vs_dragon_cost;
                 }
               continue;
             case 40:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig35 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig35, source);
-                  instance = sociatyBattleConfig35;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.vs_dragon_construct = num2;
+              instance.vs_dragon_construct = source.ReadInt32();
               continue;
             case 41:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig36 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig36, source);
-                  instance = sociatyBattleConfig36;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.personal_number_limit = num2;
+              instance.personal_number_limit = source.ReadInt32();
               continue;
             case 42:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig37 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig37, source);
-                  instance = sociatyBattleConfig37;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.buy_times_price = num2;
+              instance.buy_times_price = source.ReadInt32();
               continue;
             case 43:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig38 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig38, source);
-                  instance = sociatyBattleConfig38;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.buy_times_per_times = num2;
+              instance.buy_times_per_times = source.ReadInt32();
               continue;
             case 44:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig39 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig39, source);
-                  instance = sociatyBattleConfig39;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
               text = source.ReadString();
               if (text != null)
@@ -507,9 +434,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             case 45:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig40 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig40, source);
-                  instance = sociatyBattleConfig40;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
               text = source.ReadString();
               if (text != null)
@@ -520,9 +446,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             case 46:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig41 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig41, source);
-                  instance = sociatyBattleConfig41;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
               text = source.ReadString();
               if (text != null)
@@ -533,9 +458,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             case 47:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig42 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig42, source);
-                  instance = sociatyBattleConfig42;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
               text = source.ReadString();
               if (text != null)
@@ -546,257 +470,226 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             case 48:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig43 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig43, source);
-                  instance = sociatyBattleConfig43;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.original_bomb_count = num2;
+              instance.original_bomb_count = source.ReadInt32();
               continue;
             case 49:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig44 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig44, source);
-                  instance = sociatyBattleConfig44;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.bomb_cd = num2;
+              instance.bomb_cd = source.ReadInt32();
               continue;
             case 50:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig45 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig45, source);
-                  instance = sociatyBattleConfig45;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.original_morale = num2;
+              instance.original_morale = source.ReadInt32();
               continue;
             case 51:
                 if (instance == null)
                 {
-                    global::Card2pb.SociatyBattleConfig sociatyBattleConfig46 = new global::Card2pb.SociatyBattleConfig();
-                    global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig46, source);
-                    instance = sociatyBattleConfig46;
+                    instance = new global::Card2pb.SociatyBattleConfig();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Same handling as the other repeated int fields: values are appended in wire
                 // order, and duplicates are kept.
                 List<int> refresh_player_money = instance.refresh_player_money;
-                List<int> list3 = refresh_player_money;
+                List<int> original_refresh_player_money = refresh_player_money;
                 if (refresh_player_money == null)
                 {
                     refresh_player_money = new List<int>();
                 }
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    num2 = source.FieldNumber;
+                    repeatedFieldNumber = source.FieldNumber;
                     do
                     {
                       refresh_player_money.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                 }
                 else
                 {
-                    global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                     {
                       refresh_player_money.Add(source.ReadInt32());
                     }
-                    global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                list3 = ((list3 == refresh_player_money) ? null : refresh_player_money);
-                if (list3 != null)
+                original_refresh_player_money = ((original_refresh_player_money == refresh_player_money) ? null : refresh_player_money);
+                if (original_refresh_player_money != null)
                 {
-                    instance.refresh_player_money = list3;
+                    instance.refresh_player_money = original_refresh_player_money;
                 }
               continue;
             case 52:
                 if (instance == null)
                 {
-                    global::Card2pb.SociatyBattleConfig sociatyBattleConfig47 = new global::Card2pb.SociatyBattleConfig();
-                    global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig47, source);
-                    instance = sociatyBattleConfig47;
+                    instance = new global::Card2pb.SociatyBattleConfig();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Same handling as the other repeated int fields.
                 List<int> buy_bomb_diamond = instance.buy_bomb_diamond;
-                List<int> list4 = buy_bomb_diamond;
+                List<int> original_buy_bomb_diamond = buy_bomb_diamond;
                 if (buy_bomb_diamond == null)
                 {
                     buy_bomb_diamond = new List<int>();
                 }
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    num2 = source.FieldNumber;
+                    repeatedFieldNumber = source.FieldNumber;
                     do
                     {
                       buy_bomb_diamond.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                 }
                 else
                 {
-                    global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                     {
                       buy_bomb_diamond.Add(source.ReadInt32());
                     }
-                    global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                list4 = ((list4 == buy_bomb_diamond) ? null : buy_bomb_diamond);
-                if (list4 != null)
+                original_buy_bomb_diamond = ((original_buy_bomb_diamond == buy_bomb_diamond) ? null : buy_bomb_diamond);
+                if (original_buy_bomb_diamond != null)
                 {
-                    instance.buy_bomb_diamond = list4;
+                    instance.buy_bomb_diamond = original_buy_bomb_diamond;
                 }
               continue;
             case 53:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig48 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig48, source);
-                  instance = sociatyBattleConfig48;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.access_rank_kill_count = num2;
+              instance.access_rank_kill_count = source.ReadInt32();
               continue;
             case 54:
                 if (instance == null)
                 {
-                    global::Card2pb.SociatyBattleConfig sociatyBattleConfig49 = new global::Card2pb.SociatyBattleConfig();
-                    global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig49, source);
-                    instance = sociatyBattleConfig49;
+                    instance = new global::Card2pb.SociatyBattleConfig();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Same handling as the other repeated int fields.
                 List<int> terminate_winning_streak_morale_rate = instance.terminate_winning_streak_morale_rate;
-                List<int> list5 = terminate_winning_streak_morale_rate;
+                List<int> original_terminate_winning_streak_morale_rate = terminate_winning_streak_morale_rate;
                 if (terminate_winning_streak_morale_rate == null)
                 {
                     terminate_winning_streak_morale_rate = new List<int>();
                 }
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    num2 = source.FieldNumber;
+                    repeatedFieldNumber = source.FieldNumber;
                     do
                     {
                       terminate_winning_streak_morale_rate.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                 }
                 else
                 {
-                    global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                     {
                       terminate_winning_streak_morale_rate.Add(source.ReadInt32());
                     }
-                    global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                list5 = ((list5 == terminate_winning_streak_morale_rate) ? null : terminate_winning_streak_morale_rate);
-                if (list5 != null)
+                original_terminate_winning_streak_morale_rate = ((original_terminate_winning_streak_morale_rate == terminate_winning_streak_morale_rate) ? null : terminate_winning_streak_morale_rate);
+                if (original_terminate_winning_streak_morale_rate != null)
                 {
-                    instance.terminate_winning_streak_morale_rate = list5;
+                    instance.terminate_winning_streak_morale_rate = original_terminate_winning_streak_morale_rate;
                 }
               continue;
             case 55:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig50 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig50, source);
-                  instance = sociatyBattleConfig50;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.battle_level_morale_added_rate = num2;
+              instance.battle_level_morale_added_rate = source.ReadInt32();
               continue;
             case 56:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig51 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig51, source);
-                  instance = sociatyBattleConfig51;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.quick_battle_vip = num2;
+              instance.quick_battle_vip = source.ReadInt32();
               continue;
             case 57:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig52 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig52, source);
-                  instance = sociatyBattleConfig52;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.construct = num2;
+              instance.construct = source.ReadInt32();
               continue;
             case 58:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig53 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig53, source);
-                  instance = sociatyBattleConfig53;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.dieRefreah = num2;
+              instance.dieRefreah = source.ReadInt32();
               continue;
             case 59:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig54 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig54, source);
-                  instance = sociatyBattleConfig54;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.strike = num2;
+              instance.strike = source.ReadInt32();
               continue;
             case 60:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig55 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig55, source);
-                  instance = sociatyBattleConfig55;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.demolitions = num2;
+              instance.demolitions = source.ReadInt32();
               continue;
             case 61:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig56 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig56, source);
-                  instance = sociatyBattleConfig56;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.remove = num2;
+              instance.remove = source.ReadInt32();
               continue;
             case 62:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig57 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig57, source);
-                  instance = sociatyBattleConfig57;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.doubleDamage = num2;
+              instance.doubleDamage = source.ReadInt32();
               continue;
             case 63:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig58 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig58, source);
-                  instance = sociatyBattleConfig58;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.morale = num2;
+              instance.morale = source.ReadInt32();
               continue;
             case 64:
               if (instance == null)
               {
-                  global::Card2pb.SociatyBattleConfig sociatyBattleConfig59 = new global::Card2pb.SociatyBattleConfig();
-                  global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig59, source);
-                  instance = sociatyBattleConfig59;
+                  instance = new global::Card2pb.SociatyBattleConfig();
+                  global::ProtoBuf.ProtoReader.NoteObject(instance, source);
               }
-              num2 = source.ReadInt32();
-              instance.tower_construct = num2;
+              instance.tower_construct = source.ReadInt32();
               continue;
           }
           // Field numbers not handled above, such as 2, 13, 21 or 26, end up here. They are kept
@@ -804,9 +697,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
           // back out.
           if (instance == null)
           {
-              global::Card2pb.SociatyBattleConfig sociatyBattleConfig60 = new global::Card2pb.SociatyBattleConfig();
-              global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig60, source);
-              instance = sociatyBattleConfig60;
+              instance = new global::Card2pb.SociatyBattleConfig();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // AppendExtensionData consumes the unknown field's payload, which keeps the reader
           // aligned for the next header.
@@ -816,9 +708,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
         // caller never gets null back.
         if (instance == null)
         {
-            global::Card2pb.SociatyBattleConfig sociatyBattleConfig61 = new global::Card2pb.SociatyBattleConfig();
-            global::ProtoBuf.ProtoReader.NoteObject(sociatyBattleConfig61, source);
-            instance = sociatyBattleConfig61;
+            instance = new global::Card2pb.SociatyBattleConfig();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -843,12 +734,12 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    int current = enumerator.Current;
+                    int item = enumerator.Current;
                     // Each element gets its own header (unpacked form). For example, a list
                     // holding 3 ids produces 3 field-1 entries, which the reader above would merge
                     // back into one list.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
         }
@@ -866,13 +757,13 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
         List<int> inspire_gem = instance.inspire_gem;
         if (inspire_gem != null)
         {
-            using (List<int>.Enumerator enumerator2 = inspire_gem.GetEnumerator())
+            using (List<int>.Enumerator enumerator = inspire_gem.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    int current2 = enumerator2.Current;
+                    int item = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(current2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
         }

@@ -14,9 +14,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         // registers it with the reader so reference tracking sees the same object
                         // that gets filled.
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         // Repeated fields append and never clear, so reading into an instance that
                         // already has boss ids yields the old ids followed by the new ones.
@@ -38,13 +37,13 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                                 list.Add (source.ReadInt32 ());
                             } while (source.TryReadFieldHeader (same));
                         } else {
-                            ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem (source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (source);
                             // A packed run arrives as one length-delimited block holding
                             // back-to-back varints; it is read to its end here, so a block with no
                             // values adds nothing.
                             while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))list.Add (source.ReadInt32 ()
                             );
-                            ProtoBuf.ProtoReader.EndSubItem (st, source);
+                            ProtoBuf.ProtoReader.EndSubItem (token, source);
                         }
                         // The list is stored back only when a new one was made, so an existing
                         // list is appended to in place rather than replaced.
@@ -57,9 +56,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.free_times = source.ReadInt32 ();
                         continue;
@@ -67,9 +65,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.challenge_cd = source.ReadInt32 ();
                         continue;
@@ -77,9 +74,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 4:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.clear_cd_gem = source.ReadInt32 ();
                         continue;
@@ -87,9 +83,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 5:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         System.Collections.Generic.List<int> list = instance.inspire_gem;
                         System.Collections.Generic.List<int> oldList = list,
@@ -103,10 +98,10 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                                 list.Add (source.ReadInt32 ());
                             } while (source.TryReadFieldHeader (same));
                         } else {
-                            ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem (source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (source);
                             while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))list.Add (source.ReadInt32 ()
                             );
-                            ProtoBuf.ProtoReader.EndSubItem (st, source);
+                            ProtoBuf.ProtoReader.EndSubItem (token, source);
                         }
                         newList = (object)oldList == (object)list ? null : list;
                         if (newList != null) {
@@ -117,9 +112,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 6:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.inspire_keep_time = source.ReadInt32 ();
                         continue;
@@ -127,9 +121,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 8:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.send_reward_hour = source.ReadInt32 ();
                         continue;
@@ -137,9 +130,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 9:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.inspire_plus = source.ReadInt32 ();
                         continue;
@@ -147,9 +139,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 10:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.inspire_job = source.ReadInt32 ();
                         continue;
@@ -157,9 +148,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 11:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.open_job = source.ReadInt32 ();
                         continue;
@@ -167,9 +157,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyBossConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         // Unknown fields are kept on the instance rather than dropped, so a later
                         // write can emit them again unchanged.
@@ -183,9 +172,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         // Empty input, with no fields at all, still yields a new default instance rather than
         // null.
         if ((object)instance == null) {
-            Card2pb.SociatyBossConfig tmp = new Card2pb.SociatyBossConfig ();
-            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-            instance = tmp;
+            instance = new Card2pb.SociatyBossConfig ();
+            ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
         return instance;
     }
@@ -198,21 +186,21 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         // without its extra members.
         if ((object)instance.GetType () != (object)typeof(Card2pb.InstituteReward))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteReward), instance.GetType()
         );
-        int num = instance.type;
+        int type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
-        int num2 = instance.exp;
+        ProtoBuf.ProtoWriter.WriteInt32 (type, dest);
+        int exp = instance.exp;
         ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
-        int num3 = instance.construct;
+        ProtoBuf.ProtoWriter.WriteInt32 (exp, dest);
+        int construct = instance.construct;
         ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
-        int num4 = instance.sociatyconstruct;
+        ProtoBuf.ProtoWriter.WriteInt32 (construct, dest);
+        int sociatyconstruct = instance.sociatyconstruct;
         ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num4, dest);
-        int num5 = instance.cost;
+        ProtoBuf.ProtoWriter.WriteInt32 (sociatyconstruct, dest);
+        int cost = instance.cost;
         ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num5, dest);
+        ProtoBuf.ProtoWriter.WriteInt32 (cost, dest);
         // Unknown fields captured during reading go out after the known ones, so readers of this
         // message see them again.
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
@@ -228,9 +216,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteReward tmp = new Card2pb.InstituteReward ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteReward ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.type = source.ReadInt32 ();
                         continue;
@@ -238,9 +225,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteReward tmp = new Card2pb.InstituteReward ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteReward ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.exp = source.ReadInt32 ();
                         continue;
@@ -248,9 +234,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteReward tmp = new Card2pb.InstituteReward ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteReward ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.construct = source.ReadInt32 ();
                         continue;
@@ -258,9 +243,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 4:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteReward tmp = new Card2pb.InstituteReward ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteReward ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.sociatyconstruct = source.ReadInt32 ();
                         continue;
@@ -268,9 +252,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 5:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteReward tmp = new Card2pb.InstituteReward ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteReward ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.cost = source.ReadInt32 ();
                         continue;
@@ -278,9 +261,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteReward tmp = new Card2pb.InstituteReward ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteReward ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         source.AppendExtensionData (instance);
                         break;
@@ -288,9 +270,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((object)instance == null) {
-            Card2pb.InstituteReward tmp = new Card2pb.InstituteReward ();
-            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-            instance = tmp;
+            instance = new Card2pb.InstituteReward ();
+            ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
         return instance;
     }
@@ -300,15 +281,15 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     private static void Write(Card2pb.InstituteLockNum instance, ProtoBuf.ProtoWriter dest) {
         if ((object)instance.GetType () != (object)typeof(Card2pb.InstituteLockNum))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteLockNum), instance.GetType()
         );
-        int num = instance.type;
+        int type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
-        int num2 = instance.num;
+        ProtoBuf.ProtoWriter.WriteInt32 (type, dest);
+        int num = instance.num;
         ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
-        int num3 = instance.level;
+        ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
+        int level = instance.level;
         ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
+        ProtoBuf.ProtoWriter.WriteInt32 (level, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }
     /// <summary>
@@ -321,9 +302,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteLockNum tmp = new Card2pb.InstituteLockNum ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteLockNum ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.type = source.ReadInt32 ();
                         continue;
@@ -331,9 +311,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteLockNum tmp = new Card2pb.InstituteLockNum ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteLockNum ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.num = source.ReadInt32 ();
                         continue;
@@ -341,9 +320,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteLockNum tmp = new Card2pb.InstituteLockNum ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteLockNum ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.level = source.ReadInt32 ();
                         continue;
@@ -351,9 +329,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if ((object)instance == null) {
-                            Card2pb.InstituteLockNum tmp = new Card2pb.InstituteLockNum ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.InstituteLockNum ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         source.AppendExtensionData (instance);
                         break;
@@ -361,9 +338,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((object)instance == null) {
-            Card2pb.InstituteLockNum tmp = new Card2pb.InstituteLockNum ();
-            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-            instance = tmp;
+            instance = new Card2pb.InstituteLockNum ();
+            ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
         return instance;
     }
@@ -374,32 +350,32 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     private static void Write(Card2pb.SociatyInstituteConfig instance, ProtoBuf.ProtoWriter dest) {
         if ((object)instance.GetType () != (object)typeof(Card2pb.SociatyInstituteConfig))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.SociatyInstituteConfig), instance.GetType()
         );
-        System.Collections.Generic.List<Card2pb.InstituteReward> list = instance.institutereward;
-        ProtoBuf.SubItemToken val;
-        if (list != null) {
-            using (System.Collections.Generic.List<Card2pb.InstituteReward>.Enumerator enumerator = list.GetEnumerator()) {
+        System.Collections.Generic.List<Card2pb.InstituteReward> institutereward = instance.institutereward;
+        ProtoBuf.SubItemToken token;
+        if (institutereward != null) {
+            using (System.Collections.Generic.List<Card2pb.InstituteReward>.Enumerator enumerator = institutereward.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
-                    Card2pb.InstituteReward num = enumerator.Current;
+                    Card2pb.InstituteReward item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem frame the child's bytes with its length, so the
                     // pair must always enclose exactly one nested Write.
-                    val = ProtoBuf.ProtoWriter.StartSubItem(num, dest);Write (num, dest);ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+                    token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);Write (item, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
-        System.Collections.Generic.List<Card2pb.InstituteLockNum> list2 = instance.institutelocknum;
-        if (list2 != null) {
-            using (System.Collections.Generic.List<Card2pb.InstituteLockNum>.Enumerator enumerator = list2.GetEnumerator()) {
+        System.Collections.Generic.List<Card2pb.InstituteLockNum> institutelocknum = instance.institutelocknum;
+        if (institutelocknum != null) {
+            using (System.Collections.Generic.List<Card2pb.InstituteLockNum>.Enumerator enumerator = institutelocknum.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
-                    Card2pb.InstituteLockNum num = enumerator.Current;
+                    Card2pb.InstituteLockNum item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, dest);
-                    val = ProtoBuf.ProtoWriter.StartSubItem(num, dest);Write (num, dest);ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+                    token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);Write (item, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
-        int num2 = instance.add_institute_jonintime;
+        int add_institute_jonintime = instance.add_institute_jonintime;
         ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32 (add_institute_jonintime, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }
     /// <summary>
@@ -413,9 +389,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyInstituteConfig tmp = new Card2pb.SociatyInstituteConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyInstituteConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         System.Collections.Generic.List<Card2pb.InstituteReward> list = instance.institutereward;
                         System.Collections.Generic.List<Card2pb.InstituteReward> oldList = list,
@@ -427,15 +402,15 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         // Each element is its own length-delimited block; repeated tags of this
                         // field in a row are read in one loop.
                         do {
-                            System.Collections.Generic.List<Card2pb.InstituteReward> tmp = list;
-                            ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem(source);
+                            System.Collections.Generic.List<Card2pb.InstituteReward> items = list;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes the child reader build a new object, so each
                             // element is separate even if an earlier one had the same values.
-                            Card2pb.InstituteReward val = Read ((Card2pb.InstituteReward)null, source);
+                            Card2pb.InstituteReward item = Read ((Card2pb.InstituteReward)null, source);
                             // EndSubItem checks that the child used exactly its declared length
                             // before the outer read goes on.
-                            ProtoBuf.ProtoReader.EndSubItem (st, source);
-                            tmp.Add (val);
+                            ProtoBuf.ProtoReader.EndSubItem (token, source);
+                            items.Add (item);
                         } while (source.TryReadFieldHeader (same));
                         newList = (object)oldList == (object)list ? null : list;
                         if (newList != null) {
@@ -446,9 +421,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyInstituteConfig tmp = new Card2pb.SociatyInstituteConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyInstituteConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         System.Collections.Generic.List<Card2pb.InstituteLockNum> list = instance.institutelocknum;
                         System.Collections.Generic.List<Card2pb.InstituteLockNum> oldList = list,
@@ -460,11 +434,11 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         // Same framing as field 1; lock entries are appended in the order they
                         // appear on the wire.
                         do {
-                            System.Collections.Generic.List<Card2pb.InstituteLockNum> tmp = list;
-                            ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem(source);
-                            Card2pb.InstituteLockNum val = Read ((Card2pb.InstituteLockNum)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem (st, source);
-                            tmp.Add (val);
+                            System.Collections.Generic.List<Card2pb.InstituteLockNum> items = list;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            Card2pb.InstituteLockNum item = Read ((Card2pb.InstituteLockNum)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem (token, source);
+                            items.Add (item);
                         } while (source.TryReadFieldHeader (same));
                         newList = (object)oldList == (object)list ? null : list;
                         if (newList != null) {
@@ -475,9 +449,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyInstituteConfig tmp = new Card2pb.SociatyInstituteConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyInstituteConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.add_institute_jonintime = source.ReadInt32 ();
                         continue;
@@ -485,9 +458,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyInstituteConfig tmp = new Card2pb.SociatyInstituteConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyInstituteConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         source.AppendExtensionData (instance);
                         break;
@@ -495,9 +467,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((object)instance == null) {
-            Card2pb.SociatyInstituteConfig tmp = new Card2pb.SociatyInstituteConfig ();
-            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-            instance = tmp;
+            instance = new Card2pb.SociatyInstituteConfig ();
+            ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
         return instance;
     }
@@ -508,49 +479,49 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     private static void Write(Card2pb.SociatyMineConfig instance, ProtoBuf.ProtoWriter dest) {
         if ((object)instance.GetType () != (object)typeof(Card2pb.SociatyMineConfig))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.SociatyMineConfig), instance.GetType()
         );
-        int num = instance.battle_start_time;
+        int battle_start_time = instance.battle_start_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
-        int num2 = instance.battle_duration_time;
+        ProtoBuf.ProtoWriter.WriteInt32 (battle_start_time, dest);
+        int battle_duration_time = instance.battle_duration_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
-        System.Collections.Generic.List<int> list = instance.battle_start_day;
-        if (list != null) {
-            using (System.Collections.Generic.List<int>.Enumerator enumerator = list.GetEnumerator()) {
+        ProtoBuf.ProtoWriter.WriteInt32 (battle_duration_time, dest);
+        System.Collections.Generic.List<int> battle_start_day = instance.battle_start_day;
+        if (battle_start_day != null) {
+            using (System.Collections.Generic.List<int>.Enumerator enumerator = battle_start_day.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
-                    int num3 = enumerator.Current;
+                    int item = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32 (item, dest);
                 }
             }
         }
-        int num4 = instance.personal_number_limit;
+        int personal_number_limit = instance.personal_number_limit;
         ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num4, dest);
-        int num5 = instance.refresh_card_cost;
+        ProtoBuf.ProtoWriter.WriteInt32 (personal_number_limit, dest);
+        int refresh_card_cost = instance.refresh_card_cost;
         ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num5, dest);
-        int num6 = instance.max_mine_vigor;
+        ProtoBuf.ProtoWriter.WriteInt32 (refresh_card_cost, dest);
+        int max_mine_vigor = instance.max_mine_vigor;
         ProtoBuf.ProtoWriter.WriteFieldHeader (6, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num6, dest);
-        int num7 = instance.mine_vigor_cd;
+        ProtoBuf.ProtoWriter.WriteInt32 (max_mine_vigor, dest);
+        int mine_vigor_cd = instance.mine_vigor_cd;
         ProtoBuf.ProtoWriter.WriteFieldHeader (7, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num7, dest);
-        int num8 = instance.mine_time;
+        ProtoBuf.ProtoWriter.WriteInt32 (mine_vigor_cd, dest);
+        int mine_time = instance.mine_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader (8, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num8, dest);
-        int num9 = instance.mine_win_score;
+        ProtoBuf.ProtoWriter.WriteInt32 (mine_time, dest);
+        int mine_win_score = instance.mine_win_score;
         ProtoBuf.ProtoWriter.WriteFieldHeader (9, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num9, dest);
-        int num10 = instance.max_cheer_time;
+        ProtoBuf.ProtoWriter.WriteInt32 (mine_win_score, dest);
+        int max_cheer_time = instance.max_cheer_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader (10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num10, dest);
-        int num11 = instance.lock_mine_level;
+        ProtoBuf.ProtoWriter.WriteInt32 (max_cheer_time, dest);
+        int lock_mine_level = instance.lock_mine_level;
         ProtoBuf.ProtoWriter.WriteFieldHeader (11, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num11, dest);
-        int num12 = instance.cheer_add_value;
+        ProtoBuf.ProtoWriter.WriteInt32 (lock_mine_level, dest);
+        int cheer_add_value = instance.cheer_add_value;
         ProtoBuf.ProtoWriter.WriteFieldHeader (12, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num12, dest);
+        ProtoBuf.ProtoWriter.WriteInt32 (cheer_add_value, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }
     /// <summary>
@@ -564,9 +535,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.battle_start_time = source.ReadInt32 ();
                         continue;
@@ -574,9 +544,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.battle_duration_time = source.ReadInt32 ();
                         continue;
@@ -584,9 +553,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         System.Collections.Generic.List<int> list = instance.battle_start_day;
                         System.Collections.Generic.List<int> oldList = list,
@@ -602,10 +570,10 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                                 list.Add (source.ReadInt32 ());
                             } while (source.TryReadFieldHeader (same));
                         } else {
-                            ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem (source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (source);
                             while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))list.Add (source.ReadInt32 ()
                             );
-                            ProtoBuf.ProtoReader.EndSubItem (st, source);
+                            ProtoBuf.ProtoReader.EndSubItem (token, source);
                         }
                         newList = (object)oldList == (object)list ? null : list;
                         if (newList != null) {
@@ -616,9 +584,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 4:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.personal_number_limit = source.ReadInt32 ();
                         continue;
@@ -626,9 +593,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 5:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.refresh_card_cost = source.ReadInt32 ();
                         continue;
@@ -636,9 +602,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 6:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.max_mine_vigor = source.ReadInt32 ();
                         continue;
@@ -646,9 +611,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 7:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.mine_vigor_cd = source.ReadInt32 ();
                         continue;
@@ -656,9 +620,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 8:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.mine_time = source.ReadInt32 ();
                         continue;
@@ -666,9 +629,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 9:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.mine_win_score = source.ReadInt32 ();
                         continue;
@@ -676,9 +638,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 10:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.max_cheer_time = source.ReadInt32 ();
                         continue;
@@ -686,9 +647,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 11:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.lock_mine_level = source.ReadInt32 ();
                         continue;
@@ -696,9 +656,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 12:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.cheer_add_value = source.ReadInt32 ();
                         continue;
@@ -706,9 +665,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if ((object)instance == null) {
-                            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.SociatyMineConfig ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         source.AppendExtensionData (instance);
                         break;
@@ -716,9 +674,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((object)instance == null) {
-            Card2pb.SociatyMineConfig tmp = new Card2pb.SociatyMineConfig ();
-            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-            instance = tmp;
+            instance = new Card2pb.SociatyMineConfig ();
+            ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
         return instance;
     }
@@ -728,18 +685,18 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     private static void Write(Card2pb.RobType instance, ProtoBuf.ProtoWriter dest) {
         if ((object)instance.GetType () != (object)typeof(Card2pb.RobType))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.RobType), instance.GetType()
         );
-        int num = instance.type;
+        int type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num, dest);
-        int num2 = instance.add_double;
+        ProtoBuf.ProtoWriter.WriteInt32 (type, dest);
+        int add_double = instance.add_double;
         ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num2, dest);
-        int num3 = instance.vigor;
+        ProtoBuf.ProtoWriter.WriteInt32 (add_double, dest);
+        int vigor = instance.vigor;
         ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num3, dest);
-        int num4 = instance.fight_point_rate;
+        ProtoBuf.ProtoWriter.WriteInt32 (vigor, dest);
+        int fight_point_rate = instance.fight_point_rate;
         ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32 (num4, dest);
+        ProtoBuf.ProtoWriter.WriteInt32 (fight_point_rate, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData (instance, dest);
     }
     /// <summary>
@@ -752,9 +709,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if ((object)instance == null) {
-                            Card2pb.RobType tmp = new Card2pb.RobType ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.RobType ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.type = source.ReadInt32 ();
                         continue;
@@ -762,9 +718,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if ((object)instance == null) {
-                            Card2pb.RobType tmp = new Card2pb.RobType ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.RobType ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.add_double = source.ReadInt32 ();
                         continue;
@@ -772,9 +727,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if ((object)instance == null) {
-                            Card2pb.RobType tmp = new Card2pb.RobType ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.RobType ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.vigor = source.ReadInt32 ();
                         continue;
@@ -782,9 +736,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 case 4:
                     {
                         if ((object)instance == null) {
-                            Card2pb.RobType tmp = new Card2pb.RobType ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.RobType ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         instance.fight_point_rate = source.ReadInt32 ();
                         continue;
@@ -792,9 +745,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if ((object)instance == null) {
-                            Card2pb.RobType tmp = new Card2pb.RobType ();
-                            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-                            instance = tmp;
+                            instance = new Card2pb.RobType ();
+                            ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
                         source.AppendExtensionData (instance);
                         break;
@@ -803,9 +755,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         }
         // An empty message still gives a default instance, so callers never receive null.
         if ((object)instance == null) {
-            Card2pb.RobType tmp = new Card2pb.RobType ();
-            ProtoBuf.ProtoReader.NoteObject (tmp, source);
-            instance = tmp;
+            instance = new Card2pb.RobType ();
+            ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
         return instance;
     }

@@ -20,27 +20,27 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyRobStarConfig), obj.GetType());
 		}
-		int num = obj.starNum;
+		int starNum = obj.starNum;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.robStarNum;
+		ProtoWriter.WriteInt32(starNum, writer);
+		int robStarNum = obj.robStarNum;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = obj.startTime;
+		ProtoWriter.WriteInt32(robStarNum, writer);
+		int startTime = obj.startTime;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = obj.endTime;
+		ProtoWriter.WriteInt32(startTime, writer);
+		int endTime = obj.endTime;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
-		int num5 = obj.rewardTime;
+		ProtoWriter.WriteInt32(endTime, writer);
+		int rewardTime = obj.rewardTime;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
-		int num6 = obj.sociatyLevel;
+		ProtoWriter.WriteInt32(rewardTime, writer);
+		int sociatyLevel = obj.sociatyLevel;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num6, writer);
-		int num7 = obj.sociatyNum;
+		ProtoWriter.WriteInt32(sociatyLevel, writer);
+		int sociatyNum = obj.sociatyNum;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num7, writer);
+		ProtoWriter.WriteInt32(sociatyNum, writer);
 		// A null list writes nothing for field 8, and so does an empty one. After a read the two
 		// look the same: the list is left as whatever the object held before.
 		List<Card2pb.RobType> battle_type = obj.battle_type;
@@ -51,23 +51,23 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					Card2pb.RobType t = enumerator.Current;
+					Card2pb.RobType item = enumerator.Current;
 					// Each battle type is a length-delimited sub-message, written as field 8 once
 					// per element, in list order.
 					ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 					// The token pairs StartSubItem with EndSubItem, so the length prefix is filled
 					// in after the nested write. The calls must stay balanced and in this order.
-					SubItemToken token = ProtoWriter.StartSubItem(t, writer);
-					Card2Serializer_3.Write(t, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Card2Serializer_3.Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 		// Field 9 is written after the repeated field 8, keeping field numbers in ascending order
 		// on the wire.
-		int num8 = obj.starLimit;
+		int starLimit = obj.starLimit;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num8, writer);
+		ProtoWriter.WriteInt32(starLimit, writer);
 		// Extension data is appended after all known fields, so unknown fields kept from a read
 		// are written back out on the next write.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -80,28 +80,28 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static Card2pb.SociatyRobStarConfig Read(Card2pb.SociatyRobStarConfig obj, ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns zero or less at the end of the current message or sub-item,
 		// which ends the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
-								if (num != 6)
+								if (fieldNumber != 6)
 								{
-									if (num != 7)
+									if (fieldNumber != 7)
 									{
-										if (num != 8)
+										if (fieldNumber != 8)
 										{
-											if (num != 9)
+											if (fieldNumber != 9)
 											{
 												// Every branch creates the target lazily, so a
 												// message with no fields at all still yields a new
@@ -111,9 +111,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 												// assigned.
 												if (obj == null)
 												{
-													Card2pb.SociatyRobStarConfig sociatyRobStarConfig = new Card2pb.SociatyRobStarConfig();
-													ProtoReader.NoteObject(sociatyRobStarConfig, reader);
-													obj = sociatyRobStarConfig;
+													obj = new Card2pb.SociatyRobStarConfig();
+													ProtoReader.NoteObject(obj, reader);
 												}
 												// Unknown field numbers are kept as extension data
 												// rather than dropped, so a record read and written
@@ -125,29 +124,26 @@ public sealed partial class Card2Serializer_3 : TypeModel
 											{
 												if (obj == null)
 												{
-													Card2pb.SociatyRobStarConfig sociatyRobStarConfig2 = new Card2pb.SociatyRobStarConfig();
-													ProtoReader.NoteObject(sociatyRobStarConfig2, reader);
-													obj = sociatyRobStarConfig2;
+													obj = new Card2pb.SociatyRobStarConfig();
+													ProtoReader.NoteObject(obj, reader);
 												}
-												int num2 = reader.ReadInt32();
-												obj.starLimit = num2;
+												obj.starLimit = reader.ReadInt32();
 											}
 										}
 										else
 										{
 											if (obj == null)
 											{
-												Card2pb.SociatyRobStarConfig sociatyRobStarConfig3 = new Card2pb.SociatyRobStarConfig();
-												ProtoReader.NoteObject(sociatyRobStarConfig3, reader);
-												obj = sociatyRobStarConfig3;
+												obj = new Card2pb.SociatyRobStarConfig();
+												ProtoReader.NoteObject(obj, reader);
 											}
 											List<Card2pb.RobType> list = obj.battle_type;
-											List<Card2pb.RobType> list2 = list;
+											List<Card2pb.RobType> original = list;
 											if (list == null)
 											{
 												list = new List<Card2pb.RobType>();
 											}
-											int fieldNumber = reader.FieldNumber;
+											int repeatedFieldNumber = reader.FieldNumber;
 											// A repeated field may appear as several consecutive
 											// entries with field number 8; the do-while consumes
 											// the first one, already read by the outer loop, then
@@ -156,22 +152,22 @@ public sealed partial class Card2Serializer_3 : TypeModel
 											// list already held.
 											do
 											{
-												List<Card2pb.RobType> list3 = list;
+												List<Card2pb.RobType> items = list;
 												SubItemToken token = ProtoReader.StartSubItem(reader);
 												// Each element is read into a fresh object (null
 												// target), so elements never share state with
 												// previously read items.
 												Card2pb.RobType item = Card2Serializer_3.Read((Card2pb.RobType)null, reader);
 												ProtoReader.EndSubItem(token, reader);
-												list3.Add(item);
-											} while (reader.TryReadFieldHeader(fieldNumber));
+												items.Add(item);
+											} while (reader.TryReadFieldHeader(repeatedFieldNumber));
 											// Only assign back when a new list was made; if the
 											// object already had a list, items were appended to it
 											// in place, so reassigning would be a no-op.
-											list2 = (object.ReferenceEquals(list, list2) ? null : list);
-											if (list2 != null)
+											original = (object.ReferenceEquals(list, original) ? null : list);
+											if (original != null)
 											{
-												obj.battle_type = list2;
+												obj.battle_type = original;
 											}
 										}
 									}
@@ -179,92 +175,77 @@ public sealed partial class Card2Serializer_3 : TypeModel
 									{
 										if (obj == null)
 										{
-											Card2pb.SociatyRobStarConfig sociatyRobStarConfig4 = new Card2pb.SociatyRobStarConfig();
-											ProtoReader.NoteObject(sociatyRobStarConfig4, reader);
-											obj = sociatyRobStarConfig4;
+											obj = new Card2pb.SociatyRobStarConfig();
+											ProtoReader.NoteObject(obj, reader);
 										}
-										int num2 = reader.ReadInt32();
-										obj.sociatyNum = num2;
+										obj.sociatyNum = reader.ReadInt32();
 									}
 								}
 								else
 								{
 									if (obj == null)
 									{
-										Card2pb.SociatyRobStarConfig sociatyRobStarConfig5 = new Card2pb.SociatyRobStarConfig();
-										ProtoReader.NoteObject(sociatyRobStarConfig5, reader);
-										obj = sociatyRobStarConfig5;
+										obj = new Card2pb.SociatyRobStarConfig();
+										ProtoReader.NoteObject(obj, reader);
 									}
-									int num2 = reader.ReadInt32();
-									obj.sociatyLevel = num2;
+									obj.sociatyLevel = reader.ReadInt32();
 								}
 							}
 							else
 							{
 								if (obj == null)
 								{
-									Card2pb.SociatyRobStarConfig sociatyRobStarConfig6 = new Card2pb.SociatyRobStarConfig();
-									ProtoReader.NoteObject(sociatyRobStarConfig6, reader);
-									obj = sociatyRobStarConfig6;
+									obj = new Card2pb.SociatyRobStarConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
-								int num2 = reader.ReadInt32();
-								obj.rewardTime = num2;
+								obj.rewardTime = reader.ReadInt32();
 							}
 						}
 						else
 						{
 							if (obj == null)
 							{
-								Card2pb.SociatyRobStarConfig sociatyRobStarConfig7 = new Card2pb.SociatyRobStarConfig();
-								ProtoReader.NoteObject(sociatyRobStarConfig7, reader);
-								obj = sociatyRobStarConfig7;
+								obj = new Card2pb.SociatyRobStarConfig();
+								ProtoReader.NoteObject(obj, reader);
 							}
-							int num2 = reader.ReadInt32();
-							obj.endTime = num2;
+							obj.endTime = reader.ReadInt32();
 						}
 					}
 					else
 					{
 						if (obj == null)
 						{
-							Card2pb.SociatyRobStarConfig sociatyRobStarConfig8 = new Card2pb.SociatyRobStarConfig();
-							ProtoReader.NoteObject(sociatyRobStarConfig8, reader);
-							obj = sociatyRobStarConfig8;
+							obj = new Card2pb.SociatyRobStarConfig();
+							ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.startTime = num2;
+						obj.startTime = reader.ReadInt32();
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						Card2pb.SociatyRobStarConfig sociatyRobStarConfig9 = new Card2pb.SociatyRobStarConfig();
-						ProtoReader.NoteObject(sociatyRobStarConfig9, reader);
-						obj = sociatyRobStarConfig9;
+						obj = new Card2pb.SociatyRobStarConfig();
+						ProtoReader.NoteObject(obj, reader);
 					}
-					int num2 = reader.ReadInt32();
-					obj.robStarNum = num2;
+					obj.robStarNum = reader.ReadInt32();
 				}
 			}
 			else
 			{
 				if (obj == null)
 				{
-					Card2pb.SociatyRobStarConfig sociatyRobStarConfig10 = new Card2pb.SociatyRobStarConfig();
-					ProtoReader.NoteObject(sociatyRobStarConfig10, reader);
-					obj = sociatyRobStarConfig10;
+					obj = new Card2pb.SociatyRobStarConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.starNum = num2;
+				obj.starNum = reader.ReadInt32();
 			}
 		}
 		// Covers an empty message: the caller still gets a new object instead of null.
 		if (obj == null)
 		{
-			Card2pb.SociatyRobStarConfig sociatyRobStarConfig11 = new Card2pb.SociatyRobStarConfig();
-			ProtoReader.NoteObject(sociatyRobStarConfig11, reader);
-			obj = sociatyRobStarConfig11;
+			obj = new Card2pb.SociatyRobStarConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -279,66 +260,66 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyTreeConfig), obj.GetType());
 		}
-		int num = obj.gold_water_cost;
+		int gold_water_cost = obj.gold_water_cost;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.gold_water_exp;
+		ProtoWriter.WriteInt32(gold_water_cost, writer);
+		int gold_water_exp = obj.gold_water_exp;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = obj.gold_water_construct;
+		ProtoWriter.WriteInt32(gold_water_exp, writer);
+		int gold_water_construct = obj.gold_water_construct;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = obj.gem_water_cost;
+		ProtoWriter.WriteInt32(gold_water_construct, writer);
+		int gem_water_cost = obj.gem_water_cost;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
-		int num5 = obj.gem_water_exp;
+		ProtoWriter.WriteInt32(gem_water_cost, writer);
+		int gem_water_exp = obj.gem_water_exp;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
-		int num6 = obj.gem_water_construct;
+		ProtoWriter.WriteInt32(gem_water_exp, writer);
+		int gem_water_construct = obj.gem_water_construct;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num6, writer);
-		int num7 = obj.level_step;
+		ProtoWriter.WriteInt32(gem_water_construct, writer);
+		int level_step = obj.level_step;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num7, writer);
-		int num8 = obj.level_step_reward_add;
+		ProtoWriter.WriteInt32(level_step, writer);
+		int level_step_reward_add = obj.level_step_reward_add;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num8, writer);
-		int num9 = obj.super_water_cost;
+		ProtoWriter.WriteInt32(level_step_reward_add, writer);
+		int super_water_cost = obj.super_water_cost;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num9, writer);
-		int num10 = obj.super_water_exp;
+		ProtoWriter.WriteInt32(super_water_cost, writer);
+		int super_water_exp = obj.super_water_exp;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num10, writer);
-		int num11 = obj.super_water_self_construct;
+		ProtoWriter.WriteInt32(super_water_exp, writer);
+		int super_water_self_construct = obj.super_water_self_construct;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num11, writer);
-		int num12 = obj.super_water_sociaty_construct;
+		ProtoWriter.WriteInt32(super_water_self_construct, writer);
+		int super_water_sociaty_construct = obj.super_water_sociaty_construct;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num12, writer);
-		int num13 = obj.super_water_other_construct;
+		ProtoWriter.WriteInt32(super_water_sociaty_construct, writer);
+		int super_water_other_construct = obj.super_water_other_construct;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num13, writer);
-		int num14 = obj.surprise_rate;
+		ProtoWriter.WriteInt32(super_water_other_construct, writer);
+		int surprise_rate = obj.surprise_rate;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num14, writer);
-		int num15 = obj.levelup_construct;
+		ProtoWriter.WriteInt32(surprise_rate, writer);
+		int levelup_construct = obj.levelup_construct;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num15, writer);
-		int num16 = obj.super_water_cost_add;
+		ProtoWriter.WriteInt32(levelup_construct, writer);
+		int super_water_cost_add = obj.super_water_cost_add;
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num16, writer);
-		int num17 = obj.gold_water_cd;
+		ProtoWriter.WriteInt32(super_water_cost_add, writer);
+		int gold_water_cd = obj.gold_water_cd;
 		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num17, writer);
-		int num18 = obj.gem_water_cd;
+		ProtoWriter.WriteInt32(gold_water_cd, writer);
+		int gem_water_cd = obj.gem_water_cd;
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num18, writer);
-		int num19 = obj.surprise_reward_id;
+		ProtoWriter.WriteInt32(gem_water_cd, writer);
+		int surprise_reward_id = obj.surprise_reward_id;
 		ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num19, writer);
-		int num20 = obj.super_water_vip_limit;
+		ProtoWriter.WriteInt32(surprise_reward_id, writer);
+		int super_water_vip_limit = obj.super_water_vip_limit;
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num20, writer);
+		ProtoWriter.WriteInt32(super_water_vip_limit, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	
@@ -348,54 +329,53 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static Card2pb.SociatyTreeConfig Read(Card2pb.SociatyTreeConfig obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
-								if (num != 6)
+								if (fieldNumber != 6)
 								{
-									if (num != 7)
+									if (fieldNumber != 7)
 									{
-										if (num != 8)
+										if (fieldNumber != 8)
 										{
-											if (num != 9)
+											if (fieldNumber != 9)
 											{
-												if (num != 10)
+												if (fieldNumber != 10)
 												{
-													if (num != 11)
+													if (fieldNumber != 11)
 													{
-														if (num != 12)
+														if (fieldNumber != 12)
 														{
-															if (num != 13)
+															if (fieldNumber != 13)
 															{
-																if (num != 14)
+																if (fieldNumber != 14)
 																{
-																	if (num != 15)
+																	if (fieldNumber != 15)
 																	{
-																		if (num != 16)
+																		if (fieldNumber != 16)
 																		{
-																			if (num != 17)
+																			if (fieldNumber != 17)
 																			{
-																				if (num != 18)
+																				if (fieldNumber != 18)
 																				{
-																					if (num != 19)
+																					if (fieldNumber != 19)
 																					{
-																						if (num != 20)
+																						if (fieldNumber != 20)
 																						{
 																							if (obj == null)
 																							{
-																								Card2pb.SociatyTreeConfig sociatyTreeConfig = new Card2pb.SociatyTreeConfig();
-																								ProtoReader.NoteObject(sociatyTreeConfig, reader);
-																								obj = sociatyTreeConfig;
+																								obj = new Card2pb.SociatyTreeConfig();
+																								ProtoReader.NoteObject(obj, reader);
 																							}
 																							reader.AppendExtensionData(obj);
 																						}
@@ -403,247 +383,206 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																						{
 																							if (obj == null)
 																							{
-																								Card2pb.SociatyTreeConfig sociatyTreeConfig2 = new Card2pb.SociatyTreeConfig();
-																								ProtoReader.NoteObject(sociatyTreeConfig2, reader);
-																								obj = sociatyTreeConfig2;
+																								obj = new Card2pb.SociatyTreeConfig();
+																								ProtoReader.NoteObject(obj, reader);
 																							}
-																							int num2 = reader.ReadInt32();
-																							obj.super_water_vip_limit = num2;
+																							obj.super_water_vip_limit = reader.ReadInt32();
 																						}
 																					}
 																					else
 																					{
 																						if (obj == null)
 																						{
-																							Card2pb.SociatyTreeConfig sociatyTreeConfig3 = new Card2pb.SociatyTreeConfig();
-																							ProtoReader.NoteObject(sociatyTreeConfig3, reader);
-																							obj = sociatyTreeConfig3;
+																							obj = new Card2pb.SociatyTreeConfig();
+																							ProtoReader.NoteObject(obj, reader);
 																						}
-																						int num2 = reader.ReadInt32();
-																						obj.surprise_reward_id = num2;
+																						obj.surprise_reward_id = reader.ReadInt32();
 																					}
 																				}
 																				else
 																				{
 																					if (obj == null)
 																					{
-																						Card2pb.SociatyTreeConfig sociatyTreeConfig4 = new Card2pb.SociatyTreeConfig();
-																						ProtoReader.NoteObject(sociatyTreeConfig4, reader);
-																						obj = sociatyTreeConfig4;
+																						obj = new Card2pb.SociatyTreeConfig();
+																						ProtoReader.NoteObject(obj, reader);
 																					}
-																					int num2 = reader.ReadInt32();
-																					obj.gem_water_cd = num2;
+																					obj.gem_water_cd = reader.ReadInt32();
 																				}
 																			}
 																			else
 																			{
 																				if (obj == null)
 																				{
-																					Card2pb.SociatyTreeConfig sociatyTreeConfig5 = new Card2pb.SociatyTreeConfig();
-																					ProtoReader.NoteObject(sociatyTreeConfig5, reader);
-																					obj = sociatyTreeConfig5;
+																					obj = new Card2pb.SociatyTreeConfig();
+																					ProtoReader.NoteObject(obj, reader);
 																				}
-																				int num2 = reader.ReadInt32();
-																				obj.gold_water_cd = num2;
+																				obj.gold_water_cd = reader.ReadInt32();
 																			}
 																		}
 																		else
 																		{
 																			if (obj == null)
 																			{
-																				Card2pb.SociatyTreeConfig sociatyTreeConfig6 = new Card2pb.SociatyTreeConfig();
-																				ProtoReader.NoteObject(sociatyTreeConfig6, reader);
-																				obj = sociatyTreeConfig6;
+																				obj = new Card2pb.SociatyTreeConfig();
+																				ProtoReader.NoteObject(obj, reader);
 																			}
-																			int num2 = reader.ReadInt32();
-																			obj.super_water_cost_add = num2;
+																			obj.super_water_cost_add = reader.ReadInt32();
 																		}
 																	}
 																	else
 																	{
 																		if (obj == null)
 																		{
-																			Card2pb.SociatyTreeConfig sociatyTreeConfig7 = new Card2pb.SociatyTreeConfig();
-																			ProtoReader.NoteObject(sociatyTreeConfig7, reader);
-																			obj = sociatyTreeConfig7;
+																			obj = new Card2pb.SociatyTreeConfig();
+																			ProtoReader.NoteObject(obj, reader);
 																		}
-																		int num2 = reader.ReadInt32();
-																		obj.levelup_construct = num2;
+																		obj.levelup_construct = reader.ReadInt32();
 																	}
 																}
 																else
 																{
 																	if (obj == null)
 																	{
-																		Card2pb.SociatyTreeConfig sociatyTreeConfig8 = new Card2pb.SociatyTreeConfig();
-																		ProtoReader.NoteObject(sociatyTreeConfig8, reader);
-																		obj = sociatyTreeConfig8;
+																		obj = new Card2pb.SociatyTreeConfig();
+																		ProtoReader.NoteObject(obj, reader);
 																	}
-																	int num2 = reader.ReadInt32();
-																	obj.surprise_rate = num2;
+																	obj.surprise_rate = reader.ReadInt32();
 																}
 															}
 															else
 															{
 																if (obj == null)
 																{
-																	Card2pb.SociatyTreeConfig sociatyTreeConfig9 = new Card2pb.SociatyTreeConfig();
-																	ProtoReader.NoteObject(sociatyTreeConfig9, reader);
-																	obj = sociatyTreeConfig9;
+																	obj = new Card2pb.SociatyTreeConfig();
+																	ProtoReader.NoteObject(obj, reader);
 																}
-																int num2 = reader.ReadInt32();
-																obj.super_water_other_construct = num2;
+																obj.super_water_other_construct = reader.ReadInt32();
 															}
 														}
 														else
 														{
 															if (obj == null)
 															{
-																Card2pb.SociatyTreeConfig sociatyTreeConfig10 = new Card2pb.SociatyTreeConfig();
-																ProtoReader.NoteObject(sociatyTreeConfig10, reader);
-																obj = sociatyTreeConfig10;
+																obj = new Card2pb.SociatyTreeConfig();
+																ProtoReader.NoteObject(obj, reader);
 															}
-															int num2 = reader.ReadInt32();
-															obj.super_water_sociaty_construct = num2;
+															obj.super_water_sociaty_construct = reader.ReadInt32();
 														}
 													}
 													else
 													{
 														if (obj == null)
 														{
-															Card2pb.SociatyTreeConfig sociatyTreeConfig11 = new Card2pb.SociatyTreeConfig();
-															ProtoReader.NoteObject(sociatyTreeConfig11, reader);
-															obj = sociatyTreeConfig11;
+															obj = new Card2pb.SociatyTreeConfig();
+															ProtoReader.NoteObject(obj, reader);
 														}
-														int num2 = reader.ReadInt32();
-														obj.super_water_self_construct = num2;
+														obj.super_water_self_construct = reader.ReadInt32();
 													}
 												}
 												else
 												{
 													if (obj == null)
 													{
-														Card2pb.SociatyTreeConfig sociatyTreeConfig12 = new Card2pb.SociatyTreeConfig();
-														ProtoReader.NoteObject(sociatyTreeConfig12, reader);
-														obj = sociatyTreeConfig12;
+														obj = new Card2pb.SociatyTreeConfig();
+														ProtoReader.NoteObject(obj, reader);
 													}
-													int num2 = reader.ReadInt32();
-													obj.super_water_exp = num2;
+													obj.super_water_exp = reader.ReadInt32();
 												}
 											}
 											else
 											{
 												if (obj == null)
 												{
-													Card2pb.SociatyTreeConfig sociatyTreeConfig13 = new Card2pb.SociatyTreeConfig();
-													ProtoReader.NoteObject(sociatyTreeConfig13, reader);
-													obj = sociatyTreeConfig13;
+													obj = new Card2pb.SociatyTreeConfig();
+													ProtoReader.NoteObject(obj, reader);
 												}
-												int num2 = reader.ReadInt32();
-												obj.super_water_cost = num2;
+												obj.super_water_cost = reader.ReadInt32();
 											}
 										}
 										else
 										{
 											if (obj == null)
 											{
-												Card2pb.SociatyTreeConfig sociatyTreeConfig14 = new Card2pb.SociatyTreeConfig();
-												ProtoReader.NoteObject(sociatyTreeConfig14, reader);
-												obj = sociatyTreeConfig14;
+												obj = new Card2pb.SociatyTreeConfig();
+												ProtoReader.NoteObject(obj, reader);
 											}
-											int num2 = reader.ReadInt32();
-											obj.level_step_reward_add = num2;
+											obj.level_step_reward_add = reader.ReadInt32();
 										}
 									}
 									else
 									{
 										if (obj == null)
 										{
-											Card2pb.SociatyTreeConfig sociatyTreeConfig15 = new Card2pb.SociatyTreeConfig();
-											ProtoReader.NoteObject(sociatyTreeConfig15, reader);
-											obj = sociatyTreeConfig15;
+											obj = new Card2pb.SociatyTreeConfig();
+											ProtoReader.NoteObject(obj, reader);
 										}
-										int num2 = reader.ReadInt32();
-										obj.level_step = num2;
+										obj.level_step = reader.ReadInt32();
 									}
 								}
 								else
 								{
 									if (obj == null)
 									{
-										Card2pb.SociatyTreeConfig sociatyTreeConfig16 = new Card2pb.SociatyTreeConfig();
-										ProtoReader.NoteObject(sociatyTreeConfig16, reader);
-										obj = sociatyTreeConfig16;
+										obj = new Card2pb.SociatyTreeConfig();
+										ProtoReader.NoteObject(obj, reader);
 									}
-									int num2 = reader.ReadInt32();
-									obj.gem_water_construct = num2;
+									obj.gem_water_construct = reader.ReadInt32();
 								}
 							}
 							else
 							{
 								if (obj == null)
 								{
-									Card2pb.SociatyTreeConfig sociatyTreeConfig17 = new Card2pb.SociatyTreeConfig();
-									ProtoReader.NoteObject(sociatyTreeConfig17, reader);
-									obj = sociatyTreeConfig17;
+									obj = new Card2pb.SociatyTreeConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
-								int num2 = reader.ReadInt32();
-								obj.gem_water_exp = num2;
+								obj.gem_water_exp = reader.ReadInt32();
 							}
 						}
 						else
 						{
 							if (obj == null)
 							{
-								Card2pb.SociatyTreeConfig sociatyTreeConfig18 = new Card2pb.SociatyTreeConfig();
-								ProtoReader.NoteObject(sociatyTreeConfig18, reader);
-								obj = sociatyTreeConfig18;
+								obj = new Card2pb.SociatyTreeConfig();
+								ProtoReader.NoteObject(obj, reader);
 							}
-							int num2 = reader.ReadInt32();
-							obj.gem_water_cost = num2;
+							obj.gem_water_cost = reader.ReadInt32();
 						}
 					}
 					else
 					{
 						if (obj == null)
 						{
-							Card2pb.SociatyTreeConfig sociatyTreeConfig19 = new Card2pb.SociatyTreeConfig();
-							ProtoReader.NoteObject(sociatyTreeConfig19, reader);
-							obj = sociatyTreeConfig19;
+							obj = new Card2pb.SociatyTreeConfig();
+							ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.gold_water_construct = num2;
+						obj.gold_water_construct = reader.ReadInt32();
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						Card2pb.SociatyTreeConfig sociatyTreeConfig20 = new Card2pb.SociatyTreeConfig();
-						ProtoReader.NoteObject(sociatyTreeConfig20, reader);
-						obj = sociatyTreeConfig20;
+						obj = new Card2pb.SociatyTreeConfig();
+						ProtoReader.NoteObject(obj, reader);
 					}
-					int num2 = reader.ReadInt32();
-					obj.gold_water_exp = num2;
+					obj.gold_water_exp = reader.ReadInt32();
 				}
 			}
 			else
 			{
 				if (obj == null)
 				{
-					Card2pb.SociatyTreeConfig sociatyTreeConfig21 = new Card2pb.SociatyTreeConfig();
-					ProtoReader.NoteObject(sociatyTreeConfig21, reader);
-					obj = sociatyTreeConfig21;
+					obj = new Card2pb.SociatyTreeConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.gold_water_cost = num2;
+				obj.gold_water_cost = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			Card2pb.SociatyTreeConfig sociatyTreeConfig22 = new Card2pb.SociatyTreeConfig();
-			ProtoReader.NoteObject(sociatyTreeConfig22, reader);
-			obj = sociatyTreeConfig22;
+			obj = new Card2pb.SociatyTreeConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -657,18 +596,18 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BossBattleType), obj.GetType());
 		}
-		int num = obj.type;
+		int type = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.add_double;
+		ProtoWriter.WriteInt32(type, writer);
+		int add_double = obj.add_double;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = obj.vigor;
+		ProtoWriter.WriteInt32(add_double, writer);
+		int vigor = obj.vigor;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = obj.fight_point_rate;
+		ProtoWriter.WriteInt32(vigor, writer);
+		int fight_point_rate = obj.fight_point_rate;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
+		ProtoWriter.WriteInt32(fight_point_rate, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	
@@ -678,22 +617,21 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static Card2pb.BossBattleType Read(Card2pb.BossBattleType obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
 							if (obj == null)
 							{
-								Card2pb.BossBattleType bossBattleType = new Card2pb.BossBattleType();
-								ProtoReader.NoteObject(bossBattleType, reader);
-								obj = bossBattleType;
+								obj = new Card2pb.BossBattleType();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							reader.AppendExtensionData(obj);
 						}
@@ -701,55 +639,46 @@ public sealed partial class Card2Serializer_3 : TypeModel
 						{
 							if (obj == null)
 							{
-								Card2pb.BossBattleType bossBattleType2 = new Card2pb.BossBattleType();
-								ProtoReader.NoteObject(bossBattleType2, reader);
-								obj = bossBattleType2;
+								obj = new Card2pb.BossBattleType();
+								ProtoReader.NoteObject(obj, reader);
 							}
-							int num2 = reader.ReadInt32();
-							obj.fight_point_rate = num2;
+							obj.fight_point_rate = reader.ReadInt32();
 						}
 					}
 					else
 					{
 						if (obj == null)
 						{
-							Card2pb.BossBattleType bossBattleType3 = new Card2pb.BossBattleType();
-							ProtoReader.NoteObject(bossBattleType3, reader);
-							obj = bossBattleType3;
+							obj = new Card2pb.BossBattleType();
+							ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.vigor = num2;
+						obj.vigor = reader.ReadInt32();
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						Card2pb.BossBattleType bossBattleType4 = new Card2pb.BossBattleType();
-						ProtoReader.NoteObject(bossBattleType4, reader);
-						obj = bossBattleType4;
+						obj = new Card2pb.BossBattleType();
+						ProtoReader.NoteObject(obj, reader);
 					}
-					int num2 = reader.ReadInt32();
-					obj.add_double = num2;
+					obj.add_double = reader.ReadInt32();
 				}
 			}
 			else
 			{
 				if (obj == null)
 				{
-					Card2pb.BossBattleType bossBattleType5 = new Card2pb.BossBattleType();
-					ProtoReader.NoteObject(bossBattleType5, reader);
-					obj = bossBattleType5;
+					obj = new Card2pb.BossBattleType();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.type = num2;
+				obj.type = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			Card2pb.BossBattleType bossBattleType6 = new Card2pb.BossBattleType();
-			ProtoReader.NoteObject(bossBattleType6, reader);
-			obj = bossBattleType6;
+			obj = new Card2pb.BossBattleType();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -764,9 +693,9 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.WorldBossConfig), obj.GetType());
 		}
-		int num = obj.bossrand;
+		int bossrand = obj.bossrand;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(bossrand, writer);
 		List<Card2pb.BossBattleType> battle_type = obj.battle_type;
 		if (battle_type != null)
 		{
@@ -775,10 +704,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					Card2pb.BossBattleType t = enumerator.Current;
+					Card2pb.BossBattleType item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(t, writer);
-					Card2Serializer_3.Write(t, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Card2Serializer_3.Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -791,12 +720,12 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			ProtoWriter.WriteString(worldboss_desc, writer);
 		}
-		int num2 = obj.help_friend_time;
+		int help_friend_time = obj.help_friend_time;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = obj.battle_time;
+		ProtoWriter.WriteInt32(help_friend_time, writer);
+		int battle_time = obj.battle_time;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
+		ProtoWriter.WriteInt32(battle_time, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	
@@ -806,18 +735,18 @@ public sealed partial class Card2Serializer_3 : TypeModel
 	/// </summary>
 	private static Card2pb.WorldBossConfig Read(Card2pb.WorldBossConfig obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
 								if (obj == null)
 								{
@@ -831,33 +760,28 @@ public sealed partial class Card2Serializer_3 : TypeModel
 							{
 								if (obj == null)
 								{
-									Card2pb.WorldBossConfig worldBossConfig2 = new Card2pb.WorldBossConfig();
-									ProtoReader.NoteObject(worldBossConfig2, reader);
-									obj = worldBossConfig2;
+									obj = new Card2pb.WorldBossConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
-								int num2 = reader.ReadInt32();
-								obj.battle_time = num2;
+								obj.battle_time = reader.ReadInt32();
 							}
 						}
 						else
 						{
 							if (obj == null)
 							{
-								Card2pb.WorldBossConfig worldBossConfig3 = new Card2pb.WorldBossConfig();
-								ProtoReader.NoteObject(worldBossConfig3, reader);
-								obj = worldBossConfig3;
+								obj = new Card2pb.WorldBossConfig();
+								ProtoReader.NoteObject(obj, reader);
 							}
-							int num2 = reader.ReadInt32();
-							obj.help_friend_time = num2;
+							obj.help_friend_time = reader.ReadInt32();
 						}
 					}
 					else
 					{
 						if (obj == null)
 						{
-							Card2pb.WorldBossConfig worldBossConfig4 = new Card2pb.WorldBossConfig();
-							ProtoReader.NoteObject(worldBossConfig4, reader);
-							obj = worldBossConfig4;
+							obj = new Card2pb.WorldBossConfig();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						string text = reader.ReadString();
 						// The null check keeps an earlier description whenever ReadString gives
@@ -872,34 +796,33 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 					if (obj == null)
 					{
-						Card2pb.WorldBossConfig worldBossConfig5 = new Card2pb.WorldBossConfig();
-						ProtoReader.NoteObject(worldBossConfig5, reader);
-						obj = worldBossConfig5;
+						obj = new Card2pb.WorldBossConfig();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					List<Card2pb.BossBattleType> list = obj.battle_type;
-					List<Card2pb.BossBattleType> list2 = list;
+					List<Card2pb.BossBattleType> original = list;
 					if (list == null)
 					{
 						list = new List<Card2pb.BossBattleType>();
 					}
-					int fieldNumber = reader.FieldNumber;
+					int repeatedFieldNumber = reader.FieldNumber;
 					// Consecutive entries with field number 2 are gathered in one pass: the first
 					// header was read by the outer loop, and TryReadFieldHeader consumes each
 					// further matching header. Items are appended to any existing list.
 					do
 					{
-						List<Card2pb.BossBattleType> list3 = list;
+						List<Card2pb.BossBattleType> items = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						Card2pb.BossBattleType item = Card2Serializer_3.Read((Card2pb.BossBattleType)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list3.Add(item);
-					} while (reader.TryReadFieldHeader(fieldNumber));
+						items.Add(item);
+					} while (reader.TryReadFieldHeader(repeatedFieldNumber));
 					// Only assign back when a new list was made; an existing list on the object
 					// was filled in place, so the property keeps the same instance.
-					list2 = (object.ReferenceEquals(list, list2) ? null : list);
-					if (list2 != null)
+					original = (object.ReferenceEquals(list, original) ? null : list);
+					if (original != null)
 					{
-						obj.battle_type = list2;
+						obj.battle_type = original;
 					}
 				}
 			}
@@ -907,19 +830,17 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			{
 				if (obj == null)
 				{
-					Card2pb.WorldBossConfig worldBossConfig6 = new Card2pb.WorldBossConfig();
-					ProtoReader.NoteObject(worldBossConfig6, reader);
-					obj = worldBossConfig6;
+					obj = new Card2pb.WorldBossConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.bossrand = num2;
+				obj.bossrand = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			Card2pb.WorldBossConfig worldBossConfig7 = new Card2pb.WorldBossConfig();
-			ProtoReader.NoteObject(worldBossConfig7, reader);
-			obj = worldBossConfig7;
+			Card2pb.WorldBossConfig worldBossConfig = new Card2pb.WorldBossConfig();
+			ProtoReader.NoteObject(worldBossConfig, reader);
+			obj = worldBossConfig;
 		}
 		return obj;
 	}
