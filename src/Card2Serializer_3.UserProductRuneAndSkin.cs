@@ -10,60 +10,55 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// caller always gets a non-null result. When obj is passed in, fields are merged into it.
     /// </summary>
     private static Card2pb.ExecuteMigrationResponse Read(Card2pb.ExecuteMigrationResponse obj, ProtoReader reader) {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of the current message or sub-item,
         // which ends the loop. Fields may arrive in any order, and a repeated field number
         // overwrites the earlier value.
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        Card2pb.ExecuteMigrationResponse exceptionMessage = new Card2pb.ExecuteMigrationResponse();
+                        obj = new Card2pb.ExecuteMigrationResponse();
                         // NoteObject registers the new instance with the reader before any of its
                         // fields are filled in, so reference tracking sees the same object that is
                         // then populated.
-                        ProtoReader.NoteObject(exceptionMessage, reader);
-                        obj = exceptionMessage;
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str = reader.ReadString();
+                    string name = reader.ReadString();
                     // A null string leaves the existing value untouched instead of clearing it, so
                     // a merge into a passed-in object keeps its old name.
-                    if (str != null) {
-                        obj.name = str;
+                    if (name != null) {
+                        obj.name = name;
                         break;
                     }
                     break;
                 }
                 case 2: {
                     if (obj == null) {
-                        Card2pb.ExecuteMigrationResponse exceptionMessage2 = new Card2pb.ExecuteMigrationResponse();
-                        ProtoReader.NoteObject(exceptionMessage2, reader);
-                        obj = exceptionMessage2;
+                        obj = new Card2pb.ExecuteMigrationResponse();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str2 = reader.ReadString();
-                    if (str2 != null) {
-                        obj.pw = str2;
+                    string pw = reader.ReadString();
+                    if (pw != null) {
+                        obj.pw = pw;
                         break;
                     }
                     break;
                 }
                 case 3: {
                     if (obj == null) {
-                        Card2pb.ExecuteMigrationResponse exceptionMessage3 = new Card2pb.ExecuteMigrationResponse();
-                        ProtoReader.NoteObject(exceptionMessage3, reader);
-                        obj = exceptionMessage3;
+                        obj = new Card2pb.ExecuteMigrationResponse();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num3 = reader.ReadInt32();
-                    obj.error_code = num3;
+                    obj.error_code = reader.ReadInt32();
                     break;
                 }
                 // Unknown field numbers are kept as extension data rather than dropped, so a
                 // message from a newer server survives a read and a later write.
                 default: {
                     if (obj == null) {
-                        Card2pb.ExecuteMigrationResponse exceptionMessage4 = new Card2pb.ExecuteMigrationResponse();
-                        ProtoReader.NoteObject(exceptionMessage4, reader);
-                        obj = exceptionMessage4;
+                        obj = new Card2pb.ExecuteMigrationResponse();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -73,9 +68,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         // An empty message, with no field headers, still yields a fresh default instance here
         // rather than null.
         if (obj == null) {
-            Card2pb.ExecuteMigrationResponse exceptionMessage5 = new Card2pb.ExecuteMigrationResponse();
-            ProtoReader.NoteObject(exceptionMessage5, reader);
-            obj = exceptionMessage5;
+            obj = new Card2pb.ExecuteMigrationResponse();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -91,86 +85,86 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Card2pb.UserProduct)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserProduct), obj.GetType());
         }
-        int num = obj.id;
+        int id = obj.id;
         // Int32 values go out as varints. A negative value such as -1 takes ten bytes, because it
         // is sign-extended to 64 bits and not zigzag-encoded.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
-        string str1 = obj.platform;
-        if (str1 != null) {
+        ProtoWriter.WriteInt32(id, writer);
+        string platform = obj.platform;
+        if (platform != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(str1, writer);
+            ProtoWriter.WriteString(platform, writer);
         }
-        string str2 = obj.platform_code;
-        if (str2 != null) {
+        string platform_code = obj.platform_code;
+        if (platform_code != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(str2, writer);
+            ProtoWriter.WriteString(platform_code, writer);
         }
-        string str3 = obj.name;
-        if (str3 != null) {
+        string name = obj.name;
+        if (name != null) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(str3, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string str4 = obj.cost_name;
-        if (str4 != null) {
+        string cost_name = obj.cost_name;
+        if (cost_name != null) {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoWriter.WriteString(str4, writer);
+            ProtoWriter.WriteString(cost_name, writer);
         }
-        string str = obj.icon;
-        if (str != null) {
+        string icon = obj.icon;
+        if (icon != null) {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(str, writer);
+            ProtoWriter.WriteString(icon, writer);
         }
-        int num1 = obj.type;
+        int type = obj.type;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
-        int num2 = obj.cost;
+        ProtoWriter.WriteInt32(type, writer);
+        int cost = obj.cost;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
-        int num3 = obj.number;
+        ProtoWriter.WriteInt32(cost, writer);
+        int number = obj.number;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
-        int num4 = obj.present_number;
+        ProtoWriter.WriteInt32(number, writer);
+        int present_number = obj.present_number;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num4, writer);
-        int num5 = obj.status;
+        ProtoWriter.WriteInt32(present_number, writer);
+        int status = obj.status;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num5, writer);
-        int num6 = obj.priority;
+        ProtoWriter.WriteInt32(status, writer);
+        int priority = obj.priority;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num6, writer);
+        ProtoWriter.WriteInt32(priority, writer);
         string description = obj.description;
         if (description != null) {
             ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
             ProtoWriter.WriteString(description, writer);
         }
-        string str5 = obj.currency;
-        if (str5 != null) {
+        string currency = obj.currency;
+        if (currency != null) {
             ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-            ProtoWriter.WriteString(str5, writer);
+            ProtoWriter.WriteString(currency, writer);
         }
-        string str6 = obj.rate_currency;
-        if (str6 != null) {
+        string rate_currency = obj.rate_currency;
+        if (rate_currency != null) {
             ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-            ProtoWriter.WriteString(str6, writer);
+            ProtoWriter.WriteString(rate_currency, writer);
         }
         string other = obj.other;
         if (other != null) {
             ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
             ProtoWriter.WriteString(other, writer);
         }
-        int num7 = obj.addPointCharged;
+        int addPointCharged = obj.addPointCharged;
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num7, writer);
-        int num8 = obj.addPointFree;
+        ProtoWriter.WriteInt32(addPointCharged, writer);
+        int addPointFree = obj.addPointFree;
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num8, writer);
-        int num9 = obj.remain_count;
+        ProtoWriter.WriteInt32(addPointFree, writer);
+        int remain_count = obj.remain_count;
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num9, writer);
-        int num10 = obj.count_reset_type;
+        ProtoWriter.WriteInt32(remain_count, writer);
+        int count_reset_type = obj.count_reset_type;
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num10, writer);
+        ProtoWriter.WriteInt32(count_reset_type, writer);
         // Unknown fields captured on read are appended after the known ones, which lets a
         // read-then-write round trip keep them.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -182,245 +176,213 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// land in the wrong member.
     /// </summary>
     private static Card2pb.UserProduct Read(Card2pb.UserProduct obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage, reader);
-                        obj = exceptionMessage;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num7 = reader.ReadInt32();
-                    obj.id = num7;
+                    obj.id = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage2 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage2, reader);
-                        obj = exceptionMessage2;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str1 = reader.ReadString();
+                    string platform = reader.ReadString();
                     // A null result keeps the current value, so merging into an existing product
                     // never blanks a string that is absent from the stream.
-                    if (str1 != null) {
-                        obj.platform = str1;
+                    if (platform != null) {
+                        obj.platform = platform;
                         break;
                     }
                     break;
                 }
                 case 3: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage3 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage3, reader);
-                        obj = exceptionMessage3;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str2 = reader.ReadString();
-                    if (str2 != null) {
-                        obj.platform_code = str2;
+                    string platform_code = reader.ReadString();
+                    if (platform_code != null) {
+                        obj.platform_code = platform_code;
                         break;
                     }
                     break;
                 }
                 case 4: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage4 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage4, reader);
-                        obj = exceptionMessage4;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str3 = reader.ReadString();
-                    if (str3 != null) {
-                        obj.name = str3;
+                    string name = reader.ReadString();
+                    if (name != null) {
+                        obj.name = name;
                         break;
                     }
                     break;
                 }
                 case 5: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage5 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage5, reader);
-                        obj = exceptionMessage5;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str4 = reader.ReadString();
-                    if (str4 != null) {
-                        obj.cost_name = str4;
+                    string cost_name = reader.ReadString();
+                    if (cost_name != null) {
+                        obj.cost_name = cost_name;
                         break;
                     }
                     break;
                 }
                 case 6: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage6 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage6, reader);
-                        obj = exceptionMessage6;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str5 = reader.ReadString();
-                    if (str5 != null) {
-                        obj.icon = str5;
+                    string icon = reader.ReadString();
+                    if (icon != null) {
+                        obj.icon = icon;
                         break;
                     }
                     break;
                 }
                 case 7: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage7 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage7, reader);
-                        obj = exceptionMessage7;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num9 = reader.ReadInt32();
-                    obj.type = num9;
+                    obj.type = reader.ReadInt32();
                     break;
                 }
                 case 8: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage8 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage8, reader);
-                        obj = exceptionMessage8;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num10 = reader.ReadInt32();
-                    obj.cost = num10;
+                    obj.cost = reader.ReadInt32();
                     break;
                 }
                 case 9: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage9 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage9, reader);
-                        obj = exceptionMessage9;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num11 = reader.ReadInt32();
-                    obj.number = num11;
+                    obj.number = reader.ReadInt32();
                     break;
                 }
                 case 10: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage10 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage10, reader);
-                        obj = exceptionMessage10;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num12 = reader.ReadInt32();
-                    obj.present_number = num12;
+                    obj.present_number = reader.ReadInt32();
                     break;
                 }
                 case 11: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage11 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage11, reader);
-                        obj = exceptionMessage11;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num13 = reader.ReadInt32();
-                    obj.status = num13;
+                    obj.status = reader.ReadInt32();
                     break;
                 }
                 case 12: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage12 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage12, reader);
-                        obj = exceptionMessage12;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num14 = reader.ReadInt32();
-                    obj.priority = num14;
+                    obj.priority = reader.ReadInt32();
                     break;
                 }
                 case 13: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage13 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage13, reader);
-                        obj = exceptionMessage13;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str6 = reader.ReadString();
-                    if (str6 != null) {
-                        obj.description = str6;
+                    string description = reader.ReadString();
+                    if (description != null) {
+                        obj.description = description;
                         break;
                     }
                     break;
                 }
                 case 14: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage14 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage14, reader);
-                        obj = exceptionMessage14;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str7 = reader.ReadString();
-                    if (str7 != null) {
-                        obj.currency = str7;
+                    string currency = reader.ReadString();
+                    if (currency != null) {
+                        obj.currency = currency;
                         break;
                     }
                     break;
                 }
                 case 15: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage15 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage15, reader);
-                        obj = exceptionMessage15;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str8 = reader.ReadString();
-                    if (str8 != null) {
-                        obj.rate_currency = str8;
+                    string rate_currency = reader.ReadString();
+                    if (rate_currency != null) {
+                        obj.rate_currency = rate_currency;
                         break;
                     }
                     break;
                 }
                 case 16: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage16 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage16, reader);
-                        obj = exceptionMessage16;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str9 = reader.ReadString();
-                    if (str9 != null) {
-                        obj.other = str9;
+                    string other = reader.ReadString();
+                    if (other != null) {
+                        obj.other = other;
                         break;
                     }
                     break;
                 }
                 case 17: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage17 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage17, reader);
-                        obj = exceptionMessage17;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num15 = reader.ReadInt32();
-                    obj.addPointCharged = num15;
+                    obj.addPointCharged = reader.ReadInt32();
                     break;
                 }
                 case 18: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage18 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage18, reader);
-                        obj = exceptionMessage18;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num16 = reader.ReadInt32();
-                    obj.addPointFree = num16;
+                    obj.addPointFree = reader.ReadInt32();
                     break;
                 }
                 case 19: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage19 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage19, reader);
-                        obj = exceptionMessage19;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num17 = reader.ReadInt32();
-                    obj.remain_count = num17;
+                    obj.remain_count = reader.ReadInt32();
                     break;
                 }
                 case 20: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage20 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage20, reader);
-                        obj = exceptionMessage20;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num18 = reader.ReadInt32();
-                    obj.count_reset_type = num18;
+                    obj.count_reset_type = reader.ReadInt32();
                     break;
                 }
                 // Any field number above 20, or a gap in the numbering, is kept as extension data
                 // and written back by Write.
                 default: {
                     if (obj == null) {
-                        Card2pb.UserProduct exceptionMessage21 = new Card2pb.UserProduct();
-                        ProtoReader.NoteObject(exceptionMessage21, reader);
-                        obj = exceptionMessage21;
+                        obj = new Card2pb.UserProduct();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -428,9 +390,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) {
-            Card2pb.UserProduct exceptionMessage22 = new Card2pb.UserProduct();
-            ProtoReader.NoteObject(exceptionMessage22, reader);
-            obj = exceptionMessage22;
+            obj = new Card2pb.UserProduct();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -443,21 +404,21 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Card2pb.UserRune)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserRune), obj.GetType());
         }
-        int num = obj.id;
+        int id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
-        long num1 = obj.user_id;
+        ProtoWriter.WriteInt32(id, writer);
+        long user_id = obj.user_id;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num1, writer);
-        int num2 = obj.item_id;
+        ProtoWriter.WriteInt64(user_id, writer);
+        int item_id = obj.item_id;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
-        int num3 = obj.number;
+        ProtoWriter.WriteInt32(item_id, writer);
+        int number = obj.number;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
-        int num4 = obj.get_time;
+        ProtoWriter.WriteInt32(number, writer);
+        int get_time = obj.get_time;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num4, writer);
+        ProtoWriter.WriteInt32(get_time, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -466,66 +427,55 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// overwrites the earlier value.
     /// </summary>
     private static Card2pb.UserRune Read(Card2pb.UserRune obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        Card2pb.UserRune exceptionMessage = new Card2pb.UserRune();
-                        ProtoReader.NoteObject(exceptionMessage, reader);
-                        obj = exceptionMessage;
+                        obj = new Card2pb.UserRune();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num11 = reader.ReadInt32();
-                    obj.id = num11;
+                    obj.id = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) {
-                        Card2pb.UserRune exceptionMessage2 = new Card2pb.UserRune();
-                        ProtoReader.NoteObject(exceptionMessage2, reader);
-                        obj = exceptionMessage2;
+                        obj = new Card2pb.UserRune();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // Reading this field as Int32 would throw or truncate once a user id goes past
                     // 2147483647, so the 64-bit read must be kept.
-                    long num12 = reader.ReadInt64();
-                    obj.user_id = num12;
+                    obj.user_id = reader.ReadInt64();
                     break;
                 }
                 case 3: {
                     if (obj == null) {
-                        Card2pb.UserRune exceptionMessage3 = new Card2pb.UserRune();
-                        ProtoReader.NoteObject(exceptionMessage3, reader);
-                        obj = exceptionMessage3;
+                        obj = new Card2pb.UserRune();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num13 = reader.ReadInt32();
-                    obj.item_id = num13;
+                    obj.item_id = reader.ReadInt32();
                     break;
                 }
                 case 4: {
                     if (obj == null) {
-                        Card2pb.UserRune exceptionMessage4 = new Card2pb.UserRune();
-                        ProtoReader.NoteObject(exceptionMessage4, reader);
-                        obj = exceptionMessage4;
+                        obj = new Card2pb.UserRune();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num14 = reader.ReadInt32();
-                    obj.number = num14;
+                    obj.number = reader.ReadInt32();
                     break;
                 }
                 case 5: {
                     if (obj == null) {
-                        Card2pb.UserRune exceptionMessage5 = new Card2pb.UserRune();
-                        ProtoReader.NoteObject(exceptionMessage5, reader);
-                        obj = exceptionMessage5;
+                        obj = new Card2pb.UserRune();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num15 = reader.ReadInt32();
-                    obj.get_time = num15;
+                    obj.get_time = reader.ReadInt32();
                     break;
                 }
                 default: {
                     if (obj == null) {
-                        Card2pb.UserRune exceptionMessage6 = new Card2pb.UserRune();
-                        ProtoReader.NoteObject(exceptionMessage6, reader);
-                        obj = exceptionMessage6;
+                        obj = new Card2pb.UserRune();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -533,9 +483,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) {
-            Card2pb.UserRune exceptionMessage7 = new Card2pb.UserRune();
-            ProtoReader.NoteObject(exceptionMessage7, reader);
-            obj = exceptionMessage7;
+            obj = new Card2pb.UserRune();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -548,18 +497,18 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Card2pb.conditions)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.conditions), obj.GetType());
         }
-        int num = obj.id;
+        int id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
-        int num1 = obj.flag;
+        ProtoWriter.WriteInt32(id, writer);
+        int flag = obj.flag;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
-        int num2 = obj.condition;
+        ProtoWriter.WriteInt32(flag, writer);
+        int condition = obj.condition;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
-        int num3 = obj.day;
+        ProtoWriter.WriteInt32(condition, writer);
+        int day = obj.day;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
+        ProtoWriter.WriteInt32(day, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -568,54 +517,45 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// the reader is already scoped to one sub-item, so the loop stops at the end of that entry.
     /// </summary>
     private static Card2pb.conditions Read(Card2pb.conditions obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        Card2pb.conditions exceptionMessage = new Card2pb.conditions();
-                        ProtoReader.NoteObject(exceptionMessage, reader);
-                        obj = exceptionMessage;
+                        obj = new Card2pb.conditions();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num5 = reader.ReadInt32();
-                    obj.id = num5;
+                    obj.id = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) {
-                        Card2pb.conditions exceptionMessage2 = new Card2pb.conditions();
-                        ProtoReader.NoteObject(exceptionMessage2, reader);
-                        obj = exceptionMessage2;
+                        obj = new Card2pb.conditions();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num6 = reader.ReadInt32();
-                    obj.flag = num6;
+                    obj.flag = reader.ReadInt32();
                     break;
                 }
                 case 3: {
                     if (obj == null) {
-                        Card2pb.conditions exceptionMessage3 = new Card2pb.conditions();
-                        ProtoReader.NoteObject(exceptionMessage3, reader);
-                        obj = exceptionMessage3;
+                        obj = new Card2pb.conditions();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num7 = reader.ReadInt32();
-                    obj.condition = num7;
+                    obj.condition = reader.ReadInt32();
                     break;
                 }
                 case 4: {
                     if (obj == null) {
-                        Card2pb.conditions exceptionMessage4 = new Card2pb.conditions();
-                        ProtoReader.NoteObject(exceptionMessage4, reader);
-                        obj = exceptionMessage4;
+                        obj = new Card2pb.conditions();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num8 = reader.ReadInt32();
-                    obj.day = num8;
+                    obj.day = reader.ReadInt32();
                     break;
                 }
                 default: {
                     if (obj == null) {
-                        Card2pb.conditions exceptionMessage5 = new Card2pb.conditions();
-                        ProtoReader.NoteObject(exceptionMessage5, reader);
-                        obj = exceptionMessage5;
+                        obj = new Card2pb.conditions();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -623,9 +563,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) {
-            Card2pb.conditions exceptionMessage6 = new Card2pb.conditions();
-            ProtoReader.NoteObject(exceptionMessage6, reader);
-            obj = exceptionMessage6;
+            obj = new Card2pb.conditions();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -645,27 +584,27 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(endTime, writer);
         // The member name is a C# keyword escaped with @. It is used as it stands.
-        int num = obj.@int;
+        int intValue = obj.@int;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(intValue, writer);
         int integral = obj.integral;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(integral, writer);
         int reward_id = obj.reward_id;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(reward_id, writer);
-        List<Card2pb.conditions> conditionses = obj.config;
+        List<Card2pb.conditions> config = obj.config;
         // A null list writes nothing for field 6, which is the same on the wire as an empty list.
         // Both therefore read back as whatever the target object already held.
-        if (conditionses != null) {
-            foreach (Card2pb.conditions conditionse in conditionses) {
+        if (config != null) {
+            foreach (Card2pb.conditions item in config) {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
                 // StartSubItem and EndSubItem must bracket the nested Write, so the length prefix
                 // covers exactly the bytes of that entry. A null element in the list would fail
                 // inside Write when it reads obj.GetType.
-                SubItemToken subItemToken = ProtoWriter.StartSubItem(conditionse, writer);
-                Write(conditionse, writer);
-                ProtoWriter.EndSubItem(subItemToken, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         int flag = obj.flag;
@@ -682,119 +621,103 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// merging into an object with an existing config adds to it.
     /// </summary>
     private static Card2pb.UserSevenDayConfig Read(Card2pb.UserSevenDayConfig obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage, reader);
-                        obj = exceptionMessage;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.startTime = num2;
+                    obj.startTime = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage2 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage2, reader);
-                        obj = exceptionMessage2;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num3 = reader.ReadInt32();
-                    obj.endTime = num3;
+                    obj.endTime = reader.ReadInt32();
                     break;
                 }
                 case 3: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage3 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage3, reader);
-                        obj = exceptionMessage3;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num4 = reader.ReadInt32();
-                    obj.@int = num4;
+                    obj.@int = reader.ReadInt32();
                     break;
                 }
                 case 4: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage4 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage4, reader);
-                        obj = exceptionMessage4;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num5 = reader.ReadInt32();
-                    obj.integral = num5;
+                    obj.integral = reader.ReadInt32();
                     break;
                 }
                 case 5: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage5 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage5, reader);
-                        obj = exceptionMessage5;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num6 = reader.ReadInt32();
-                    obj.reward_id = num6;
+                    obj.reward_id = reader.ReadInt32();
                     break;
                 }
                 case 6: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage6 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage6, reader);
-                        obj = exceptionMessage6;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    // The original reference is kept in conditionses1 so that, after reading, the
+                    // The original reference is kept in original so that, after reading, the
                     // code can tell whether a new list had to be created.
-                    List<Card2pb.conditions> conditionses = obj.config;
-                    List<Card2pb.conditions> conditionses1 = conditionses;
-                    if (conditionses == null) {
-                        conditionses = new List<Card2pb.conditions>();
+                    List<Card2pb.conditions> list = obj.config;
+                    List<Card2pb.conditions> original = list;
+                    if (list == null) {
+                        list = new List<Card2pb.conditions>();
                     }
                     // All consecutive headers with the same field number are consumed in one pass.
                     // Entries that are separated by other fields come back through this case again
                     // and are added to the same list.
-                    num = reader.FieldNumber;
+                    fieldNumber = reader.FieldNumber;
                     do {
-                        List<Card2pb.conditions> conditionses2 = conditionses;
-                        SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+                        List<Card2pb.conditions> target = list;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each entry is read into a new object, passing null, so entries never
                         // share state.
-                        Card2pb.conditions conditions = Read((Card2pb.conditions)null, reader);
-                        ProtoReader.EndSubItem(subItemToken, reader);
-                        conditionses2.Add(conditions);
-                    } while (reader.TryReadFieldHeader(num));
+                        Card2pb.conditions item = Read((Card2pb.conditions)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        target.Add(item);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     // The list is assigned back only when it was newly created. An existing list
                     // was already filled in place and needs no assignment.
-                    conditionses1 = conditionses1 == conditionses ? null : conditionses;
-                    if (conditionses1 != null) {
-                        obj.config = conditionses1;
+                    original = original == list ? null : list;
+                    if (original != null) {
+                        obj.config = original;
                         break;
                     }
                     break;
                 }
                 case 7: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage7 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage7, reader);
-                        obj = exceptionMessage7;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num8 = reader.ReadInt32();
-                    obj.flag = num8;
+                    obj.flag = reader.ReadInt32();
                     break;
                 }
                 case 8: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage8 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage8, reader);
-                        obj = exceptionMessage8;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num9 = reader.ReadInt32();
-                    obj.diff_day = num9;
+                    obj.diff_day = reader.ReadInt32();
                     break;
                 }
                 default: {
                     if (obj == null) {
-                        Card2pb.UserSevenDayConfig exceptionMessage9 = new Card2pb.UserSevenDayConfig();
-                        ProtoReader.NoteObject(exceptionMessage9, reader);
-                        obj = exceptionMessage9;
+                        obj = new Card2pb.UserSevenDayConfig();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -802,9 +725,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) {
-            Card2pb.UserSevenDayConfig userSevenDayConfig = new Card2pb.UserSevenDayConfig();
-            ProtoReader.NoteObject(userSevenDayConfig, reader);
-            obj = userSevenDayConfig;
+            obj = new Card2pb.UserSevenDayConfig();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -817,18 +739,18 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Card2pb.UserSkin)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.UserSkin), obj.GetType());
         }
-        int num = obj.id;
+        int id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
-        long num1 = obj.user_id;
+        ProtoWriter.WriteInt32(id, writer);
+        long user_id = obj.user_id;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num1, writer);
-        int num2 = obj.skin_id;
+        ProtoWriter.WriteInt64(user_id, writer);
+        int skin_id = obj.skin_id;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
-        int num3 = obj.expire_time;
+        ProtoWriter.WriteInt32(skin_id, writer);
+        int expire_time = obj.expire_time;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
+        ProtoWriter.WriteInt32(expire_time, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -836,55 +758,46 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// Reads a UserSkin with the same lazy creation and merge behaviour as the other readers.
     /// </summary>
     private static Card2pb.UserSkin Read(Card2pb.UserSkin obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        Card2pb.UserSkin exceptionMessage = new Card2pb.UserSkin();
-                        ProtoReader.NoteObject(exceptionMessage, reader);
-                        obj = exceptionMessage;
+                        obj = new Card2pb.UserSkin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num4 = reader.ReadInt32();
-                    obj.id = num4;
+                    obj.id = reader.ReadInt32();
                     break;
                 }
                 case 2: {
                     if (obj == null) {
-                        Card2pb.UserSkin exceptionMessage2 = new Card2pb.UserSkin();
-                        ProtoReader.NoteObject(exceptionMessage2, reader);
-                        obj = exceptionMessage2;
+                        obj = new Card2pb.UserSkin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // The 64-bit read must stay in step with WriteInt64 in Write.
-                    long num5 = reader.ReadInt64();
-                    obj.user_id = num5;
+                    obj.user_id = reader.ReadInt64();
                     break;
                 }
                 case 3: {
                     if (obj == null) {
-                        Card2pb.UserSkin exceptionMessage3 = new Card2pb.UserSkin();
-                        ProtoReader.NoteObject(exceptionMessage3, reader);
-                        obj = exceptionMessage3;
+                        obj = new Card2pb.UserSkin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num6 = reader.ReadInt32();
-                    obj.skin_id = num6;
+                    obj.skin_id = reader.ReadInt32();
                     break;
                 }
                 case 4: {
                     if (obj == null) {
-                        Card2pb.UserSkin exceptionMessage4 = new Card2pb.UserSkin();
-                        ProtoReader.NoteObject(exceptionMessage4, reader);
-                        obj = exceptionMessage4;
+                        obj = new Card2pb.UserSkin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num7 = reader.ReadInt32();
-                    obj.expire_time = num7;
+                    obj.expire_time = reader.ReadInt32();
                     break;
                 }
                 default: {
                     if (obj == null) {
-                        Card2pb.UserSkin exceptionMessage5 = new Card2pb.UserSkin();
-                        ProtoReader.NoteObject(exceptionMessage5, reader);
-                        obj = exceptionMessage5;
+                        obj = new Card2pb.UserSkin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -893,9 +806,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         }
         // An empty message yields a default UserSkin, never null.
         if (obj == null) {
-            Card2pb.UserSkin exceptionMessage6 = new Card2pb.UserSkin();
-            ProtoReader.NoteObject(exceptionMessage6, reader);
-            obj = exceptionMessage6;
+            obj = new Card2pb.UserSkin();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }

@@ -5,109 +5,109 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     // Only the exact type is accepted: a derived object would lose its extra members here, so the
     // write fails instead of silently narrowing.
     if (obj.GetType() != typeof(Card2pb.UserSociaty)) ThrowUnexpectedSubtype(typeof(Card2pb.UserSociaty), obj.GetType());
-    int num = obj.id;
+    int id = obj.id;
     // Numeric fields are always written, even when zero, so a reader merging into an existing
     // object gets every number overwritten.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num, dest);
-    string str = obj.name;
+    ProtoWriter.WriteInt32(id, dest);
+    string name = obj.name;
     // Null strings are left out entirely; on reading, the absent field leaves the target's
     // default, so null and "missing" look the same on the wire.
-    if (str != null) {
+    if (name != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      ProtoWriter.WriteString(str, dest);
+      ProtoWriter.WriteString(name, dest);
     }
-    string str2 = obj.icon;
-    if (str2 != null) {
+    string icon = obj.icon;
+    if (icon != null) {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-      ProtoWriter.WriteString(str2, dest);
+      ProtoWriter.WriteString(icon, dest);
     }
-    int num2 = obj.level;
+    int level = obj.level;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    long num3 = obj.chairman;
+    ProtoWriter.WriteInt32(level, dest);
+    long chairman = obj.chairman;
     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     // The chairman is a 64-bit value and must be read back with ReadInt64; reading it as 32-bit
     // would lose the high bits.
-    ProtoWriter.WriteInt64(num3, dest);
-    string str3 = obj.declaration;
-    if (str3 != null) {
+    ProtoWriter.WriteInt64(chairman, dest);
+    string declaration = obj.declaration;
+    if (declaration != null) {
       ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-      ProtoWriter.WriteString(str3, dest);
+      ProtoWriter.WriteString(declaration, dest);
     }
-    int num4 = obj.construct;
+    int construct = obj.construct;
     ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num4, dest);
-    int num5 = obj.auto_accept;
+    ProtoWriter.WriteInt32(construct, dest);
+    int auto_accept = obj.auto_accept;
     ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num5, dest);
-    int num6 = obj.accept_level;
+    ProtoWriter.WriteInt32(auto_accept, dest);
+    int accept_level = obj.accept_level;
     ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num6, dest);
-    int num7 = obj.rank;
+    ProtoWriter.WriteInt32(accept_level, dest);
+    int rank = obj.rank;
     ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num7, dest);
-    string str4 = obj.chairman_nickname;
-    if (str4 != null) {
+    ProtoWriter.WriteInt32(rank, dest);
+    string chairman_nickname = obj.chairman_nickname;
+    if (chairman_nickname != null) {
       ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-      ProtoWriter.WriteString(str4, dest);
+      ProtoWriter.WriteString(chairman_nickname, dest);
     }
-    int num8 = obj.count;
+    int count = obj.count;
     ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num8, dest);
-    int num9 = obj.fight_point;
+    ProtoWriter.WriteInt32(count, dest);
+    int fight_point = obj.fight_point;
     ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num9, dest);
-    int num10 = obj.icon_changed;
+    ProtoWriter.WriteInt32(fight_point, dest);
+    int icon_changed = obj.icon_changed;
     // Field numbers jump from 13 to 16 and from 20 to 23; these numbers are the wire contract and
     // must not be reused or renumbered.
     ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num10, dest);
-    int num11 = obj.shop_level;
+    ProtoWriter.WriteInt32(icon_changed, dest);
+    int shop_level = obj.shop_level;
     ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num11, dest);
-    int num12 = obj.institute_level;
+    ProtoWriter.WriteInt32(shop_level, dest);
+    int institute_level = obj.institute_level;
     ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num12, dest);
-    int num13 = obj.tree_level;
+    ProtoWriter.WriteInt32(institute_level, dest);
+    int tree_level = obj.tree_level;
     ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num13, dest);
-    int num14 = obj.has_new_apply;
+    ProtoWriter.WriteInt32(tree_level, dest);
+    int has_new_apply = obj.has_new_apply;
     ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num14, dest);
-    int num15 = obj.hall_levelup_time;
+    ProtoWriter.WriteInt32(has_new_apply, dest);
+    int hall_levelup_time = obj.hall_levelup_time;
     ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num15, dest);
-    int num16 = obj.institute_levelup_time;
+    ProtoWriter.WriteInt32(hall_levelup_time, dest);
+    int institute_levelup_time = obj.institute_levelup_time;
     ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num16, dest);
-    int num17 = obj.tree_levelup_time;
+    ProtoWriter.WriteInt32(institute_levelup_time, dest);
+    int tree_levelup_time = obj.tree_levelup_time;
     ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num17, dest);
-    int num18 = obj.shop_levelup_time;
+    ProtoWriter.WriteInt32(tree_levelup_time, dest);
+    int shop_levelup_time = obj.shop_levelup_time;
     ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num18, dest);
-    int num19 = obj.fengmo_level;
+    ProtoWriter.WriteInt32(shop_levelup_time, dest);
+    int fengmo_level = obj.fengmo_level;
     ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num19, dest);
-    int num20 = obj.fengmo_levelup_time;
+    ProtoWriter.WriteInt32(fengmo_level, dest);
+    int fengmo_levelup_time = obj.fengmo_levelup_time;
     ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num20, dest);
-    int num21 = obj.today_construct;
+    ProtoWriter.WriteInt32(fengmo_levelup_time, dest);
+    int today_construct = obj.today_construct;
     ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num21, dest);
-    int num22 = obj.battle_level;
+    ProtoWriter.WriteInt32(today_construct, dest);
+    int battle_level = obj.battle_level;
     ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num22, dest);
-    int num23 = obj.battle_levelup_time;
+    ProtoWriter.WriteInt32(battle_level, dest);
+    int battle_levelup_time = obj.battle_levelup_time;
     ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num23, dest);
-    int num24 = obj.mine_level;
+    ProtoWriter.WriteInt32(battle_levelup_time, dest);
+    int mine_level = obj.mine_level;
     ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num24, dest);
-    int num25 = obj.mine_levelup_time;
+    ProtoWriter.WriteInt32(mine_level, dest);
+    int mine_levelup_time = obj.mine_levelup_time;
     ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num25, dest);
+    ProtoWriter.WriteInt32(mine_levelup_time, dest);
     // Unknown fields captured while reading are written back last, so a record that passes through
     // this code keeps fields it has no case for.
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -122,212 +122,187 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
           {
             // The object is created lazily on the first field and registered with the reader
             // before any value is set, so a caller passing null still gets a populated instance.
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num = source.ReadInt32();
-            obj.id = num;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.id = source.ReadInt32();
             continue;
           }
         case 2:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            string str = source.ReadString();
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            string name = source.ReadString();
             // A null string read leaves the current value in place, so merging into an existing
             // object keeps its name.
-            if (str != null) obj.name = str;
+            if (name != null) obj.name = name;
             continue;
           }
         case 3:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            string str2 = source.ReadString();
-            if (str2 != null) obj.icon = str2;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            string icon = source.ReadString();
+            if (icon != null) obj.icon = icon;
             continue;
           }
         case 4:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num2 = source.ReadInt32();
-            obj.level = num2;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.level = source.ReadInt32();
             continue;
           }
         case 5:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            long num3 = source.ReadInt64();
-            obj.chairman = num3;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.chairman = source.ReadInt64();
             continue;
           }
         case 6:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            string str3 = source.ReadString();
-            if (str3 != null) obj.declaration = str3;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            string declaration = source.ReadString();
+            if (declaration != null) obj.declaration = declaration;
             continue;
           }
         case 7:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num4 = source.ReadInt32();
-            obj.construct = num4;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.construct = source.ReadInt32();
             continue;
           }
         case 8:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num5 = source.ReadInt32();
-            obj.auto_accept = num5;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.auto_accept = source.ReadInt32();
             continue;
           }
         case 9:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num6 = source.ReadInt32();
-            obj.accept_level = num6;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.accept_level = source.ReadInt32();
             continue;
           }
         case 10:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num7 = source.ReadInt32();
-            obj.rank = num7;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.rank = source.ReadInt32();
             continue;
           }
         case 11:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            string str4 = source.ReadString();
-            if (str4 != null) obj.chairman_nickname = str4;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            string chairman_nickname = source.ReadString();
+            if (chairman_nickname != null) obj.chairman_nickname = chairman_nickname;
             continue;
           }
         case 12:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num8 = source.ReadInt32();
-            obj.count = num8;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.count = source.ReadInt32();
             continue;
           }
         case 13:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num9 = source.ReadInt32();
-            obj.fight_point = num9;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.fight_point = source.ReadInt32();
             continue;
           }
         case 16:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num10 = source.ReadInt32();
-            obj.icon_changed = num10;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.icon_changed = source.ReadInt32();
             continue;
           }
         case 17:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num11 = source.ReadInt32();
-            obj.shop_level = num11;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.shop_level = source.ReadInt32();
             continue;
           }
         case 18:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num12 = source.ReadInt32();
-            obj.institute_level = num12;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.institute_level = source.ReadInt32();
             continue;
           }
         case 19:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num13 = source.ReadInt32();
-            obj.tree_level = num13;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.tree_level = source.ReadInt32();
             continue;
           }
         case 20:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num14 = source.ReadInt32();
-            obj.has_new_apply = num14;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.has_new_apply = source.ReadInt32();
             continue;
           }
         case 23:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num15 = source.ReadInt32();
-            obj.hall_levelup_time = num15;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.hall_levelup_time = source.ReadInt32();
             continue;
           }
         case 24:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num16 = source.ReadInt32();
-            obj.institute_levelup_time = num16;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.institute_levelup_time = source.ReadInt32();
             continue;
           }
         case 25:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num17 = source.ReadInt32();
-            obj.tree_levelup_time = num17;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.tree_levelup_time = source.ReadInt32();
             continue;
           }
         case 26:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num18 = source.ReadInt32();
-            obj.shop_levelup_time = num18;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.shop_levelup_time = source.ReadInt32();
             continue;
           }
         case 27:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num19 = source.ReadInt32();
-            obj.fengmo_level = num19;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.fengmo_level = source.ReadInt32();
             continue;
           }
         case 28:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num20 = source.ReadInt32();
-            obj.fengmo_levelup_time = num20;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.fengmo_levelup_time = source.ReadInt32();
             continue;
           }
         case 29:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num21 = source.ReadInt32();
-            obj.today_construct = num21;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.today_construct = source.ReadInt32();
             continue;
           }
         case 30:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num22 = source.ReadInt32();
-            obj.battle_level = num22;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.battle_level = source.ReadInt32();
             continue;
           }
         case 31:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num23 = source.ReadInt32();
-            obj.battle_levelup_time = num23;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.battle_levelup_time = source.ReadInt32();
             continue;
           }
         case 32:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num24 = source.ReadInt32();
-            obj.mine_level = num24;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.mine_level = source.ReadInt32();
             continue;
           }
         case 33:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num25 = source.ReadInt32();
-            obj.mine_levelup_time = num25;
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
+            obj.mine_levelup_time = source.ReadInt32();
             continue;
           }
         default:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+            if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
             // Unrecognised field numbers, including the gaps at 14, 15, 21 and 22, are stored on
             // the object rather than skipped, so Write can emit them again.
             source.AppendExtensionData(obj);
@@ -337,24 +312,24 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     }
     // An empty message has no fields, so the loop never creates the object; this still returns a
     // fresh instance with defaults instead of null.
-    if (obj == null) { var tmp = new Card2pb.UserSociaty(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+    if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   private static void Write(Card2pb.UserSociatyApply obj, ProtoBuf.ProtoWriter dest) {
     // Writes a membership request: request id, target guild id, 64-bit user id and a time value.
     if (obj.GetType() != typeof(Card2pb.UserSociatyApply)) ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyApply), obj.GetType());
-    int num = obj.id;
+    int id = obj.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num, dest);
-    int num2 = obj.sociaty_id;
+    ProtoWriter.WriteInt32(id, dest);
+    int sociaty_id = obj.sociaty_id;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    long num3 = obj.user_id;
+    ProtoWriter.WriteInt32(sociaty_id, dest);
+    long user_id = obj.user_id;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt64(num3, dest);
-    int num4 = obj.time;
+    ProtoWriter.WriteInt64(user_id, dest);
+    int time = obj.time;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num4, dest);
+    ProtoWriter.WriteInt32(time, dest);
     ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static Card2pb.UserSociatyApply Read(Card2pb.UserSociatyApply obj, ProtoBuf.ProtoReader source) {
@@ -363,42 +338,38 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
       switch (fieldNumber) {
         case 1:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num = source.ReadInt32();
-            obj.id = num;
+            if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
+            obj.id = source.ReadInt32();
             continue;
           }
         case 2:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num2 = source.ReadInt32();
-            obj.sociaty_id = num2;
+            if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
+            obj.sociaty_id = source.ReadInt32();
             continue;
           }
         case 3:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+            if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
             // The user id is 64-bit, matching WriteInt64 on the writing side.
-            long num3 = source.ReadInt64();
-            obj.user_id = num3;
+            obj.user_id = source.ReadInt64();
             continue;
           }
         case 4:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num4 = source.ReadInt32();
-            obj.time = num4;
+            if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
+            obj.time = source.ReadInt32();
             continue;
           }
         default:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+            if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
             source.AppendExtensionData(obj);
             continue;
           }
       }
     }
-    if (obj == null) { var tmp = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+    if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   /// <summary>
@@ -407,15 +378,15 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(Card2pb.UserSociatyBattleBuff obj, ProtoBuf.ProtoWriter dest) {
     if (obj.GetType() != typeof(Card2pb.UserSociatyBattleBuff)) ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyBattleBuff), obj.GetType());
-    int num = obj.buffId;
+    int buffId = obj.buffId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num, dest);
-    int num2 = obj.startTime;
+    ProtoWriter.WriteInt32(buffId, dest);
+    int startTime = obj.startTime;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    int num3 = obj.times;
+    ProtoWriter.WriteInt32(startTime, dest);
+    int times = obj.times;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.WriteInt32(times, dest);
     ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static Card2pb.UserSociatyBattleBuff Read(Card2pb.UserSociatyBattleBuff obj, ProtoBuf.ProtoReader source) {
@@ -426,28 +397,28 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
       switch (fieldNumber) {
         case 1:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num = source.ReadInt32();
-            obj.buffId = num;
+            if (obj == null) { obj = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(obj, source); }
+            int buffId = source.ReadInt32();
+            obj.buffId = buffId;
             continue;
           }
         case 2:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num2 = source.ReadInt32();
-            obj.startTime = num2;
+            if (obj == null) { obj = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(obj, source); }
+            int startTime = source.ReadInt32();
+            obj.startTime = startTime;
             continue;
           }
         case 3:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
-            int num3 = source.ReadInt32();
-            obj.times = num3;
+            if (obj == null) { obj = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(obj, source); }
+            int times = source.ReadInt32();
+            obj.times = times;
             continue;
           }
         default:
           {
-            if (obj == null) { var tmp = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+            if (obj == null) { obj = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(obj, source); }
             source.AppendExtensionData(obj);
             continue;
           }
@@ -455,7 +426,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     }
     // A buff with no fields, such as a zero-length nested buff, still returns a new default
     // instance here.
-    if (obj == null) { var tmp = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
+    if (obj == null) { obj = new Card2pb.UserSociatyBattleBuff(); ProtoReader.NoteObject(obj, source); }
     return obj;
   }
   /// <summary>
@@ -465,113 +436,113 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     if (obj.GetType() != typeof(Card2pb.UserSociatyBattleMySociaty)) ThrowUnexpectedSubtype(typeof(Card2pb.UserSociatyBattleMySociaty), obj.GetType());
     // Field numbers here start at 1 but skip 3 to 8, 11 to 22 and 29; the gaps stay reserved and
     // any unknown fields arrive through the extension data at the end.
-    int num17 = obj.opponent;
+    int opponent = obj.opponent;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num17, dest);
-    string str10 = obj.sociatyName;
-    if (str10 != null) {
+    ProtoWriter.WriteInt32(opponent, dest);
+    string sociatyName = obj.sociatyName;
+    if (sociatyName != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      ProtoWriter.WriteString(str10, dest);
+      ProtoWriter.WriteString(sociatyName, dest);
     }
-    int num18 = obj.bigDragonDamage;
+    int bigDragonDamage = obj.bigDragonDamage;
     ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num18, dest);
-    int num19 = obj.littleDragonDamage;
+    ProtoWriter.WriteInt32(bigDragonDamage, dest);
+    int littleDragonDamage = obj.littleDragonDamage;
     ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num19, dest);
-    int num20 = obj.winTimes;
+    ProtoWriter.WriteInt32(littleDragonDamage, dest);
+    int winTimes = obj.winTimes;
     ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num20, dest);
+    ProtoWriter.WriteInt32(winTimes, dest);
     // Each list element gets its own header with the same field number, the unpacked repeated
     // form; three wins give three field-24 entries in list order.
-    System.Collections.Generic.List<int> list44 = obj.winHistory;
+    System.Collections.Generic.List<int> winHistory = obj.winHistory;
     // A null list and an empty list both write nothing, so a reader cannot tell them apart.
-    if (list44 != null) {
-      System.Collections.Generic.List<int> list45 = list44;
-      using (var enumerator8 = list45.GetEnumerator()) {
-        while (enumerator8.MoveNext()) {
-          int num21 = enumerator8.Current;
+    if (winHistory != null) {
+      System.Collections.Generic.List<int> list = winHistory;
+      using (var enumerator = list.GetEnumerator()) {
+        while (enumerator.MoveNext()) {
+          int item = enumerator.Current;
           ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-          ProtoWriter.WriteInt32(num21, dest);
+          ProtoWriter.WriteInt32(item, dest);
         }
       }
     }
-    int num22 = obj.killUserCount;
+    int killUserCount = obj.killUserCount;
     ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num22, dest);
-    int num23 = obj.index;
+    ProtoWriter.WriteInt32(killUserCount, dest);
+    int index = obj.index;
     ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num23, dest);
-    int num24 = obj.battleLevel;
+    ProtoWriter.WriteInt32(index, dest);
+    int battleLevel = obj.battleLevel;
     ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num24, dest);
-    System.Collections.Generic.List<Card2pb.UserSociatyBattleBuff> list46 = obj.buffs;
-    if (list46 != null) {
-      System.Collections.Generic.List<Card2pb.UserSociatyBattleBuff> list47 = list46;
-      using (var enumerator9 = list47.GetEnumerator()) {
-        while (enumerator9.MoveNext()) {
-          Card2pb.UserSociatyBattleBuff val = enumerator9.Current;
+    ProtoWriter.WriteInt32(battleLevel, dest);
+    System.Collections.Generic.List<Card2pb.UserSociatyBattleBuff> buffs = obj.buffs;
+    if (buffs != null) {
+      System.Collections.Generic.List<Card2pb.UserSociatyBattleBuff> list = buffs;
+      using (var enumerator = list.GetEnumerator()) {
+        while (enumerator.MoveNext()) {
+          Card2pb.UserSociatyBattleBuff item = enumerator.Current;
           // A nested buff is written as a length-delimited sub-message; StartSubItem and
           // EndSubItem must wrap the inner Write so the length prefix covers exactly its bytes.
           ProtoWriter.WriteFieldHeader(28, WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(val, dest);
+          ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, dest);
           // The buff's own Write runs its exact-type check, so a derived buff element makes the
           // whole write fail.
-          Write(val, dest);
+          Write(item, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
       }
     }
-    int num25 = obj.pairIndex;
+    int pairIndex = obj.pairIndex;
     ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num25, dest);
-    int num26 = obj.opponentArea;
+    ProtoWriter.WriteInt32(pairIndex, dest);
+    int opponentArea = obj.opponentArea;
     ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num26, dest);
-    string str11 = obj.opponentAreaName;
-    if (str11 != null) {
+    ProtoWriter.WriteInt32(opponentArea, dest);
+    string opponentAreaName = obj.opponentAreaName;
+    if (opponentAreaName != null) {
       ProtoWriter.WriteFieldHeader(32, WireType.String, dest);
-      ProtoWriter.WriteString(str11, dest);
+      ProtoWriter.WriteString(opponentAreaName, dest);
     }
-    int num27 = obj.area;
+    int area = obj.area;
     ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num27, dest);
-    int num28 = obj.id;
+    ProtoWriter.WriteInt32(area, dest);
+    int id = obj.id;
     ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num28, dest);
-    int num29 = obj.morale;
+    ProtoWriter.WriteInt32(id, dest);
+    int morale = obj.morale;
     ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num29, dest);
+    ProtoWriter.WriteInt32(morale, dest);
     // Lineup entries are 64-bit and written one per header under field 36.
-    System.Collections.Generic.List<long> list48 = obj.lineup;
-    if (list48 != null) {
-      System.Collections.Generic.List<long> list49 = list48;
-      using (var enumerator10 = list49.GetEnumerator()) {
-        while (enumerator10.MoveNext()) {
-          long num30 = enumerator10.Current;
+    System.Collections.Generic.List<long> lineup = obj.lineup;
+    if (lineup != null) {
+      System.Collections.Generic.List<long> list = lineup;
+      using (var enumerator = list.GetEnumerator()) {
+        while (enumerator.MoveNext()) {
+          long item = enumerator.Current;
           ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
-          ProtoWriter.WriteInt64(num30, dest);
+          ProtoWriter.WriteInt64(item, dest);
         }
       }
     }
-    int num31 = obj.tower1;
+    int tower1 = obj.tower1;
     ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num31, dest);
-    int num32 = obj.tower2;
+    ProtoWriter.WriteInt32(tower1, dest);
+    int tower2 = obj.tower2;
     ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num32, dest);
-    int num33 = obj.city;
+    ProtoWriter.WriteInt32(tower2, dest);
+    int city = obj.city;
     ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num33, dest);
-    int num34 = obj.tower1_hp;
+    ProtoWriter.WriteInt32(city, dest);
+    int tower1_hp = obj.tower1_hp;
     ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num34, dest);
-    int num35 = obj.tower2_hp;
+    ProtoWriter.WriteInt32(tower1_hp, dest);
+    int tower2_hp = obj.tower2_hp;
     ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num35, dest);
-    int num36 = obj.city_hp;
+    ProtoWriter.WriteInt32(tower2_hp, dest);
+    int city_hp = obj.city_hp;
     ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num36, dest);
+    ProtoWriter.WriteInt32(city_hp, dest);
     // Extension data comes after all known fields, including the lists, so unknown fields keep
     // their place at the end of the record.
     ProtoWriter.AppendExtensionData(obj, dest);

@@ -7,57 +7,50 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Card2pb.UserSociatyBattleUserDead Read(global::Card2pb.UserSociatyBattleUserDead obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
-                case (int)1:
+                case 1:
                     {
                         if ((object)obj == null)
                         {
                             // NoteObject must run before fields are assigned. It records the new
                             // instance with the reader so that any reference-tracked lookups
                             // resolve to this same object.
-                            global::Card2pb.UserSociatyBattleUserDead tobj = new global::Card2pb.UserSociatyBattleUserDead();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleUserDead();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        long s1 = source.ReadInt64();
-                        obj.user_id = s1;
+                        obj.user_id = source.ReadInt64();
                         continue;
                     }
-                case (int)2:
+                case 2:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleUserDead tobj = new global::Card2pb.UserSociatyBattleUserDead();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleUserDead();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s2 = source.ReadInt32();
-                        obj.deadTimes = s2;
+                        obj.deadTimes = source.ReadInt32();
                         continue;
                     }
-                case (int)3:
+                case 3:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleUserDead tobj = new global::Card2pb.UserSociatyBattleUserDead();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleUserDead();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s3 = source.ReadInt32();
-                        obj.deadProductTime = s3;
+                        obj.deadProductTime = source.ReadInt32();
                         continue;
                     }
                 default:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleUserDead tobj = new global::Card2pb.UserSociatyBattleUserDead();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleUserDead();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         source.AppendExtensionData(obj);
                         continue;
@@ -68,9 +61,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         // length zero becomes a record with zeros rather than null.
         if ((object)obj == null)
         {
-            global::Card2pb.UserSociatyBattleUserDead tobj = new global::Card2pb.UserSociatyBattleUserDead();
-            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-            obj = tobj;
+            obj = new global::Card2pb.UserSociatyBattleUserDead();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -85,89 +77,89 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted, because the field layout below is fixed for this class.
         // A derived instance would carry members this method cannot describe, so it is rejected
         // rather than written without them.
-        if ((object)((global::System.Object)obj).GetType() != (object)typeof(global::Card2pb.UserSociatyBattleEvent))
+        if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserSociatyBattleEvent))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleEvent), ((global::System.Object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleEvent), obj.GetType());
         }
         {
             // Values are written as plain varints, not zigzag. A non-negative int such as 300
             // takes 2 bytes, while a negative int32 is sign-extended and always takes 10 bytes.
-            int tmp = obj.time;
+            int time = obj.time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(time, dest);
         }
         {
-            long tmp = obj.from_uid;
+            long from_uid = obj.from_uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(from_uid, dest);
         }
         {
-            long tmp = obj.to_uid;
+            long to_uid = obj.to_uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(to_uid, dest);
         }
         {
-            int tmp = obj.is_win;
+            int is_win = obj.is_win;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(is_win, dest);
         }
         {
-            int tmp = obj.enemy_id;
+            int enemy_id = obj.enemy_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(enemy_id, dest);
         }
         {
             // Field numbers jump from 5 to 11. The numbers written here must stay identical to the
             // cases in the matching Read, or values land in the wrong member or fall into
             // extension data.
-            int tmp = obj.from_sociaty_id;
+            int from_sociaty_id = obj.from_sociaty_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(from_sociaty_id, dest);
         }
         {
-            int tmp = obj.to_sociaty_id;
+            int to_sociaty_id = obj.to_sociaty_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(to_sociaty_id, dest);
         }
         {
-            int tmp = obj.score;
+            int score = obj.score;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         }
         {
-            int tmp = obj.construct;
+            int construct = obj.construct;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(construct, dest);
         }
         {
-            int tmp = obj.from_sociaty_area;
+            int from_sociaty_area = obj.from_sociaty_area;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(from_sociaty_area, dest);
         }
         {
-            int tmp = obj.to_sociaty_area;
+            int to_sociaty_area = obj.to_sociaty_area;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(to_sociaty_area, dest);
         }
         {
-            int tmp = obj.tower_sociaty_area;
+            int tower_sociaty_area = obj.tower_sociaty_area;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tower_sociaty_area, dest);
         }
         {
-            int tmp = obj.use_bomb;
+            int use_bomb = obj.use_bomb;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(use_bomb, dest);
         }
         {
-            int tmp = obj.winning_streak;
+            int winning_streak = obj.winning_streak;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(winning_streak, dest);
         }
         {
-            int tmp = obj.over_winning_streak;
+            int over_winning_streak = obj.over_winning_streak;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(over_winning_streak, dest);
         }
         // Extension data captured on read is emitted after all known fields. Protobuf readers
         // accept fields in any order, so placing them last does not affect decoding.
@@ -181,200 +173,169 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Card2pb.UserSociatyBattleEvent Read(global::Card2pb.UserSociatyBattleEvent obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
-                case (int)1:
+                case 1:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s1 = source.ReadInt32();
-                        obj.time = s1;
+                        obj.time = source.ReadInt32();
                         continue;
                     }
-                case (int)2:
+                case 2:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        long s2 = source.ReadInt64();
-                        obj.from_uid = s2;
+                        obj.from_uid = source.ReadInt64();
                         continue;
                     }
-                case (int)3:
+                case 3:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        long s3 = source.ReadInt64();
-                        obj.to_uid = s3;
+                        obj.to_uid = source.ReadInt64();
                         continue;
                     }
-                case (int)4:
+                case 4:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s4 = source.ReadInt32();
-                        obj.is_win = s4;
+                        obj.is_win = source.ReadInt32();
                         continue;
                     }
-                case (int)5:
+                case 5:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s5 = source.ReadInt32();
-                        obj.enemy_id = s5;
+                        obj.enemy_id = source.ReadInt32();
                         continue;
                     }
                 // Field 11 follows 5 directly. Numbers 6 to 10 are not defined for this message,
                 // so they fall through to extension data.
-                case (int)11:
+                case 11:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s6 = source.ReadInt32();
-                        obj.from_sociaty_id = s6;
+                        obj.from_sociaty_id = source.ReadInt32();
                         continue;
                     }
-                case (int)12:
+                case 12:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s7 = source.ReadInt32();
-                        obj.to_sociaty_id = s7;
+                        obj.to_sociaty_id = source.ReadInt32();
                         continue;
                     }
-                case (int)13:
+                case 13:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s8 = source.ReadInt32();
-                        obj.score = s8;
+                        obj.score = source.ReadInt32();
                         continue;
                     }
-                case (int)14:
+                case 14:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s9 = source.ReadInt32();
-                        obj.construct = s9;
+                        obj.construct = source.ReadInt32();
                         continue;
                     }
-                case (int)15:
+                case 15:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s10 = source.ReadInt32();
-                        obj.from_sociaty_area = s10;
+                        obj.from_sociaty_area = source.ReadInt32();
                         continue;
                     }
-                case (int)16:
+                case 16:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s11 = source.ReadInt32();
-                        obj.to_sociaty_area = s11;
+                        obj.to_sociaty_area = source.ReadInt32();
                         continue;
                     }
-                case (int)17:
+                case 17:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s12 = source.ReadInt32();
-                        obj.tower_sociaty_area = s12;
+                        obj.tower_sociaty_area = source.ReadInt32();
                         continue;
                     }
-                case (int)18:
+                case 18:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s13 = source.ReadInt32();
-                        obj.use_bomb = s13;
+                        obj.use_bomb = source.ReadInt32();
                         continue;
                     }
-                case (int)19:
+                case 19:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s14 = source.ReadInt32();
-                        obj.winning_streak = s14;
+                        obj.winning_streak = source.ReadInt32();
                         continue;
                     }
-                case (int)20:
+                case 20:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s15 = source.ReadInt32();
-                        obj.over_winning_streak = s15;
+                        obj.over_winning_streak = source.ReadInt32();
                         continue;
                     }
                 default:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattleEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         source.AppendExtensionData(obj);
                         continue;
@@ -386,9 +347,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         // read.
         if ((object)obj == null)
         {
-            global::Card2pb.UserSociatyBattleEvent tobj = new global::Card2pb.UserSociatyBattleEvent();
-            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-            obj = tobj;
+            obj = new global::Card2pb.UserSociatyBattleEvent();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -401,44 +361,44 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Card2pb.UserSociatyBattle obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((global::System.Object)obj).GetType() != (object)typeof(global::Card2pb.UserSociatyBattle))
+        if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserSociatyBattle))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattle), ((global::System.Object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattle), obj.GetType());
         }
         // A null nested message writes nothing. The reader then never enters case 1, and mySociaty
         // keeps its prior value, which is null for a new object.
         if (obj.mySociaty != null)
         {
-            global::Card2pb.UserSociatyBattleMySociaty tmp = obj.mySociaty;
+            global::Card2pb.UserSociatyBattleMySociaty mySociaty = obj.mySociaty;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // StartSubItem reserves a length prefix and EndSubItem fills it in, giving wire type
             // String with a byte length. The nested Write must run between the two calls.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mySociaty, dest);
+            Write(mySociaty, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.opponentSociaty != null)
         {
-            global::Card2pb.UserSociatyBattleMySociaty tmp = obj.opponentSociaty;
+            global::Card2pb.UserSociatyBattleMySociaty opponentSociaty = obj.opponentSociaty;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(opponentSociaty, dest);
+            Write(opponentSociaty, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.personal != null)
         {
-            global::Card2pb.UserSociatyBattlePersonal tmp = obj.personal;
+            global::Card2pb.UserSociatyBattlePersonal personal = obj.personal;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(personal, dest);
+            Write(personal, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.scene != null)
         {
-            global::Card2pb.UserSociatyBattleScene tmp = obj.scene;
+            global::Card2pb.UserSociatyBattleScene scene = obj.scene;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(scene, dest);
+            Write(scene, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Each element is written as its own field-5 entry; the list has no container. An empty
@@ -450,10 +410,10 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
             // the order of the list survives a round trip.
             foreach (global::Card2pb.UserSociatyBattleUserDead item in list)
             {
-                global::Card2pb.UserSociatyBattleUserDead tmp = item;
+                global::Card2pb.UserSociatyBattleUserDead userDead = item;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(userDead, dest);
+                Write(userDead, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -462,41 +422,41 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleEvent> list = obj.events;
             foreach (global::Card2pb.UserSociatyBattleEvent item in list)
             {
-                global::Card2pb.UserSociatyBattleEvent tmp = item;
+                global::Card2pb.UserSociatyBattleEvent battleEvent = item;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(battleEvent, dest);
+                Write(battleEvent, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
             // Always written, even when zero. A reader can therefore rely on field 7 being present
             // in any message this method produces.
-            int tmp = obj.ready_for_sociaty_battle;
+            int ready_for_sociaty_battle = obj.ready_for_sociaty_battle;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(ready_for_sociaty_battle, dest);
         }
         {
-            int tmp = obj.new_sociaty_leaguer;
+            int new_sociaty_leaguer = obj.new_sociaty_leaguer;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(new_sociaty_leaguer, dest);
         }
         {
-            int tmp = obj.coming_soon;
+            int coming_soon = obj.coming_soon;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(coming_soon, dest);
         }
         {
             // start_time and end_time are 64-bit here. The boss setting below uses a 32-bit
             // start_time with the same field number, so the two are not interchangeable.
-            long tmp = obj.start_time;
+            long start_time = obj.start_time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(start_time, dest);
         }
         {
-            long tmp = obj.end_time;
+            long end_time = obj.end_time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(end_time, dest);
         }
         // Re-emits any fields that were unknown when this object was read, after the known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -507,18 +467,17 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Card2pb.UserSociatyBattle Read(global::Card2pb.UserSociatyBattle obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
-                case (int)1:
+                case 1:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // The current value is passed in so that, if field 1 occurs more than
                         // once, later occurrences merge into the same instance. The property is
@@ -536,13 +495,12 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         }
                         continue;
                     }
-                case (int)2:
+                case 2:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // Same merge-into-existing rule as mySociaty. The opponent side reuses the
                         // UserSociatyBattleMySociaty type, so both sides share one layout.
@@ -556,13 +514,12 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         }
                         continue;
                     }
-                case (int)3:
+                case 3:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         global::Card2pb.UserSociatyBattlePersonal currentValue = obj.personal;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -574,13 +531,12 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         }
                         continue;
                     }
-                case (int)4:
+                case 4:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         global::Card2pb.UserSociatyBattleScene currentValue = obj.scene;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -592,18 +548,17 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         }
                         continue;
                     }
-                case (int)5:
+                case 5:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // An existing list is kept and extended. Only when it is null does a new
                         // list get created here.
                         global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleUserDead> list = obj.opponentUserDead;
-                        global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleUserDead> listToReplace = list;
+                        global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleUserDead> original = list;
                         if (list == null)
                         {
                             list = new global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleUserDead>();
@@ -611,7 +566,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         // The current field number is captured so that TryReadFieldHeader only
                         // continues while the next header repeats it. Any other header ends the
                         // loop, and the outer switch handles it.
-                        int fieldNumber = source.FieldNumber;
+                        int listFieldNumber = source.FieldNumber;
                         do
                         {
                             // The do/while loop consumes a run of consecutive entries that share
@@ -626,33 +581,32 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         }
-                        while (source.TryReadFieldHeader(fieldNumber));
+                        while (source.TryReadFieldHeader(listFieldNumber));
                         // The property is assigned only when a new list was created here. When the
                         // object already held a list, items were added to it in place and the
                         // reference stays the same. An entry that appears again therefore extends
                         // earlier entries and never discards them.
-                        listToReplace = ((object)listToReplace == (object)list ? null : list);
-                        if (listToReplace != null)
+                        original = ((object)original == (object)list ? null : list);
+                        if (original != null)
                         {
-                            obj.opponentUserDead = listToReplace;
+                            obj.opponentUserDead = original;
                         }
                         continue;
                     }
-                case (int)6:
+                case 6:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleEvent> list = obj.events;
-                        global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleEvent> listToReplace = list;
+                        global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleEvent> original = list;
                         if (list == null)
                         {
                             list = new global::System.Collections.Generic.List<global::Card2pb.UserSociatyBattleEvent>();
                         }
-                        int fieldNumber = source.FieldNumber;
+                        int listFieldNumber = source.FieldNumber;
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -660,86 +614,75 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         }
-                        while (source.TryReadFieldHeader(fieldNumber));
+                        while (source.TryReadFieldHeader(listFieldNumber));
                         // Same rule as for opponentUserDead: the events property is replaced only
                         // when it started out null, and otherwise the existing list grows in
                         // place.
-                        listToReplace = ((object)listToReplace == (object)list ? null : list);
-                        if (listToReplace != null)
+                        original = ((object)original == (object)list ? null : list);
+                        if (original != null)
                         {
-                            obj.events = listToReplace;
+                            obj.events = original;
                         }
                         continue;
                     }
-                case (int)7:
+                case 7:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s1 = source.ReadInt32();
-                        obj.ready_for_sociaty_battle = s1;
+                        obj.ready_for_sociaty_battle = source.ReadInt32();
                         continue;
                     }
-                case (int)8:
+                case 8:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s2 = source.ReadInt32();
-                        obj.new_sociaty_leaguer = s2;
+                        obj.new_sociaty_leaguer = source.ReadInt32();
                         continue;
                     }
-                case (int)9:
+                case 9:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        int s3 = source.ReadInt32();
-                        obj.coming_soon = s3;
+                        obj.coming_soon = source.ReadInt32();
                         continue;
                     }
-                case (int)10:
+                case 10:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // Read as Int64 to match the 64-bit write of field 10. A value that did
                         // not fit in 32 bits would be lost if this read were narrowed.
-                        long s4 = source.ReadInt64();
-                        obj.start_time = s4;
+                        obj.start_time = source.ReadInt64();
                         continue;
                     }
-                case (int)11:
+                case 11:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        long s5 = source.ReadInt64();
-                        obj.end_time = s5;
+                        obj.end_time = source.ReadInt64();
                         continue;
                     }
                 default:
                     {
                         if ((object)obj == null)
                         {
-                            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-                            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-                            obj = tobj;
+                            obj = new global::Card2pb.UserSociatyBattle();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         // Unrecognised fields go to extension data. That includes anything between
                         // 1 and 11 that the message does not define, so the data is preserved when
@@ -751,9 +694,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         }
         if ((object)obj == null)
         {
-            global::Card2pb.UserSociatyBattle tobj = new global::Card2pb.UserSociatyBattle();
-            global::ProtoBuf.ProtoReader.NoteObject(tobj, source);
-            obj = tobj;
+            obj = new global::Card2pb.UserSociatyBattle();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -763,24 +705,24 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Card2pb.UserSociatyBossSetting obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((global::System.Object)obj).GetType() != (object)typeof(global::Card2pb.UserSociatyBossSetting))
+        if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserSociatyBossSetting))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBossSetting), ((global::System.Object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBossSetting), obj.GetType());
         }
         {
-            int tmp = obj.id;
+            int id = obj.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
         {
-            int tmp = obj.level;
+            int level = obj.level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
         {
-            int tmp = obj.hp_rate;
+            int hp_rate = obj.hp_rate;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(hp_rate, dest);
         }
         // Repeated ints are written unpacked, with one header per value. For example, three
         // entries take 3 headers and 3 varints (6 bytes for small values), not one length-prefixed
@@ -790,11 +732,11 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<int> list = obj.super_card;
             foreach (int item in list)
             {
-                int tmp = item;
+                int superCard = item;
                 // Each element gets its own field-5 header. A reader that expects a packed block
                 // must also accept this unpacked form.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(superCard, dest);
             }
         }
         if (obj.super_card_plus != null)
@@ -802,40 +744,40 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<int> list = obj.super_card_plus;
             foreach (int item in list)
             {
-                int tmp = item;
+                int superCardPlus = item;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(superCardPlus, dest);
             }
         }
         {
-            int tmp = obj.inspire_time;
+            int inspire_time = obj.inspire_time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(inspire_time, dest);
         }
         // A null string is omitted entirely, while an empty string is written as a header plus a
         // zero length. On read these give null and an empty string respectively.
         if (obj.log != null)
         {
-            string tmp = obj.log;
+            string log = obj.log;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(log, dest);
         }
         {
-            int tmp = obj.boss_state;
+            int boss_state = obj.boss_state;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(boss_state, dest);
         }
         {
             // This start_time is 32-bit, unlike the 64-bit field in the battle state, so values
             // must fit in an int.
-            int tmp = obj.start_time;
+            int start_time = obj.start_time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(start_time, dest);
         }
         {
-            int tmp = obj.keep_time;
+            int keep_time = obj.keep_time;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(keep_time, dest);
         }
         // Trailing extension data keeps unknown boss-setting fields intact across a read-and-write
         // cycle.

@@ -13,11 +13,11 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// </summary>
     private static global::Card2pb.UserSociatyBattleMySociaty Read(global::Card2pb.UserSociatyBattleMySociaty instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // A field header of 0 or less marks the end of this message or sub-item, ending the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 // Unknown field numbers are kept as extension data rather than dropped, so they
                 // survive a read-then-write round trip even if this build doesn't know them.
@@ -39,8 +39,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value = source.ReadInt32();
-                    instance.opponent = value;
+                    instance.opponent = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -59,8 +58,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value2 = source.ReadInt32();
-                    instance.bigDragonDamage = value2;
+                    instance.bigDragonDamage = source.ReadInt32();
                     break;
                 case 10:
                     if(instance == null)
@@ -68,8 +66,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value3 = source.ReadInt32();
-                    instance.littleDragonDamage = value3;
+                    instance.littleDragonDamage = source.ReadInt32();
                     break;
                 case 23:
                     if(instance == null)
@@ -77,8 +74,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value4 = source.ReadInt32();
-                    instance.winTimes = value4;
+                    instance.winTimes = source.ReadInt32();
                     break;
                 case 24:
                     if(instance == null)
@@ -127,8 +123,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value5 = source.ReadInt32();
-                    instance.killUserCount = value5;
+                    instance.killUserCount = source.ReadInt32();
                     break;
                 case 26:
                     if(instance == null)
@@ -136,8 +131,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value6 = source.ReadInt32();
-                    instance.index = value6;
+                    instance.index = source.ReadInt32();
                     break;
                 case 27:
                     if(instance == null)
@@ -145,8 +139,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value7 = source.ReadInt32();
-                    instance.battleLevel = value7;
+                    instance.battleLevel = source.ReadInt32();
                     break;
                 case 28:
                     if(instance == null)
@@ -179,8 +172,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value8 = source.ReadInt32();
-                    instance.pairIndex = value8;
+                    instance.pairIndex = source.ReadInt32();
                     break;
                 case 31:
                     if(instance == null)
@@ -188,8 +180,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value9 = source.ReadInt32();
-                    instance.opponentArea = value9;
+                    instance.opponentArea = source.ReadInt32();
                     break;
                 case 32:
                     if(instance == null)
@@ -206,8 +197,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value10 = source.ReadInt32();
-                    instance.area = value10;
+                    instance.area = source.ReadInt32();
                     break;
                 case 34:
                     if(instance == null)
@@ -215,8 +205,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value11 = source.ReadInt32();
-                    instance.id = value11;
+                    instance.id = source.ReadInt32();
                     break;
                 case 35:
                     if(instance == null)
@@ -224,8 +213,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value12 = source.ReadInt32();
-                    instance.morale = value12;
+                    instance.morale = source.ReadInt32();
                     break;
                 case 36:
                     if(instance == null)
@@ -263,8 +251,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value13 = source.ReadInt32();
-                    instance.tower1 = value13;
+                    instance.tower1 = source.ReadInt32();
                     break;
                 case 38:
                     if(instance == null)
@@ -272,8 +259,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value14 = source.ReadInt32();
-                    instance.tower2 = value14;
+                    instance.tower2 = source.ReadInt32();
                     break;
                 case 39:
                     if(instance == null)
@@ -281,8 +267,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value15 = source.ReadInt32();
-                    instance.city = value15;
+                    instance.city = source.ReadInt32();
                     break;
                 case 40:
                     if(instance == null)
@@ -290,8 +275,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value16 = source.ReadInt32();
-                    instance.tower1_hp = value16;
+                    instance.tower1_hp = source.ReadInt32();
                     break;
                 case 41:
                     if(instance == null)
@@ -299,8 +283,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value17 = source.ReadInt32();
-                    instance.tower2_hp = value17;
+                    instance.tower2_hp = source.ReadInt32();
                     break;
                 case 42:
                     if(instance == null)
@@ -308,8 +291,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value18 = source.ReadInt32();
-                    instance.city_hp = value18;
+                    instance.city_hp = source.ReadInt32();
                     break;
             }
         }
@@ -328,53 +310,53 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// all twelve numbers; field numbers here must match the cases in the matching Read or values
     /// will land in extension data.
     /// </summary>
-    private static void Write(global::Card2pb.UserSociatyBattlePersonal info, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Card2pb.UserSociatyBattlePersonal instance, ProtoBuf.ProtoWriter writer)
     {
         Type expected = typeof(global::Card2pb.UserSociatyBattlePersonal);
         // Only the exact type is accepted; a subclass would carry members this writer cannot
         // encode, so it throws instead of silently writing a partial object.
-        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattlePersonal), info.GetType());
-        int field1 = info.times;
+        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattlePersonal), instance.GetType());
+        int times = instance.times;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field1, writer);
-        int field2 = info.normal_vs_big_dragon_times;
+        ProtoWriter.WriteInt32(times, writer);
+        int normal_vs_big_dragon_times = instance.normal_vs_big_dragon_times;
         // Field numbers skip 2 to 4 and 9 to 10; those numbers are not written here, and any that
         // arrive on read go to extension data.
         ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field2, writer);
-        int field3 = info.full_vs_big_dragon_times;
+        ProtoWriter.WriteInt32(normal_vs_big_dragon_times, writer);
+        int full_vs_big_dragon_times = instance.full_vs_big_dragon_times;
         ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field3, writer);
-        int field4 = info.normal_vs_little_dragon_times;
+        ProtoWriter.WriteInt32(full_vs_big_dragon_times, writer);
+        int normal_vs_little_dragon_times = instance.normal_vs_little_dragon_times;
         ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field4, writer);
-        int field5 = info.full_vs_little_dragon_times;
+        ProtoWriter.WriteInt32(normal_vs_little_dragon_times, writer);
+        int full_vs_little_dragon_times = instance.full_vs_little_dragon_times;
         ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field5, writer);
-        int field6 = info.free_times_recover_time;
+        ProtoWriter.WriteInt32(full_vs_little_dragon_times, writer);
+        int free_times_recover_time = instance.free_times_recover_time;
         ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field6, writer);
-        int field7 = info.winning_streak;
+        ProtoWriter.WriteInt32(free_times_recover_time, writer);
+        int winning_streak = instance.winning_streak;
         ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field7, writer);
-        int field8 = info.use_bomb_times;
+        ProtoWriter.WriteInt32(winning_streak, writer);
+        int use_bomb_times = instance.use_bomb_times;
         ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field8, writer);
-        int field9 = info.refresh_player_times;
+        ProtoWriter.WriteInt32(use_bomb_times, writer);
+        int refresh_player_times = instance.refresh_player_times;
         ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field9, writer);
-        int field10 = info.bomb_cd;
+        ProtoWriter.WriteInt32(refresh_player_times, writer);
+        int bomb_cd = instance.bomb_cd;
         ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field10, writer);
-        int field11 = info.bomb_count;
+        ProtoWriter.WriteInt32(bomb_cd, writer);
+        int bomb_count = instance.bomb_count;
         ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field11, writer);
-        int field12 = info.current_player;
+        ProtoWriter.WriteInt32(bomb_count, writer);
+        int current_player = instance.current_player;
         ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field12, writer);
+        ProtoWriter.WriteInt32(current_player, writer);
         // Extension data is written last, after known fields, so unknown fields read earlier are
         // passed on unchanged.
-        ProtoWriter.AppendExtensionData(info, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -383,10 +365,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// </summary>
     private static global::Card2pb.UserSociatyBattlePersonal Read(global::Card2pb.UserSociatyBattlePersonal instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -402,8 +384,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value = source.ReadInt32();
-                    instance.times = value;
+                    instance.times = source.ReadInt32();
                     break;
                 case 5:
                     if(instance == null)
@@ -411,8 +392,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value2 = source.ReadInt32();
-                    instance.normal_vs_big_dragon_times = value2;
+                    instance.normal_vs_big_dragon_times = source.ReadInt32();
                     break;
                 case 6:
                     if(instance == null)
@@ -420,8 +400,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value3 = source.ReadInt32();
-                    instance.full_vs_big_dragon_times = value3;
+                    instance.full_vs_big_dragon_times = source.ReadInt32();
                     break;
                 case 7:
                     if(instance == null)
@@ -429,8 +408,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value4 = source.ReadInt32();
-                    instance.normal_vs_little_dragon_times = value4;
+                    instance.normal_vs_little_dragon_times = source.ReadInt32();
                     break;
                 case 8:
                     if(instance == null)
@@ -438,8 +416,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value5 = source.ReadInt32();
-                    instance.full_vs_little_dragon_times = value5;
+                    instance.full_vs_little_dragon_times = source.ReadInt32();
                     break;
                 case 11:
                     if(instance == null)
@@ -447,8 +424,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value6 = source.ReadInt32();
-                    instance.free_times_recover_time = value6;
+                    instance.free_times_recover_time = source.ReadInt32();
                     break;
                 case 12:
                     if(instance == null)
@@ -456,8 +432,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value7 = source.ReadInt32();
-                    instance.winning_streak = value7;
+                    instance.winning_streak = source.ReadInt32();
                     break;
                 case 13:
                     if(instance == null)
@@ -465,8 +440,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value8 = source.ReadInt32();
-                    instance.use_bomb_times = value8;
+                    instance.use_bomb_times = source.ReadInt32();
                     break;
                 case 14:
                     if(instance == null)
@@ -474,8 +448,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value9 = source.ReadInt32();
-                    instance.refresh_player_times = value9;
+                    instance.refresh_player_times = source.ReadInt32();
                     break;
                 case 15:
                     if(instance == null)
@@ -483,8 +456,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value10 = source.ReadInt32();
-                    instance.bomb_cd = value10;
+                    instance.bomb_cd = source.ReadInt32();
                     break;
                 case 16:
                     if(instance == null)
@@ -492,8 +464,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value11 = source.ReadInt32();
-                    instance.bomb_count = value11;
+                    instance.bomb_count = source.ReadInt32();
                     break;
                 case 17:
                     if(instance == null)
@@ -501,8 +472,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value12 = source.ReadInt32();
-                    instance.current_player = value12;
+                    instance.current_player = source.ReadInt32();
                     break;
             }
         }
@@ -518,26 +488,26 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// The five dragon values are always written, so a zero hpRate or alive is sent explicitly
     /// rather than omitted.
     /// </summary>
-    private static void Write(global::Card2pb.UserSociatyBattleDragon info, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Card2pb.UserSociatyBattleDragon instance, ProtoBuf.ProtoWriter writer)
     {
         Type expected = typeof(global::Card2pb.UserSociatyBattleDragon);
-        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleDragon), info.GetType());
-        int field1 = info.count;
+        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleDragon), instance.GetType());
+        int count = instance.count;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field1, writer);
-        int field2 = info.alive;
+        ProtoWriter.WriteInt32(count, writer);
+        int alive = instance.alive;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field2, writer);
-        int field3 = info.hpRate;
+        ProtoWriter.WriteInt32(alive, writer);
+        int hpRate = instance.hpRate;
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field3, writer);
-        int field4 = info.deadTime;
+        ProtoWriter.WriteInt32(hpRate, writer);
+        int deadTime = instance.deadTime;
         ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field4, writer);
-        int field5 = info.startTime;
+        ProtoWriter.WriteInt32(deadTime, writer);
+        int startTime = instance.startTime;
         ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field5, writer);
-        ProtoWriter.AppendExtensionData(info, writer);
+        ProtoWriter.WriteInt32(startTime, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -546,10 +516,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// </summary>
     private static global::Card2pb.UserSociatyBattleDragon Read(global::Card2pb.UserSociatyBattleDragon instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -565,8 +535,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value = source.ReadInt32();
-                    instance.count = value;
+                    instance.count = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -574,8 +543,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value2 = source.ReadInt32();
-                    instance.alive = value2;
+                    instance.alive = source.ReadInt32();
                     break;
                 case 3:
                     if(instance == null)
@@ -583,8 +551,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value3 = source.ReadInt32();
-                    instance.hpRate = value3;
+                    instance.hpRate = source.ReadInt32();
                     break;
                 case 4:
                     if(instance == null)
@@ -592,8 +559,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value4 = source.ReadInt32();
-                    instance.deadTime = value4;
+                    instance.deadTime = source.ReadInt32();
                     break;
                 case 5:
                     if(instance == null)
@@ -601,8 +567,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value5 = source.ReadInt32();
-                    instance.startTime = value5;
+                    instance.startTime = source.ReadInt32();
                     break;
             }
         }
@@ -618,45 +583,45 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// Dragon sub-messages are length-delimited and written only when present; the scalar fields
     /// around them are always written.
     /// </summary>
-    private static void Write(global::Card2pb.UserSociatyBattleScene info, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Card2pb.UserSociatyBattleScene instance, ProtoBuf.ProtoWriter writer)
     {
         Type expected = typeof(global::Card2pb.UserSociatyBattleScene);
-        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleScene), info.GetType());
-        int field1 = info.startTime;
+        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleScene), instance.GetType());
+        int startTime = instance.startTime;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field1, writer);
-        int field2 = info.battleState;
+        ProtoWriter.WriteInt32(startTime, writer);
+        int battleState = instance.battleState;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field2, writer);
+        ProtoWriter.WriteInt32(battleState, writer);
         // winner is 64-bit on the wire; the matching Read uses ReadInt64, and both sides must stay
         // in step.
-        long field3 = info.winner;
+        long winner = instance.winner;
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt64(field3, writer);
-        global::Card2pb.UserSociatyBattleDragon field4 = info.bigDragon;
+        ProtoWriter.WriteInt64(winner, writer);
+        global::Card2pb.UserSociatyBattleDragon bigDragon = instance.bigDragon;
         // A null dragon writes nothing at all, so the reader leaves its own bigDragon unchanged
         // rather than setting it to null.
-        if(field4 != null)
+        if(bigDragon != null)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
             // StartSubItem reserves the length prefix, and EndSubItem fills it in after the nested
             // Write, so the three calls must stay paired in this order.
-            SubItemToken token = ProtoWriter.StartSubItem(field4, writer);
-            Write(field4, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(bigDragon, writer);
+            Write(bigDragon, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        global::Card2pb.UserSociatyBattleDragon field5 = info.littleDragon;
-        if(field5 != null)
+        global::Card2pb.UserSociatyBattleDragon littleDragon = instance.littleDragon;
+        if(littleDragon != null)
         {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem(field5, writer);
-            Write(field5, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(littleDragon, writer);
+            Write(littleDragon, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        int field6 = info.winnerArea;
+        int winnerArea = instance.winnerArea;
         ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field6, writer);
-        ProtoWriter.AppendExtensionData(info, writer);
+        ProtoWriter.WriteInt32(winnerArea, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -665,10 +630,10 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// </summary>
     private static global::Card2pb.UserSociatyBattleScene Read(global::Card2pb.UserSociatyBattleScene instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -684,8 +649,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value = source.ReadInt32();
-                    instance.startTime = value;
+                    instance.startTime = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -693,8 +657,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value2 = source.ReadInt32();
-                    instance.battleState = value2;
+                    instance.battleState = source.ReadInt32();
                     break;
                 case 3:
                     if(instance == null)
@@ -702,8 +665,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    long value3 = source.ReadInt64();
-                    instance.winner = value3;
+                    instance.winner = source.ReadInt64();
                     break;
                 case 4:
                     if(instance == null)
@@ -713,16 +675,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
                     }
                     // Passing the current bigDragon lets its Read merge new fields into it; if it
                     // is null, a fresh dragon is made.
-                    global::Card2pb.UserSociatyBattleDragon subBuilder = instance.bigDragon;
-                    SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Card2pb.UserSociatyBattleDragon field = Read(subBuilder, source);
+                    global::Card2pb.UserSociatyBattleDragon bigDragon = instance.bigDragon;
+                    SubItemToken bigDragonToken = ProtoReader.StartSubItem(source);
+                    global::Card2pb.UserSociatyBattleDragon readBigDragon = Read(bigDragon, source);
                     // EndSubItem must follow the nested Read even if fields are missing, otherwise
                     // the reader stays inside the sub-item and later fields are misread.
-                    ProtoReader.EndSubItem(token, source);
+                    ProtoReader.EndSubItem(bigDragonToken, source);
                     // Read always returns an object, so this check holds; it keeps the existing
                     // reference when the merge reused it.
-                    if(field != null)
-                        instance.bigDragon = field;
+                    if(readBigDragon != null)
+                        instance.bigDragon = readBigDragon;
                     break;
                 case 5:
                     if(instance == null)
@@ -731,12 +693,12 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         ProtoReader.NoteObject(instance, source);
                     }
                     // Same merge rule as bigDragon, applied to field 5.
-                    global::Card2pb.UserSociatyBattleDragon subBuilder2 = instance.littleDragon;
-                    SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    global::Card2pb.UserSociatyBattleDragon field2 = Read(subBuilder2, source);
-                    ProtoReader.EndSubItem(token2, source);
-                    if(field2 != null)
-                        instance.littleDragon = field2;
+                    global::Card2pb.UserSociatyBattleDragon littleDragon = instance.littleDragon;
+                    SubItemToken littleDragonToken = ProtoReader.StartSubItem(source);
+                    global::Card2pb.UserSociatyBattleDragon readLittleDragon = Read(littleDragon, source);
+                    ProtoReader.EndSubItem(littleDragonToken, source);
+                    if(readLittleDragon != null)
+                        instance.littleDragon = readLittleDragon;
                     break;
                 case 6:
                     if(instance == null)
@@ -744,8 +706,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int value4 = source.ReadInt32();
-                    instance.winnerArea = value4;
+                    instance.winnerArea = source.ReadInt32();
                     break;
             }
         }
@@ -761,19 +722,19 @@ public sealed partial class Card2Serializer_3 : TypeModel
     /// A death record is three always-written scalars; user_id is 64-bit while the two counters are
     /// 32-bit, and the reader must use the same widths.
     /// </summary>
-    private static void Write(global::Card2pb.UserSociatyBattleUserDead info, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Card2pb.UserSociatyBattleUserDead instance, ProtoBuf.ProtoWriter writer)
     {
         Type expected = typeof(global::Card2pb.UserSociatyBattleUserDead);
-        if((object)info.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleUserDead), info.GetType());
-        long field1 = info.user_id;
+        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleUserDead), instance.GetType());
+        long user_id = instance.user_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt64(field1, writer);
-        int field2 = info.deadTimes;
+        ProtoWriter.WriteInt64(user_id, writer);
+        int deadTimes = instance.deadTimes;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field2, writer);
-        int field3 = info.deadProductTime;
+        ProtoWriter.WriteInt32(deadTimes, writer);
+        int deadProductTime = instance.deadProductTime;
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(field3, writer);
-        ProtoWriter.AppendExtensionData(info, writer);
+        ProtoWriter.WriteInt32(deadProductTime, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 }
