@@ -14,7 +14,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.SociatyBattleConfig), obj.GetType());
         }
         {
-            // Each scalar is cast to int and written as a varint. A negative value is
+            // Each scalar is written as an int32 varint. A negative value is
             // sign-extended to 64 bits and always takes ten bytes on the wire; for example -1
             // costs ten bytes, while 300 costs two.
             int min_sociaty_level = obj.min_sociaty_level;
@@ -375,8 +375,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(tower_construct, dest);
         }
         // Unknown fields kept on the object from an earlier read are appended last, so data from a
-        // newer schema survives a read-then-write round trip. This cast requires the type to
-        // implement IExtensible, otherwise it throws at runtime.
+        // newer schema survives a read-then-write round trip.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }
