@@ -13,7 +13,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         // The instance is created lazily on the first field, and NoteObject
                         // registers it with the reader so reference tracking sees the same object
                         // that gets filled.
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -47,7 +47,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         }
                         // The list is stored back only when a new one was made, so an existing
                         // list is appended to in place rather than replaced.
-                        newList = (object)oldList == (object)list ? null : list;
+                        newList = oldList == list ? null : list;
                         if (newList != null) {
                             instance.boss_id = newList;
                         }
@@ -55,7 +55,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -64,7 +64,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -73,7 +73,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 4:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -82,7 +82,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 5:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -103,7 +103,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                             );
                             ProtoBuf.ProtoReader.EndSubItem (token, source);
                         }
-                        newList = (object)oldList == (object)list ? null : list;
+                        newList = oldList == list ? null : list;
                         if (newList != null) {
                             instance.inspire_gem = newList;
                         }
@@ -111,7 +111,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 6:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -120,7 +120,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 8:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -129,7 +129,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 9:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -138,7 +138,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 10:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -147,7 +147,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 11:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -156,7 +156,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 default:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyBossConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -171,7 +171,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         }
         // Empty input, with no fields at all, still yields a new default instance rather than
         // null.
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new Card2pb.SociatyBossConfig ();
             ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
@@ -184,7 +184,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     private static void Write(Card2pb.InstituteReward instance, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is handled; a derived instance throws instead of being written
         // without its extra members.
-        if ((object)instance.GetType () != (object)typeof(Card2pb.InstituteReward))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteReward), instance.GetType()
+        if (instance.GetType () != typeof(Card2pb.InstituteReward))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteReward), instance.GetType()
         );
         int type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
@@ -215,7 +215,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteReward ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -224,7 +224,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteReward ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -233,7 +233,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteReward ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -242,7 +242,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 4:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteReward ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -251,7 +251,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 5:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteReward ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -260,7 +260,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 default:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteReward ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -269,7 +269,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new Card2pb.InstituteReward ();
             ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
@@ -279,7 +279,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// Writes type, num and level as fields 1 to 3, zeros included, then the kept unknown fields.
     /// </summary>
     private static void Write(Card2pb.InstituteLockNum instance, ProtoBuf.ProtoWriter dest) {
-        if ((object)instance.GetType () != (object)typeof(Card2pb.InstituteLockNum))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteLockNum), instance.GetType()
+        if (instance.GetType () != typeof(Card2pb.InstituteLockNum))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.InstituteLockNum), instance.GetType()
         );
         int type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
@@ -301,7 +301,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteLockNum ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -310,7 +310,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteLockNum ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -319,7 +319,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteLockNum ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -328,7 +328,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 default:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.InstituteLockNum ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -337,7 +337,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new Card2pb.InstituteLockNum ();
             ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
@@ -348,7 +348,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// element; a null list writes nothing, the same as an empty one.
     /// </summary>
     private static void Write(Card2pb.SociatyInstituteConfig instance, ProtoBuf.ProtoWriter dest) {
-        if ((object)instance.GetType () != (object)typeof(Card2pb.SociatyInstituteConfig))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.SociatyInstituteConfig), instance.GetType()
+        if (instance.GetType () != typeof(Card2pb.SociatyInstituteConfig))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.SociatyInstituteConfig), instance.GetType()
         );
         System.Collections.Generic.List<Card2pb.InstituteReward> institutereward = instance.institutereward;
         ProtoBuf.SubItemToken token;
@@ -388,7 +388,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyInstituteConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -412,7 +412,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                             ProtoBuf.ProtoReader.EndSubItem (token, source);
                             items.Add (item);
                         } while (source.TryReadFieldHeader (same));
-                        newList = (object)oldList == (object)list ? null : list;
+                        newList = oldList == list ? null : list;
                         if (newList != null) {
                             instance.institutereward = newList;
                         }
@@ -420,7 +420,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyInstituteConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -440,7 +440,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                             ProtoBuf.ProtoReader.EndSubItem (token, source);
                             items.Add (item);
                         } while (source.TryReadFieldHeader (same));
-                        newList = (object)oldList == (object)list ? null : list;
+                        newList = oldList == list ? null : list;
                         if (newList != null) {
                             instance.institutelocknum = newList;
                         }
@@ -448,7 +448,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyInstituteConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -457,7 +457,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 default:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyInstituteConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -466,7 +466,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new Card2pb.SociatyInstituteConfig ();
             ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
@@ -477,7 +477,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// the packed form. All other scalars are written even when zero.
     /// </summary>
     private static void Write(Card2pb.SociatyMineConfig instance, ProtoBuf.ProtoWriter dest) {
-        if ((object)instance.GetType () != (object)typeof(Card2pb.SociatyMineConfig))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.SociatyMineConfig), instance.GetType()
+        if (instance.GetType () != typeof(Card2pb.SociatyMineConfig))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.SociatyMineConfig), instance.GetType()
         );
         int battle_start_time = instance.battle_start_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
@@ -534,7 +534,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -543,7 +543,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -552,7 +552,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -575,7 +575,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                             );
                             ProtoBuf.ProtoReader.EndSubItem (token, source);
                         }
-                        newList = (object)oldList == (object)list ? null : list;
+                        newList = oldList == list ? null : list;
                         if (newList != null) {
                             instance.battle_start_day = newList;
                         }
@@ -583,7 +583,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 4:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -592,7 +592,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 5:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -601,7 +601,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 6:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -610,7 +610,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 7:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -619,7 +619,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 8:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -628,7 +628,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 9:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -637,7 +637,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 10:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -646,7 +646,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 11:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -655,7 +655,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 12:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -664,7 +664,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 default:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.SociatyMineConfig ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -673,7 +673,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new Card2pb.SociatyMineConfig ();
             ProtoBuf.ProtoReader.NoteObject (instance, source);
         }
@@ -683,7 +683,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
     /// Writes the four int fields of a raid type, zeros included, then the kept unknown fields.
     /// </summary>
     private static void Write(Card2pb.RobType instance, ProtoBuf.ProtoWriter dest) {
-        if ((object)instance.GetType () != (object)typeof(Card2pb.RobType))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.RobType), instance.GetType()
+        if (instance.GetType () != typeof(Card2pb.RobType))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Card2pb.RobType), instance.GetType()
         );
         int type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
@@ -708,7 +708,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.RobType ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -717,7 +717,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 2:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.RobType ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -726,7 +726,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 3:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.RobType ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -735,7 +735,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 case 4:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.RobType ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -744,7 +744,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                 default:
                     {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new Card2pb.RobType ();
                             ProtoBuf.ProtoReader.NoteObject (instance, source);
                         }
@@ -754,7 +754,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             }
         }
         // An empty message still gives a default instance, so callers never receive null.
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new Card2pb.RobType ();
             ProtoBuf.ProtoReader.NoteObject (instance, source);
         }

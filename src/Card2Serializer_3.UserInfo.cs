@@ -1266,9 +1266,9 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Guide)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				// Comparing as object tests reference identity. A non-null result only happens
+				// The comparison tests reference identity. A non-null result only happens
 				// when a new list was created above.
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.guide_list_new = original;
 				
 				continue;
@@ -1315,7 +1315,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				ProtoReader.EndSubItem(token, source);
 				// The nested Read never returns null, so this assignment effectively always runs.
 				// For a merged object it stores the same reference back.
-				if((object)newVal != null) obj.fortune = newVal;
+				if(newVal != null) obj.fortune = newVal;
 				
 				continue;
 				}
@@ -1352,7 +1352,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Activitystage)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.activitystage = original;
 				
 				continue;
@@ -1439,7 +1439,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Growstage)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.growstage = original;
 				
 				continue;
@@ -1498,7 +1498,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.pvpshop = original;
 				
 				continue;
@@ -1571,7 +1571,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.mysteryshop = original;
 				
 				continue;
@@ -1686,7 +1686,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.challengeshop = original;
 				
 				continue;
@@ -1724,7 +1724,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.pvponlineline = original;
 				
 				continue;
@@ -1741,7 +1741,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.pvpdefendline = original;
 				
 				continue;
@@ -1758,7 +1758,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.challengeline = original;
 				
 				continue;
@@ -1775,7 +1775,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Bulletin)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.bulletin = original;
 				
 				continue;
@@ -1799,7 +1799,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.storyline = original;
 				
 				continue;
@@ -1862,7 +1862,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.fortune_info = newVal;
+				if(newVal != null) obj.fortune_info = newVal;
 				
 				continue;
 				}
@@ -1885,7 +1885,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ZhiXian)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.zhixian = original;
 				
 				continue;
@@ -1902,7 +1902,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Operation)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.operations = original;
 				
 				continue;
@@ -1919,7 +1919,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.yzslline = original;
 				
 				continue;
@@ -1936,7 +1936,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.fsslline = original;
 				
 				continue;
@@ -1953,7 +1953,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.nwslline = original;
 				
 				continue;
@@ -1965,7 +1965,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.boxinfo = newVal;
+				if(newVal != null) obj.boxinfo = newVal;
 				
 				continue;
 				}
@@ -1976,7 +1976,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.oper_status = newVal;
+				if(newVal != null) obj.oper_status = newVal;
 				
 				continue;
 				}
@@ -2051,7 +2051,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				}
 				// Same reference check as for message lists. Only a newly created list is
 				// assigned.
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.oper_notice_status = original;
 				
 				continue;
@@ -2103,7 +2103,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.grabchestshop = original;
 				
 				continue;
@@ -2156,7 +2156,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.goldrushline = original;
 				
 				continue;
@@ -2194,7 +2194,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.bought_product_id = original;
 				
 				continue;
@@ -2225,7 +2225,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.relation_id = original;
 				
 				continue;
@@ -2284,7 +2284,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.TicketReward)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.ticketReward = original;
 				
 				continue;
@@ -2301,7 +2301,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.sociatyshop = original;
 				
 				continue;
@@ -2327,7 +2327,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.institutedouble = newVal;
+				if(newVal != null) obj.institutedouble = newVal;
 				
 				continue;
 				}
@@ -2338,7 +2338,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.instituteCd = newVal;
+				if(newVal != null) obj.instituteCd = newVal;
 				
 				continue;
 				}
@@ -2361,7 +2361,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.sociatybossline = original;
 				
 				continue;
@@ -2373,7 +2373,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.luckywheel = newVal;
+				if(newVal != null) obj.luckywheel = newVal;
 				
 				continue;
 				}
@@ -2419,7 +2419,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.sociatybattleline = original;
 				
 				continue;
@@ -2450,7 +2450,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.every_bought_id = original;
 				
 				continue;
@@ -2474,7 +2474,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.SevenDay)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.seven_day = original;
 				
 				continue;
@@ -2498,7 +2498,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.UserCard)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.pvp_user_card = original;
 				
 				continue;
@@ -2536,7 +2536,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.peak_arena_worship = original;
 				
 				continue;
@@ -2568,7 +2568,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.oldpvponlineline = original;
 				
 				continue;
@@ -2585,7 +2585,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.UserCard)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.old_pvp_user_card = original;
 				
 				continue;
@@ -2695,7 +2695,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.pvpscoreline = original;
 				
 				continue;
@@ -2754,7 +2754,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.MineLine)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.mineinfo = original;
 				
 				continue;
@@ -2771,7 +2771,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.mineline1 = original;
 				
 				continue;
@@ -2788,7 +2788,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.mineline2 = original;
 				
 				continue;
@@ -2805,7 +2805,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.mineline3 = original;
 				
 				continue;
@@ -2836,7 +2836,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.reward_mine_id = original;
 				
 				continue;
@@ -2958,7 +2958,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.card_ids = original;
 				
 				continue;
@@ -3003,7 +3003,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.bossdreamline = original;
 				
 				continue;
@@ -3034,7 +3034,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.mineshop = original;
 				
 				continue;
@@ -3065,7 +3065,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.activity_id = original;
 				
 				continue;
@@ -3077,7 +3077,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.growth = newVal;
+				if(newVal != null) obj.growth = newVal;
 				
 				continue;
 				}
@@ -3121,7 +3121,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.OperBigTypeInfo)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.oper_big_type = original;
 				
 				continue;
@@ -3215,7 +3215,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.sociatyrobstar = original;
 				
 				continue;
@@ -3232,7 +3232,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Lineup)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.pvponline3v3line = original;
 				
 				continue;
@@ -3402,7 +3402,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				// fields.
 				list.Add(source.ReadString());
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.game_center_code = original;
 				
 				continue;
@@ -3437,7 +3437,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.LoginBonus)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.login_bonus = original;
 				
 				continue;
@@ -3455,7 +3455,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.Banner)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.banner = original;
 				
 				continue;
@@ -3472,7 +3472,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.BountyTasks)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.bounty_task = original;
 				
 				continue;
@@ -3496,7 +3496,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				list.Add(Read((global::Card2pb.ShopBaseItem)null, source));
 				ProtoReader.EndSubItem(token, source);
 				} while(source.TryReadFieldHeader(field));
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.balloonshop = original;
 				
 				continue;
@@ -3534,7 +3534,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				while(ProtoReader.HasSubValue(WireType.Variant, source)) { list.Add(source.ReadInt32()); }
 				ProtoReader.EndSubItem(token, source);
 				}
-				original = (object)original == (object)list ? null : list;
+				original = original == list ? null : list;
 				if(original != null) obj.activeList = original;
 				
 				continue;
@@ -3568,7 +3568,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var newVal = Read(oldVal, source);
 				ProtoReader.EndSubItem(token, source);
-				if((object)newVal != null) obj.seven_days = newVal;
+				if(newVal != null) obj.seven_days = newVal;
 				
 				continue;
 				}

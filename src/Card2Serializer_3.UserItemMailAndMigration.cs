@@ -6,7 +6,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   private static void Write(global::Card2pb.UserItem obj, ProtoWriter dest) {
     // Only the exact type is serialized; a subclass would carry fields this method never writes,
     // so it is rejected instead of being silently truncated.
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserItem)) {
+    if (obj.GetType() != typeof(global::Card2pb.UserItem)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserItem), obj.GetType());
     }
     int id = obj.id;
@@ -101,7 +101,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// Int32 range.
   /// </summary>
   private static void Write(global::Card2pb.UserJewel obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserJewel)) {
+    if (obj.GetType() != typeof(global::Card2pb.UserJewel)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserJewel), obj.GetType());
     }
     int id = obj.id;
@@ -187,7 +187,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// and reward fields are left out entirely when null.
   /// </summary>
   private static void Write(global::Card2pb.UserMail obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserMail)) {
+    if (obj.GetType() != typeof(global::Card2pb.UserMail)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserMail), obj.GetType());
     }
     int id = obj.id;
@@ -403,7 +403,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// The request carries only the 64-bit user ID as field 1; any extension data follows it.
   /// </summary>
   private static void Write(global::Card2pb.IssueMigrationRequest obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.IssueMigrationRequest)) {
+    if (obj.GetType() != typeof(global::Card2pb.IssueMigrationRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.IssueMigrationRequest), obj.GetType());
     }
     long user_id = obj.user_id;
@@ -440,7 +440,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   }
 
   private static void Write(global::Card2pb.IssueMigrationResponse obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.IssueMigrationResponse)) {
+    if (obj.GetType() != typeof(global::Card2pb.IssueMigrationResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.IssueMigrationResponse), obj.GetType());
     }
     // The migration ID is sent only when it is set; error_code is always written, so a reply with
@@ -498,7 +498,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// two request types share the same wire layout up to platform.
   /// </summary>
   private static void Write(global::Card2pb.RegistMigrationRequest obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.RegistMigrationRequest)) {
+    if (obj.GetType() != typeof(global::Card2pb.RegistMigrationRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.RegistMigrationRequest), obj.GetType());
     }
     long user_id = obj.user_id;
@@ -575,7 +575,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// explicitly as field 1.
   /// </summary>
   private static void Write(global::Card2pb.RegistMigrationResponse obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.RegistMigrationResponse)) {
+    if (obj.GetType() != typeof(global::Card2pb.RegistMigrationResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.RegistMigrationResponse), obj.GetType());
     }
     int error_code = obj.error_code;
@@ -616,7 +616,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// RegistMigrationRequest.
   /// </summary>
   private static void Write(global::Card2pb.ExecuteMigrationRequest obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.ExecuteMigrationRequest)) {
+    if (obj.GetType() != typeof(global::Card2pb.ExecuteMigrationRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ExecuteMigrationRequest), obj.GetType());
     }
     long user_id = obj.user_id;
@@ -708,7 +708,7 @@ public sealed partial class Card2Serializer_3 : TypeModel {
   /// always present.
   /// </summary>
   private static void Write(global::Card2pb.ExecuteMigrationResponse obj, ProtoWriter dest) {
-    if ((object)obj.GetType() != (object)typeof(global::Card2pb.ExecuteMigrationResponse)) {
+    if (obj.GetType() != typeof(global::Card2pb.ExecuteMigrationResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.ExecuteMigrationResponse), obj.GetType());
     }
     string name = obj.name;

@@ -14,7 +14,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             // NoteObject must run before fields are assigned. It records the new
                             // instance with the reader so that any reference-tracked lookups
@@ -27,7 +27,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleUserDead();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -37,7 +37,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleUserDead();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -47,7 +47,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleUserDead();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -59,7 +59,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         }
         // An empty sub-message still produces an object with default values, so a list entry of
         // length zero becomes a record with zeros rather than null.
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.UserSociatyBattleUserDead();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -77,7 +77,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted, because the field layout below is fixed for this class.
         // A derived instance would carry members this method cannot describe, so it is rejected
         // rather than written without them.
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserSociatyBattleEvent))
+        if (obj.GetType() != typeof(global::Card2pb.UserSociatyBattleEvent))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleEvent), obj.GetType());
         }
@@ -180,7 +180,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -190,7 +190,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -200,7 +200,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -210,7 +210,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -220,7 +220,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -232,7 +232,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                 // so they fall through to extension data.
                 case 11:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -242,7 +242,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 12:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -252,7 +252,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 13:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -262,7 +262,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 14:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -272,7 +272,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 15:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -282,7 +282,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 16:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -292,7 +292,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 17:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -302,7 +302,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 18:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -312,7 +312,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 19:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -322,7 +322,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 20:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -332,7 +332,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -345,7 +345,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
         // Reached when the message had no fields at all, or only an end marker. An empty payload
         // still yields a fresh instance with default values, so callers never get null back from a
         // read.
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.UserSociatyBattleEvent();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -361,7 +361,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Card2pb.UserSociatyBattle obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserSociatyBattle))
+        if (obj.GetType() != typeof(global::Card2pb.UserSociatyBattle))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattle), obj.GetType());
         }
@@ -474,7 +474,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -497,7 +497,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -516,7 +516,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -533,7 +533,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -550,7 +550,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -586,7 +586,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         // object already held a list, items were added to it in place and the
                         // reference stays the same. An entry that appears again therefore extends
                         // earlier entries and never discards them.
-                        original = ((object)original == (object)list ? null : list);
+                        original = (original == list ? null : list);
                         if (original != null)
                         {
                             obj.opponentUserDead = original;
@@ -595,7 +595,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -618,7 +618,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         // Same rule as for opponentUserDead: the events property is replaced only
                         // when it started out null, and otherwise the existing list grows in
                         // place.
-                        original = ((object)original == (object)list ? null : list);
+                        original = (original == list ? null : list);
                         if (original != null)
                         {
                             obj.events = original;
@@ -627,7 +627,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -637,7 +637,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 8:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -647,7 +647,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 9:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -657,7 +657,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 10:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -669,7 +669,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 case 11:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -679,7 +679,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -692,7 +692,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                     }
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             obj = new global::Card2pb.UserSociatyBattle();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -705,7 +705,7 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Card2pb.UserSociatyBossSetting obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Card2pb.UserSociatyBossSetting))
+        if (obj.GetType() != typeof(global::Card2pb.UserSociatyBossSetting))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBossSetting), obj.GetType());
         }

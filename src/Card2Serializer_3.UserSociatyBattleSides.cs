@@ -315,7 +315,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
         Type expected = typeof(global::Card2pb.UserSociatyBattlePersonal);
         // Only the exact type is accepted; a subclass would carry members this writer cannot
         // encode, so it throws instead of silently writing a partial object.
-        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattlePersonal), instance.GetType());
+        if(instance.GetType() != expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattlePersonal), instance.GetType());
         int times = instance.times;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(times, writer);
@@ -491,7 +491,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
     private static void Write(global::Card2pb.UserSociatyBattleDragon instance, ProtoBuf.ProtoWriter writer)
     {
         Type expected = typeof(global::Card2pb.UserSociatyBattleDragon);
-        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleDragon), instance.GetType());
+        if(instance.GetType() != expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleDragon), instance.GetType());
         int count = instance.count;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(count, writer);
@@ -586,7 +586,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
     private static void Write(global::Card2pb.UserSociatyBattleScene instance, ProtoBuf.ProtoWriter writer)
     {
         Type expected = typeof(global::Card2pb.UserSociatyBattleScene);
-        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleScene), instance.GetType());
+        if(instance.GetType() != expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleScene), instance.GetType());
         int startTime = instance.startTime;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(startTime, writer);
@@ -725,7 +725,7 @@ public sealed partial class Card2Serializer_3 : TypeModel
     private static void Write(global::Card2pb.UserSociatyBattleUserDead instance, ProtoBuf.ProtoWriter writer)
     {
         Type expected = typeof(global::Card2pb.UserSociatyBattleUserDead);
-        if((object)instance.GetType() != (object)expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleUserDead), instance.GetType());
+        if(instance.GetType() != expected) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.UserSociatyBattleUserDead), instance.GetType());
         long user_id = instance.user_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(user_id, writer);

@@ -10,7 +10,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
     // Only the exact type is accepted. A derived instance could carry members this writer never
     // emits, so it is rejected here instead of being silently truncated. This call also
     // dereferences obj, so a null argument fails here.
-    if ((object) obj.GetType() != (object) typeof (Card2pb.UserVipBuyPackage))
+    if (obj.GetType() != typeof (Card2pb.UserVipBuyPackage))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Card2pb.UserVipBuyPackage), obj.GetType());
     // Scalars are written with no default check. A zero id or vip level still produces a header
     // and a one-byte varint, so the reader always sees the field.
@@ -258,7 +258,7 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
   private static void Write(Card2pb.RandReward obj, ProtoBuf.ProtoWriter writer)
   {
     // Same exact-type rule as for UserVipBuyPackage. Subclasses throw.
-    if ((object) obj.GetType() != (object) typeof (Card2pb.RandReward))
+    if (obj.GetType() != typeof (Card2pb.RandReward))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Card2pb.RandReward), obj.GetType());
     int money = obj.money;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
