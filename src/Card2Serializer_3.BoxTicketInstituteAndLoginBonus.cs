@@ -853,7 +853,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                                 value = new Card2pb.LoginBonusReward();
                                 ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
-                            value.highlight = source.ReadBoolean();
+                            bool highlight = source.ReadBoolean();
+                            value.highlight = highlight;
                         }
                     }
                     else

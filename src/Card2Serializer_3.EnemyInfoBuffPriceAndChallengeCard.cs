@@ -31,7 +31,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					// once complete.
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.money = source.ReadInt32();
+				int money = source.ReadInt32();
+				instance.money = money;
 				break;
 			}
 			case 2:
@@ -41,7 +42,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.yb = source.ReadInt32();
+				int yb = source.ReadInt32();
+				instance.yb = yb;
 				break;
 			}
 			case 3:
@@ -51,7 +53,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.fPoint = source.ReadInt32();
+				int fPoint = source.ReadInt32();
+				instance.fPoint = fPoint;
 				break;
 			}
 			case 4:
@@ -61,7 +64,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.exp = source.ReadInt32();
+				int exp = source.ReadInt32();
+				instance.exp = exp;
 				break;
 			}
 			case 5:
@@ -267,7 +271,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.userExp = source.ReadInt32();
+				int userExp = source.ReadInt32();
+				instance.userExp = userExp;
 				break;
 			}
 			case 12:
@@ -277,7 +282,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.action_point = source.ReadInt32();
+				int action_point = source.ReadInt32();
+				instance.action_point = action_point;
 				break;
 			}
 			case 13:
@@ -287,7 +293,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.stardust = source.ReadInt32();
+				int stardust = source.ReadInt32();
+				instance.stardust = stardust;
 				break;
 			}
 			case 14:
@@ -297,7 +304,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.challenge_coin = source.ReadInt32();
+				int challenge_coin = source.ReadInt32();
+				instance.challenge_coin = challenge_coin;
 				break;
 			}
 			case 15:
@@ -389,7 +397,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.magic_stone = source.ReadInt32();
+				int magic_stone = source.ReadInt32();
+				instance.magic_stone = magic_stone;
 				break;
 			}
 			case 19:
@@ -399,7 +408,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.medal = source.ReadInt32();
+				int medal = source.ReadInt32();
+				instance.medal = medal;
 				break;
 			}
 			case 20:
@@ -409,7 +419,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.construct = source.ReadInt32();
+				int construct = source.ReadInt32();
+				instance.construct = construct;
 				break;
 			}
 			case 21:
@@ -419,7 +430,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.sociaty_construct = source.ReadInt32();
+				int sociaty_construct = source.ReadInt32();
+				instance.sociaty_construct = sociaty_construct;
 				break;
 			}
 			case 22:
@@ -459,7 +471,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.dragon_coin = source.ReadInt32();
+				int dragon_coin = source.ReadInt32();
+				instance.dragon_coin = dragon_coin;
 				break;
 			}
 			case 24:
@@ -469,7 +482,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.scorepvp_score = source.ReadInt32();
+				int scorepvp_score = source.ReadInt32();
+				instance.scorepvp_score = scorepvp_score;
 				break;
 			}
 			case 25:
@@ -479,7 +493,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.crystal = source.ReadInt32();
+				int crystal = source.ReadInt32();
+				instance.crystal = crystal;
 				break;
 			}
 			case 26:
@@ -489,7 +504,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.capacity = source.ReadInt32();
+				int capacity = source.ReadInt32();
+				instance.capacity = capacity;
 				break;
 			}
 			case 27:
@@ -499,7 +515,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.worldboss_score = source.ReadInt32();
+				int worldboss_score = source.ReadInt32();
+				instance.worldboss_score = worldboss_score;
 				break;
 			}
 			case 28:
@@ -539,7 +556,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.RandReward();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.mine_score = source.ReadInt32();
+				int mine_score = source.ReadInt32();
+				instance.mine_score = mine_score;
 				break;
 			}
 			case 30:
@@ -663,7 +681,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.EnemyInfo();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.id = source.ReadInt64();
+				long id = source.ReadInt64();
+				instance.id = id;
 				break;
 			}
 			case 2:
@@ -688,7 +707,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.EnemyInfo();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.level = source.ReadInt32();
+				int level = source.ReadInt32();
+				instance.level = level;
 				break;
 			}
 			case 4:
@@ -698,7 +718,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.EnemyInfo();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.fight_point = source.ReadInt32();
+				int fight_point = source.ReadInt32();
+				instance.fight_point = fight_point;
 				break;
 			}
 			case 5:
@@ -821,7 +842,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.BuffPrice();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.type = source.ReadInt32();
+				int type = source.ReadInt32();
+				instance.type = type;
 				break;
 			}
 			case 2:
@@ -831,7 +853,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.BuffPrice();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.price = source.ReadInt32();
+				int price = source.ReadInt32();
+				instance.price = price;
 				break;
 			}
 			default:
@@ -892,7 +915,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.ChallengeCard();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.id = source.ReadInt32();
+				int id = source.ReadInt32();
+				instance.id = id;
 				break;
 			}
 			case 2:
@@ -902,7 +926,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.ChallengeCard();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.hp = source.ReadInt32();
+				int hp = source.ReadInt32();
+				instance.hp = hp;
 				break;
 			}
 			case 3:
@@ -912,7 +937,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					instance = new global::Card2pb.ChallengeCard();
 					ProtoReader.NoteObject(instance, source);
 				}
-				instance.ep = source.ReadInt32();
+				int ep = source.ReadInt32();
+				instance.ep = ep;
 				break;
 			}
 			default:

@@ -431,7 +431,8 @@
                                 instance = new Card2pb.PvpOnlineTime();
                                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance.start_day = reader.ReadInt32();
+                            int start_day = reader.ReadInt32();
+                            instance.start_day = start_day;
                             break;
                     }
                 }

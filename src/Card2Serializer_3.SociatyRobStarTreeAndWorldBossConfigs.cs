@@ -127,7 +127,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 													obj = new Card2pb.SociatyRobStarConfig();
 													ProtoReader.NoteObject(obj, reader);
 												}
-												obj.starLimit = reader.ReadInt32();
+												int starLimit = reader.ReadInt32();
+												obj.starLimit = starLimit;
 											}
 										}
 										else
@@ -178,7 +179,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 											obj = new Card2pb.SociatyRobStarConfig();
 											ProtoReader.NoteObject(obj, reader);
 										}
-										obj.sociatyNum = reader.ReadInt32();
+										int sociatyNum = reader.ReadInt32();
+										obj.sociatyNum = sociatyNum;
 									}
 								}
 								else
@@ -188,7 +190,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 										obj = new Card2pb.SociatyRobStarConfig();
 										ProtoReader.NoteObject(obj, reader);
 									}
-									obj.sociatyLevel = reader.ReadInt32();
+									int sociatyLevel = reader.ReadInt32();
+									obj.sociatyLevel = sociatyLevel;
 								}
 							}
 							else
@@ -198,7 +201,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 									obj = new Card2pb.SociatyRobStarConfig();
 									ProtoReader.NoteObject(obj, reader);
 								}
-								obj.rewardTime = reader.ReadInt32();
+								int rewardTime = reader.ReadInt32();
+								obj.rewardTime = rewardTime;
 							}
 						}
 						else
@@ -208,7 +212,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 								obj = new Card2pb.SociatyRobStarConfig();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							obj.endTime = reader.ReadInt32();
+							int endTime = reader.ReadInt32();
+							obj.endTime = endTime;
 						}
 					}
 					else
@@ -218,7 +223,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 							obj = new Card2pb.SociatyRobStarConfig();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						obj.startTime = reader.ReadInt32();
+						int startTime = reader.ReadInt32();
+						obj.startTime = startTime;
 					}
 				}
 				else
@@ -228,7 +234,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 						obj = new Card2pb.SociatyRobStarConfig();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					obj.robStarNum = reader.ReadInt32();
+					int robStarNum = reader.ReadInt32();
+					obj.robStarNum = robStarNum;
 				}
 			}
 			else
@@ -238,7 +245,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.SociatyRobStarConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.starNum = reader.ReadInt32();
+				int starNum = reader.ReadInt32();
+				obj.starNum = starNum;
 			}
 		}
 		// Covers an empty message: the caller still gets a new object instead of null.
@@ -386,7 +394,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																								obj = new Card2pb.SociatyTreeConfig();
 																								ProtoReader.NoteObject(obj, reader);
 																							}
-																							obj.super_water_vip_limit = reader.ReadInt32();
+																							int super_water_vip_limit = reader.ReadInt32();
+																							obj.super_water_vip_limit = super_water_vip_limit;
 																						}
 																					}
 																					else
@@ -396,7 +405,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																							obj = new Card2pb.SociatyTreeConfig();
 																							ProtoReader.NoteObject(obj, reader);
 																						}
-																						obj.surprise_reward_id = reader.ReadInt32();
+																						int surprise_reward_id = reader.ReadInt32();
+																						obj.surprise_reward_id = surprise_reward_id;
 																					}
 																				}
 																				else
@@ -406,7 +416,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																						obj = new Card2pb.SociatyTreeConfig();
 																						ProtoReader.NoteObject(obj, reader);
 																					}
-																					obj.gem_water_cd = reader.ReadInt32();
+																					int gem_water_cd = reader.ReadInt32();
+																					obj.gem_water_cd = gem_water_cd;
 																				}
 																			}
 																			else
@@ -416,7 +427,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																					obj = new Card2pb.SociatyTreeConfig();
 																					ProtoReader.NoteObject(obj, reader);
 																				}
-																				obj.gold_water_cd = reader.ReadInt32();
+																				int gold_water_cd = reader.ReadInt32();
+																				obj.gold_water_cd = gold_water_cd;
 																			}
 																		}
 																		else
@@ -426,7 +438,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																				obj = new Card2pb.SociatyTreeConfig();
 																				ProtoReader.NoteObject(obj, reader);
 																			}
-																			obj.super_water_cost_add = reader.ReadInt32();
+																			int super_water_cost_add = reader.ReadInt32();
+																			obj.super_water_cost_add = super_water_cost_add;
 																		}
 																	}
 																	else
@@ -436,7 +449,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																			obj = new Card2pb.SociatyTreeConfig();
 																			ProtoReader.NoteObject(obj, reader);
 																		}
-																		obj.levelup_construct = reader.ReadInt32();
+																		int levelup_construct = reader.ReadInt32();
+																		obj.levelup_construct = levelup_construct;
 																	}
 																}
 																else
@@ -446,7 +460,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																		obj = new Card2pb.SociatyTreeConfig();
 																		ProtoReader.NoteObject(obj, reader);
 																	}
-																	obj.surprise_rate = reader.ReadInt32();
+																	int surprise_rate = reader.ReadInt32();
+																	obj.surprise_rate = surprise_rate;
 																}
 															}
 															else
@@ -456,7 +471,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																	obj = new Card2pb.SociatyTreeConfig();
 																	ProtoReader.NoteObject(obj, reader);
 																}
-																obj.super_water_other_construct = reader.ReadInt32();
+																int super_water_other_construct = reader.ReadInt32();
+																obj.super_water_other_construct = super_water_other_construct;
 															}
 														}
 														else
@@ -466,7 +482,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 																obj = new Card2pb.SociatyTreeConfig();
 																ProtoReader.NoteObject(obj, reader);
 															}
-															obj.super_water_sociaty_construct = reader.ReadInt32();
+															int super_water_sociaty_construct = reader.ReadInt32();
+															obj.super_water_sociaty_construct = super_water_sociaty_construct;
 														}
 													}
 													else
@@ -476,7 +493,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 															obj = new Card2pb.SociatyTreeConfig();
 															ProtoReader.NoteObject(obj, reader);
 														}
-														obj.super_water_self_construct = reader.ReadInt32();
+														int super_water_self_construct = reader.ReadInt32();
+														obj.super_water_self_construct = super_water_self_construct;
 													}
 												}
 												else
@@ -486,7 +504,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 														obj = new Card2pb.SociatyTreeConfig();
 														ProtoReader.NoteObject(obj, reader);
 													}
-													obj.super_water_exp = reader.ReadInt32();
+													int super_water_exp = reader.ReadInt32();
+													obj.super_water_exp = super_water_exp;
 												}
 											}
 											else
@@ -496,7 +515,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 													obj = new Card2pb.SociatyTreeConfig();
 													ProtoReader.NoteObject(obj, reader);
 												}
-												obj.super_water_cost = reader.ReadInt32();
+												int super_water_cost = reader.ReadInt32();
+												obj.super_water_cost = super_water_cost;
 											}
 										}
 										else
@@ -506,7 +526,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 												obj = new Card2pb.SociatyTreeConfig();
 												ProtoReader.NoteObject(obj, reader);
 											}
-											obj.level_step_reward_add = reader.ReadInt32();
+											int level_step_reward_add = reader.ReadInt32();
+											obj.level_step_reward_add = level_step_reward_add;
 										}
 									}
 									else
@@ -516,7 +537,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 											obj = new Card2pb.SociatyTreeConfig();
 											ProtoReader.NoteObject(obj, reader);
 										}
-										obj.level_step = reader.ReadInt32();
+										int level_step = reader.ReadInt32();
+										obj.level_step = level_step;
 									}
 								}
 								else
@@ -526,7 +548,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 										obj = new Card2pb.SociatyTreeConfig();
 										ProtoReader.NoteObject(obj, reader);
 									}
-									obj.gem_water_construct = reader.ReadInt32();
+									int gem_water_construct = reader.ReadInt32();
+									obj.gem_water_construct = gem_water_construct;
 								}
 							}
 							else
@@ -536,7 +559,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 									obj = new Card2pb.SociatyTreeConfig();
 									ProtoReader.NoteObject(obj, reader);
 								}
-								obj.gem_water_exp = reader.ReadInt32();
+								int gem_water_exp = reader.ReadInt32();
+								obj.gem_water_exp = gem_water_exp;
 							}
 						}
 						else
@@ -546,7 +570,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 								obj = new Card2pb.SociatyTreeConfig();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							obj.gem_water_cost = reader.ReadInt32();
+							int gem_water_cost = reader.ReadInt32();
+							obj.gem_water_cost = gem_water_cost;
 						}
 					}
 					else
@@ -556,7 +581,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 							obj = new Card2pb.SociatyTreeConfig();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						obj.gold_water_construct = reader.ReadInt32();
+						int gold_water_construct = reader.ReadInt32();
+						obj.gold_water_construct = gold_water_construct;
 					}
 				}
 				else
@@ -566,7 +592,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 						obj = new Card2pb.SociatyTreeConfig();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					obj.gold_water_exp = reader.ReadInt32();
+					int gold_water_exp = reader.ReadInt32();
+					obj.gold_water_exp = gold_water_exp;
 				}
 			}
 			else
@@ -576,7 +603,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.SociatyTreeConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.gold_water_cost = reader.ReadInt32();
+				int gold_water_cost = reader.ReadInt32();
+				obj.gold_water_cost = gold_water_cost;
 			}
 		}
 		if (obj == null)
@@ -642,7 +670,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 								obj = new Card2pb.BossBattleType();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							obj.fight_point_rate = reader.ReadInt32();
+							int fight_point_rate = reader.ReadInt32();
+							obj.fight_point_rate = fight_point_rate;
 						}
 					}
 					else
@@ -652,7 +681,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 							obj = new Card2pb.BossBattleType();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						obj.vigor = reader.ReadInt32();
+						int vigor = reader.ReadInt32();
+						obj.vigor = vigor;
 					}
 				}
 				else
@@ -662,7 +692,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 						obj = new Card2pb.BossBattleType();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					obj.add_double = reader.ReadInt32();
+					int add_double = reader.ReadInt32();
+					obj.add_double = add_double;
 				}
 			}
 			else
@@ -672,7 +703,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.BossBattleType();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.type = reader.ReadInt32();
+				int type = reader.ReadInt32();
+				obj.type = type;
 			}
 		}
 		if (obj == null)
@@ -763,7 +795,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 									obj = new Card2pb.WorldBossConfig();
 									ProtoReader.NoteObject(obj, reader);
 								}
-								obj.battle_time = reader.ReadInt32();
+								int battle_time = reader.ReadInt32();
+								obj.battle_time = battle_time;
 							}
 						}
 						else
@@ -773,7 +806,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 								obj = new Card2pb.WorldBossConfig();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							obj.help_friend_time = reader.ReadInt32();
+							int help_friend_time = reader.ReadInt32();
+							obj.help_friend_time = help_friend_time;
 						}
 					}
 					else
@@ -833,7 +867,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.WorldBossConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.bossrand = reader.ReadInt32();
+				int bossrand = reader.ReadInt32();
+				obj.bossrand = bossrand;
 			}
 		}
 		if (obj == null)

@@ -25,7 +25,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					}
 					// Field 2 is read as a 64-bit integer here, while the goods writer below sends
 					// its user_id as Int32 under the same number.
-					instance.user_id = source.ReadInt64();
+					long user_id = source.ReadInt64();
+					instance.user_id = user_id;
 				}
 				else if (fieldNumber == 3)
 				{
@@ -248,7 +249,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					}
 					// Field 26 is a bool on this type. Field 22 of UserEquipGoods is named status
 					// too, but it is an int.
-					instance.status = source.ReadBoolean();
+					bool status = source.ReadBoolean();
+					instance.status = status;
 				}
 				else if (fieldNumber == 51)
 				{

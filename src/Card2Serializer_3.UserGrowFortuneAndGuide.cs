@@ -89,7 +89,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 											obj = new global::Card2pb.UserGrow();
 											ProtoBuf.ProtoReader.NoteObject(obj, source);
 										}
-										obj.status = source.ReadInt32();
+										global::System.Int32 status = source.ReadInt32();
+										obj.status = status;
 										continue;
 									}
 								}
@@ -100,7 +101,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 										obj = new global::Card2pb.UserGrow();
 										ProtoBuf.ProtoReader.NoteObject(obj, source);
 									}
-									obj.current_time = source.ReadInt32();
+									global::System.Int32 current_time = source.ReadInt32();
+									obj.current_time = current_time;
 									continue;
 								}
 							}
@@ -111,7 +113,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 									obj = new global::Card2pb.UserGrow();
 									ProtoBuf.ProtoReader.NoteObject(obj, source);
 								}
-								obj.isreceive = source.ReadInt32();
+								global::System.Int32 isreceive = source.ReadInt32();
+								obj.isreceive = isreceive;
 								continue;
 							}
 						}
@@ -122,7 +125,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 								obj = new global::Card2pb.UserGrow();
 								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							obj.task_id = source.ReadInt32();
+							global::System.Int32 task_id = source.ReadInt32();
+							obj.task_id = task_id;
 							continue;
 						}
 					}
@@ -133,7 +137,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 							obj = new global::Card2pb.UserGrow();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						obj.groups = source.ReadInt32();
+						global::System.Int32 groups = source.ReadInt32();
+						obj.groups = groups;
 						continue;
 					}
 				}
@@ -144,7 +149,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 						obj = new global::Card2pb.UserGrow();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					obj.user_id = source.ReadInt64();
+					global::System.Int64 user_id = source.ReadInt64();
+					obj.user_id = user_id;
 					continue;
 				}
 			}
@@ -155,7 +161,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					obj = new global::Card2pb.UserGrow();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				obj.id = source.ReadInt32();
+				global::System.Int32 id = source.ReadInt32();
+				obj.id = id;
 				continue;
 			}
 		}
@@ -253,7 +260,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 						}
 						// This must read exactly 4 bytes, matching the Fixed32 used by Write.
 						// Reading a varint here would misalign every field that follows.
-						obj.value = source.ReadSingle();
+						global::System.Single value = source.ReadSingle();
+						obj.value = value;
 						continue;
 					}
 				}
@@ -279,7 +287,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					obj = new global::Card2pb.Fortune();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				obj.star = source.ReadInt32();
+				global::System.Int32 star = source.ReadInt32();
+				obj.star = star;
 				continue;
 			}
 		}
@@ -347,7 +356,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 								obj = new global::Card2pb.Activitystage();
 								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							obj.type = source.ReadInt32();
+							global::System.Int32 type = source.ReadInt32();
+							obj.type = type;
 							continue;
 						}
 					}
@@ -358,7 +368,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 							obj = new global::Card2pb.Activitystage();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						obj.startdate = source.ReadInt32();
+						global::System.Int32 startdate = source.ReadInt32();
+						obj.startdate = startdate;
 						continue;
 					}
 				}
@@ -369,7 +380,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 						obj = new global::Card2pb.Activitystage();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					obj.lavetime = source.ReadInt32();
+					global::System.Int32 lavetime = source.ReadInt32();
+					obj.lavetime = lavetime;
 					continue;
 				}
 			}
@@ -380,7 +392,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					obj = new global::Card2pb.Activitystage();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				obj.id = source.ReadInt32();
+				global::System.Int32 id = source.ReadInt32();
+				obj.id = id;
 				continue;
 			}
 		}
@@ -443,7 +456,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 							obj = new global::Card2pb.Growstage();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						obj.current_time = source.ReadInt32();
+						global::System.Int32 current_time = source.ReadInt32();
+						obj.current_time = current_time;
 						continue;
 					}
 				}
@@ -454,7 +468,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 						obj = new global::Card2pb.Growstage();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					obj.task_id = source.ReadInt32();
+					global::System.Int32 task_id = source.ReadInt32();
+					obj.task_id = task_id;
 					continue;
 				}
 			}
@@ -465,7 +480,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					obj = new global::Card2pb.Growstage();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				obj.id = source.ReadInt32();
+				global::System.Int32 id = source.ReadInt32();
+				obj.id = id;
 				continue;
 			}
 		}
@@ -528,7 +544,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 							obj = new global::Card2pb.Lineup();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						obj.site = source.ReadInt32();
+						global::System.Int32 site = source.ReadInt32();
+						obj.site = site;
 						continue;
 					}
 				}
@@ -539,7 +556,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 						obj = new global::Card2pb.Lineup();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					obj.position = source.ReadInt32();
+					global::System.Int32 position = source.ReadInt32();
+					obj.position = position;
 					continue;
 				}
 			}
@@ -550,7 +568,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					obj = new global::Card2pb.Lineup();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				obj.id = source.ReadInt32();
+				global::System.Int32 id = source.ReadInt32();
+				obj.id = id;
 				continue;
 			}
 		}
@@ -633,7 +652,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 									obj = new global::Card2pb.Bulletin();
 									ProtoBuf.ProtoReader.NoteObject(obj, source);
 								}
-								obj.end_time = source.ReadInt32();
+								global::System.Int32 end_time = source.ReadInt32();
+								obj.end_time = end_time;
 								continue;
 							}
 						}
@@ -644,7 +664,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 								obj = new global::Card2pb.Bulletin();
 								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							obj.start_time = source.ReadInt32();
+							global::System.Int32 start_time = source.ReadInt32();
+							obj.start_time = start_time;
 							continue;
 						}
 					}
@@ -756,7 +777,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 								obj = new global::Card2pb.Guide();
 								ProtoBuf.ProtoReader.NoteObject(obj, source);
 							}
-							obj.num = source.ReadInt32();
+							global::System.Int32 num = source.ReadInt32();
+							obj.num = num;
 							continue;
 						}
 					}
@@ -767,7 +789,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 							obj = new global::Card2pb.Guide();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						obj.success = source.ReadInt32();
+						global::System.Int32 success = source.ReadInt32();
+						obj.success = success;
 						continue;
 					}
 				}
@@ -778,7 +801,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 						obj = new global::Card2pb.Guide();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					obj.start = source.ReadInt32();
+					global::System.Int32 start = source.ReadInt32();
+					obj.start = start;
 					continue;
 				}
 			}
@@ -789,7 +813,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					obj = new global::Card2pb.Guide();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				obj.id = source.ReadInt32();
+				global::System.Int32 id = source.ReadInt32();
+				obj.id = id;
 				continue;
 			}
 		}
@@ -900,7 +925,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 													obj = new global::Card2pb.FortuneInfo();
 													ProtoBuf.ProtoReader.NoteObject(obj, source);
 												}
-												obj.is_receive = source.ReadInt32();
+												global::System.Int32 is_receive = source.ReadInt32();
+												obj.is_receive = is_receive;
 												continue;
 											}
 										}
@@ -911,7 +937,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 												obj = new global::Card2pb.FortuneInfo();
 												ProtoBuf.ProtoReader.NoteObject(obj, source);
 											}
-											obj.user_level = source.ReadInt32();
+											global::System.Int32 user_level = source.ReadInt32();
+											obj.user_level = user_level;
 											continue;
 										}
 									}
@@ -952,7 +979,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 									obj = new global::Card2pb.FortuneInfo();
 									ProtoBuf.ProtoReader.NoteObject(obj, source);
 								}
-								obj.user_id = source.ReadInt64();
+								global::System.Int64 user_id = source.ReadInt64();
+								obj.user_id = user_id;
 								continue;
 							}
 						}
@@ -988,7 +1016,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 							obj = new global::Card2pb.FortuneInfo();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						obj.fortune_times = source.ReadInt32();
+						global::System.Int32 fortune_times = source.ReadInt32();
+						obj.fortune_times = fortune_times;
 						continue;
 					}
 				}
@@ -999,7 +1028,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 						obj = new global::Card2pb.FortuneInfo();
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					obj.fortune_level = source.ReadInt32();
+					global::System.Int32 fortune_level = source.ReadInt32();
+					obj.fortune_level = fortune_level;
 					continue;
 				}
 			}
@@ -1010,7 +1040,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 					obj = new global::Card2pb.FortuneInfo();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				obj.fortune_star_id = source.ReadInt32();
+				global::System.Int32 fortune_star_id = source.ReadInt32();
+				obj.fortune_star_id = fortune_star_id;
 				continue;
 			}
 		}

@@ -1042,7 +1042,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				// fail on them.
 				// Scalar fields use last-one-wins: a repeated occurrence overwrites the earlier
 				// value.
-				obj.id = source.ReadInt64();
+				var id = source.ReadInt64();
+				obj.id = id;
 				
 				continue;
 				}
@@ -1059,14 +1060,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 3:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.level = source.ReadInt32();
+				var level = source.ReadInt32();
+				obj.level = level;
 				
 				continue;
 				}
 			case 4:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.exp = source.ReadInt32();
+				var exp = source.ReadInt32();
+				obj.exp = exp;
 				
 				continue;
 				}
@@ -1075,168 +1078,192 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 				// money and gem are read as Int64, while most other counters in this message are
 				// Int32. The reader's type has to match the field's declared type.
-				obj.money = source.ReadInt64();
+				var money = source.ReadInt64();
+				obj.money = money;
 				
 				continue;
 				}
 			case 6:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.gem = source.ReadInt64();
+				var gem = source.ReadInt64();
+				obj.gem = gem;
 				
 				continue;
 				}
 			case 7:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.fpoint = source.ReadInt32();
+				var fpoint = source.ReadInt32();
+				obj.fpoint = fpoint;
 				
 				continue;
 				}
 			case 8:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_count = source.ReadInt32();
+				var pvp_count = source.ReadInt32();
+				obj.pvp_count = pvp_count;
 				
 				continue;
 				}
 			case 9:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_point = source.ReadInt32();
+				var pvp_point = source.ReadInt32();
+				obj.pvp_point = pvp_point;
 				
 				continue;
 				}
 			case 10:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.fight_point = source.ReadInt32();
+				var fight_point = source.ReadInt32();
+				obj.fight_point = fight_point;
 				
 				continue;
 				}
 			case 11:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.farm_level = source.ReadInt32();
+				var farm_level = source.ReadInt32();
+				obj.farm_level = farm_level;
 				
 				continue;
 				}
 			case 12:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.farm_exp = source.ReadInt32();
+				var farm_exp = source.ReadInt32();
+				obj.farm_exp = farm_exp;
 				
 				continue;
 				}
 			case 13:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.farm_land = source.ReadInt32();
+				var farm_land = source.ReadInt32();
+				obj.farm_land = farm_land;
 				
 				continue;
 				}
 			case 14:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sun = source.ReadInt32();
+				var sun = source.ReadInt32();
+				obj.sun = sun;
 				
 				continue;
 				}
 			case 15:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.skill_point = source.ReadInt32();
+				var skill_point = source.ReadInt32();
+				obj.skill_point = skill_point;
 				
 				continue;
 				}
 			case 16:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.action_point = source.ReadInt32();
+				var action_point = source.ReadInt32();
+				obj.action_point = action_point;
 				
 				continue;
 				}
 			case 17:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.skill_point_colling = source.ReadInt32();
+				var skill_point_colling = source.ReadInt32();
+				obj.skill_point_colling = skill_point_colling;
 				
 				continue;
 				}
 			case 18:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.action_point_colling = source.ReadInt32();
+				var action_point_colling = source.ReadInt32();
+				obj.action_point_colling = action_point_colling;
 				
 				continue;
 				}
 			case 19:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free1_less_num = source.ReadInt32();
+				var draw_free1_less_num = source.ReadInt32();
+				obj.draw_free1_less_num = draw_free1_less_num;
 				
 				continue;
 				}
 			case 20:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free1_colling = source.ReadInt32();
+				var draw_free1_colling = source.ReadInt32();
+				obj.draw_free1_colling = draw_free1_colling;
 				
 				continue;
 				}
 			case 21:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free2_less_num = source.ReadInt32();
+				var draw_free2_less_num = source.ReadInt32();
+				obj.draw_free2_less_num = draw_free2_less_num;
 				
 				continue;
 				}
 			case 22:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free2_colling = source.ReadInt32();
+				var draw_free2_colling = source.ReadInt32();
+				obj.draw_free2_colling = draw_free2_colling;
 				
 				continue;
 				}
 			case 23:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.skill_point_max = source.ReadInt32();
+				var skill_point_max = source.ReadInt32();
+				obj.skill_point_max = skill_point_max;
 				
 				continue;
 				}
 			case 24:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.skill_point_colling_max = source.ReadInt32();
+				var skill_point_colling_max = source.ReadInt32();
+				obj.skill_point_colling_max = skill_point_colling_max;
 				
 				continue;
 				}
 			case 25:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_rank = source.ReadInt32();
+				var arena_rank = source.ReadInt32();
+				obj.arena_rank = arena_rank;
 				
 				continue;
 				}
 			case 26:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_less_num = source.ReadInt32();
+				var arena_less_num = source.ReadInt32();
+				obj.arena_less_num = arena_less_num;
 				
 				continue;
 				}
 			case 27:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_highest_rank = source.ReadInt32();
+				var arena_highest_rank = source.ReadInt32();
+				obj.arena_highest_rank = arena_highest_rank;
 				
 				continue;
 				}
 			case 28:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.farm_thief_number = source.ReadInt32();
+				var farm_thief_number = source.ReadInt32();
+				obj.farm_thief_number = farm_thief_number;
 				
 				continue;
 				}
@@ -1276,14 +1303,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 30:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_reward_status = source.ReadInt32();
+				var arena_reward_status = source.ReadInt32();
+				obj.arena_reward_status = arena_reward_status;
 				
 				continue;
 				}
 			case 31:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.new_mail = source.ReadInt32();
+				var new_mail = source.ReadInt32();
+				obj.new_mail = new_mail;
 				
 				continue;
 				}
@@ -1322,21 +1351,24 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 35:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.current_time = source.ReadInt32();
+				var current_time = source.ReadInt32();
+				obj.current_time = current_time;
 				
 				continue;
 				}
 			case 36:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.is_bind = source.ReadInt32();
+				var is_bind = source.ReadInt32();
+				obj.is_bind = is_bind;
 				
 				continue;
 				}
 			case 37:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.star_chart = source.ReadInt32();
+				var star_chart = source.ReadInt32();
+				obj.star_chart = star_chart;
 				
 				continue;
 				}
@@ -1360,70 +1392,80 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 39:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.stardust = source.ReadInt32();
+				var stardust = source.ReadInt32();
+				obj.stardust = stardust;
 				
 				continue;
 				}
 			case 40:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_colling = source.ReadInt32();
+				var arena_colling = source.ReadInt32();
+				obj.arena_colling = arena_colling;
 				
 				continue;
 				}
 			case 41:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.onevsone = source.ReadInt32();
+				var onevsone = source.ReadInt32();
+				obj.onevsone = onevsone;
 				
 				continue;
 				}
 			case 42:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.threevsthree = source.ReadInt32();
+				var threevsthree = source.ReadInt32();
+				obj.threevsthree = threevsthree;
 				
 				continue;
 				}
 			case 43:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.max_dan = source.ReadInt32();
+				var max_dan = source.ReadInt32();
+				obj.max_dan = max_dan;
 				
 				continue;
 				}
 			case 44:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_buy_count = source.ReadInt32();
+				var arena_buy_count = source.ReadInt32();
+				obj.arena_buy_count = arena_buy_count;
 				
 				continue;
 				}
 			case 45:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.onerank = source.ReadInt32();
+				var onerank = source.ReadInt32();
+				obj.onerank = onerank;
 				
 				continue;
 				}
 			case 46:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.threerank = source.ReadInt32();
+				var threerank = source.ReadInt32();
+				obj.threerank = threerank;
 				
 				continue;
 				}
 			case 47:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.onemaxrank = source.ReadInt32();
+				var onemaxrank = source.ReadInt32();
+				obj.onemaxrank = onemaxrank;
 				
 				continue;
 				}
 			case 48:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.threemaxrank = source.ReadInt32();
+				var threemaxrank = source.ReadInt32();
+				obj.threemaxrank = threemaxrank;
 				
 				continue;
 				}
@@ -1447,42 +1489,48 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 50:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp1v1_buy_count = source.ReadInt32();
+				var pvp1v1_buy_count = source.ReadInt32();
+				obj.pvp1v1_buy_count = pvp1v1_buy_count;
 				
 				continue;
 				}
 			case 51:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp3v3_buy_count = source.ReadInt32();
+				var pvp3v3_buy_count = source.ReadInt32();
+				obj.pvp3v3_buy_count = pvp3v3_buy_count;
 				
 				continue;
 				}
 			case 52:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp1v1_less_num = source.ReadInt32();
+				var pvp1v1_less_num = source.ReadInt32();
+				obj.pvp1v1_less_num = pvp1v1_less_num;
 				
 				continue;
 				}
 			case 53:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp3v3_less_num = source.ReadInt32();
+				var pvp3v3_less_num = source.ReadInt32();
+				obj.pvp3v3_less_num = pvp3v3_less_num;
 				
 				continue;
 				}
 			case 54:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.farmshoprefreshtime = source.ReadInt32();
+				var farmshoprefreshtime = source.ReadInt32();
+				obj.farmshoprefreshtime = farmshoprefreshtime;
 				
 				continue;
 				}
 			case 55:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvpshoprefreshtime = source.ReadInt32();
+				var pvpshoprefreshtime = source.ReadInt32();
+				obj.pvpshoprefreshtime = pvpshoprefreshtime;
 				
 				continue;
 				}
@@ -1506,56 +1554,64 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 57:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.exchange_gold_count = source.ReadInt32();
+				var exchange_gold_count = source.ReadInt32();
+				obj.exchange_gold_count = exchange_gold_count;
 				
 				continue;
 				}
 			case 58:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvprefresh_time = source.ReadInt32();
+				var pvprefresh_time = source.ReadInt32();
+				obj.pvprefresh_time = pvprefresh_time;
 				
 				continue;
 				}
 			case 59:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_victory_time = source.ReadInt32();
+				var arena_victory_time = source.ReadInt32();
+				obj.arena_victory_time = arena_victory_time;
 				
 				continue;
 				}
 			case 60:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_1v1_victory_time = source.ReadInt32();
+				var pvp_1v1_victory_time = source.ReadInt32();
+				obj.pvp_1v1_victory_time = pvp_1v1_victory_time;
 				
 				continue;
 				}
 			case 61:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_3v3_victory_time = source.ReadInt32();
+				var pvp_3v3_victory_time = source.ReadInt32();
+				obj.pvp_3v3_victory_time = pvp_3v3_victory_time;
 				
 				continue;
 				}
 			case 62:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.challenge_coin = source.ReadInt32();
+				var challenge_coin = source.ReadInt32();
+				obj.challenge_coin = challenge_coin;
 				
 				continue;
 				}
 			case 66:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.refreshmynortime = source.ReadInt32();
+				var refreshmynortime = source.ReadInt32();
+				obj.refreshmynortime = refreshmynortime;
 				
 				continue;
 				}
 			case 67:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.refreshmyadvtime = source.ReadInt32();
+				var refreshmyadvtime = source.ReadInt32();
+				obj.refreshmyadvtime = refreshmyadvtime;
 				
 				continue;
 				}
@@ -1579,98 +1635,112 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 69:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.mysteryrefresh_time = source.ReadInt32();
+				var mysteryrefresh_time = source.ReadInt32();
+				obj.mysteryrefresh_time = mysteryrefresh_time;
 				
 				continue;
 				}
 			case 70:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.chat_times = source.ReadInt32();
+				var chat_times = source.ReadInt32();
+				obj.chat_times = chat_times;
 				
 				continue;
 				}
 			case 71:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.chat_pause = source.ReadInt32();
+				var chat_pause = source.ReadInt32();
+				obj.chat_pause = chat_pause;
 				
 				continue;
 				}
 			case 72:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.month_days = source.ReadInt32();
+				var month_days = source.ReadInt32();
+				obj.month_days = month_days;
 				
 				continue;
 				}
 			case 73:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.now_day = source.ReadInt32();
+				var now_day = source.ReadInt32();
+				obj.now_day = now_day;
 				
 				continue;
 				}
 			case 74:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sign_day = source.ReadInt32();
+				var sign_day = source.ReadInt32();
+				obj.sign_day = sign_day;
 				
 				continue;
 				}
 			case 75:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.is_sign = source.ReadInt32();
+				var is_sign = source.ReadInt32();
+				obj.is_sign = is_sign;
 				
 				continue;
 				}
 			case 76:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.mysteryscore = source.ReadInt32();
+				var mysteryscore = source.ReadInt32();
+				obj.mysteryscore = mysteryscore;
 				
 				continue;
 				}
 			case 77:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.recharge_num = source.ReadInt32();
+				var recharge_num = source.ReadInt32();
+				obj.recharge_num = recharge_num;
 				
 				continue;
 				}
 			case 78:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.vip = source.ReadInt32();
+				var vip = source.ReadInt32();
+				obj.vip = vip;
 				
 				continue;
 				}
 			case 79:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.private_chat_msg = source.ReadInt32();
+				var private_chat_msg = source.ReadInt32();
+				obj.private_chat_msg = private_chat_msg;
 				
 				continue;
 				}
 			case 80:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.buy_action_less_num = source.ReadInt32();
+				var buy_action_less_num = source.ReadInt32();
+				obj.buy_action_less_num = buy_action_less_num;
 				
 				continue;
 				}
 			case 81:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.month_ticket = source.ReadInt32();
+				var month_ticket = source.ReadInt32();
+				obj.month_ticket = month_ticket;
 				
 				continue;
 				}
 			case 82:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sign_use_gem = source.ReadInt32();
+				var sign_use_gem = source.ReadInt32();
+				obj.sign_use_gem = sign_use_gem;
 				
 				continue;
 				}
@@ -1694,21 +1764,24 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 84:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.challengerefresh_time = source.ReadInt32();
+				var challengerefresh_time = source.ReadInt32();
+				obj.challengerefresh_time = challengerefresh_time;
 				
 				continue;
 				}
 			case 85:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.refreshchallengetime = source.ReadInt32();
+				var refreshchallengetime = source.ReadInt32();
+				obj.refreshchallengetime = refreshchallengetime;
 				
 				continue;
 				}
 			case 87:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.buy_skill_time = source.ReadInt32();
+				var buy_skill_time = source.ReadInt32();
+				obj.buy_skill_time = buy_skill_time;
 				
 				continue;
 				}
@@ -1783,7 +1856,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 92:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.lifelong_ticket = source.ReadInt32();
+				var lifelong_ticket = source.ReadInt32();
+				obj.lifelong_ticket = lifelong_ticket;
 				
 				continue;
 				}
@@ -1815,21 +1889,24 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 96:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.patch_skgnIn = source.ReadInt32();
+				var patch_skgnIn = source.ReadInt32();
+				obj.patch_skgnIn = patch_skgnIn;
 				
 				continue;
 				}
 			case 97:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.star_id = source.ReadInt32();
+				var star_id = source.ReadInt32();
+				obj.star_id = star_id;
 				
 				continue;
 				}
 			case 98:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sex = source.ReadInt32();
+				var sex = source.ReadInt32();
+				obj.sex = sex;
 				
 				continue;
 				}
@@ -1844,14 +1921,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 100:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.friend_new = source.ReadInt32();
+				var friend_new = source.ReadInt32();
+				obj.friend_new = friend_new;
 				
 				continue;
 				}
 			case 101:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.user_friend_num = source.ReadInt32();
+				var user_friend_num = source.ReadInt32();
+				obj.user_friend_num = user_friend_num;
 				
 				continue;
 				}
@@ -1869,7 +1948,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 103:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.question_id = source.ReadInt32();
+				var question_id = source.ReadInt32();
+				obj.question_id = question_id;
 				
 				continue;
 				}
@@ -1983,35 +2063,40 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 111:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free4_less_num = source.ReadInt32();
+				var draw_free4_less_num = source.ReadInt32();
+				obj.draw_free4_less_num = draw_free4_less_num;
 				
 				continue;
 				}
 			case 112:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free4_colling = source.ReadInt32();
+				var draw_free4_colling = source.ReadInt32();
+				obj.draw_free4_colling = draw_free4_colling;
 				
 				continue;
 				}
 			case 113:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_point = source.ReadInt32();
+				var draw_point = source.ReadInt32();
+				obj.draw_point = draw_point;
 				
 				continue;
 				}
 			case 114:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.equip_bag_add = source.ReadInt32();
+				var equip_bag_add = source.ReadInt32();
+				obj.equip_bag_add = equip_bag_add;
 				
 				continue;
 				}
 			case 115:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.daojishi = source.ReadInt32();
+				var daojishi = source.ReadInt32();
+				obj.daojishi = daojishi;
 				
 				continue;
 				}
@@ -2059,35 +2144,40 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 118:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.magic_stone = source.ReadInt32();
+				var magic_stone = source.ReadInt32();
+				obj.magic_stone = magic_stone;
 				
 				continue;
 				}
 			case 119:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.medal = source.ReadInt32();
+				var medal = source.ReadInt32();
+				obj.medal = medal;
 				
 				continue;
 				}
 			case 120:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_dan = source.ReadInt32();
+				var pvp_dan = source.ReadInt32();
+				obj.pvp_dan = pvp_dan;
 				
 				continue;
 				}
 			case 121:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_exp = source.ReadInt32();
+				var pvp_exp = source.ReadInt32();
+				obj.pvp_exp = pvp_exp;
 				
 				continue;
 				}
 			case 122:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_floor = source.ReadInt32();
+				var pvp_floor = source.ReadInt32();
+				obj.pvp_floor = pvp_floor;
 				
 				continue;
 				}
@@ -2111,14 +2201,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 124:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.grabchestrefresh_time = source.ReadInt32();
+				var grabchestrefresh_time = source.ReadInt32();
+				obj.grabchestrefresh_time = grabchestrefresh_time;
 				
 				continue;
 				}
 			case 125:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.refreshgrabchesttime = source.ReadInt32();
+				var refreshgrabchesttime = source.ReadInt32();
+				obj.refreshgrabchesttime = refreshgrabchesttime;
 				
 				continue;
 				}
@@ -2133,14 +2225,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 130:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.new_bounty_task = source.ReadInt32();
+				var new_bounty_task = source.ReadInt32();
+				obj.new_bounty_task = new_bounty_task;
 				
 				continue;
 				}
 			case 131:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.friend_send_physical = source.ReadInt32();
+				var friend_send_physical = source.ReadInt32();
+				obj.friend_send_physical = friend_send_physical;
 				
 				continue;
 				}
@@ -2164,14 +2258,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 134:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.starfortune_left_time = source.ReadInt32();
+				var starfortune_left_time = source.ReadInt32();
+				obj.starfortune_left_time = starfortune_left_time;
 				
 				continue;
 				}
 			case 135:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.firstGemDraw1 = source.ReadInt32();
+				var firstGemDraw1 = source.ReadInt32();
+				obj.firstGemDraw1 = firstGemDraw1;
 				
 				continue;
 				}
@@ -2202,7 +2298,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 137:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociaty_id = source.ReadInt32();
+				var sociaty_id = source.ReadInt32();
+				obj.sociaty_id = sociaty_id;
 				
 				continue;
 				}
@@ -2233,42 +2330,48 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 139:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.join_sociaty_cd = source.ReadInt32();
+				var join_sociaty_cd = source.ReadInt32();
+				obj.join_sociaty_cd = join_sociaty_cd;
 				
 				continue;
 				}
 			case 140:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociaty_construct = source.ReadInt32();
+				var sociaty_construct = source.ReadInt32();
+				obj.sociaty_construct = sociaty_construct;
 				
 				continue;
 				}
 			case 141:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.auto_battle = source.ReadInt32();
+				var auto_battle = source.ReadInt32();
+				obj.auto_battle = auto_battle;
 				
 				continue;
 				}
 			case 142:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.retroactive = source.ReadInt32();
+				var retroactive = source.ReadInt32();
+				obj.retroactive = retroactive;
 				
 				continue;
 				}
 			case 143:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.equip_strengthen_once = source.ReadInt32();
+				var equip_strengthen_once = source.ReadInt32();
+				obj.equip_strengthen_once = equip_strengthen_once;
 				
 				continue;
 				}
 			case 145:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.gold_rush_times = source.ReadInt32();
+				var gold_rush_times = source.ReadInt32();
+				obj.gold_rush_times = gold_rush_times;
 				
 				continue;
 				}
@@ -2309,14 +2412,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 148:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociatyrefresh_time = source.ReadInt32();
+				var sociatyrefresh_time = source.ReadInt32();
+				obj.sociatyrefresh_time = sociatyrefresh_time;
 				
 				continue;
 				}
 			case 149:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.refreshsociatytime = source.ReadInt32();
+				var refreshsociatytime = source.ReadInt32();
+				obj.refreshsociatytime = refreshsociatytime;
 				
 				continue;
 				}
@@ -2345,7 +2450,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 152:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.instituteClearNum = source.ReadInt32();
+				var instituteClearNum = source.ReadInt32();
+				obj.instituteClearNum = instituteClearNum;
 				
 				continue;
 				}
@@ -2380,14 +2486,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 155:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.last_login_time = source.ReadInt32();
+				var last_login_time = source.ReadInt32();
+				obj.last_login_time = last_login_time;
 				
 				continue;
 				}
 			case 156:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.firstGemDraw10 = source.ReadInt32();
+				var firstGemDraw10 = source.ReadInt32();
+				obj.firstGemDraw10 = firstGemDraw10;
 				
 				continue;
 				}
@@ -2402,7 +2510,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 158:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.googleReward = source.ReadInt32();
+				var googleReward = source.ReadInt32();
+				obj.googleReward = googleReward;
 				
 				continue;
 				}
@@ -2427,7 +2536,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 161:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.dragon_coin = source.ReadInt32();
+				var dragon_coin = source.ReadInt32();
+				obj.dragon_coin = dragon_coin;
 				
 				continue;
 				}
@@ -2458,7 +2568,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 163:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_integral = source.ReadInt32();
+				var pvp_integral = source.ReadInt32();
+				obj.pvp_integral = pvp_integral;
 				
 				continue;
 				}
@@ -2482,7 +2593,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 165:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.seven_day_endtime = source.ReadInt32();
+				var seven_day_endtime = source.ReadInt32();
+				obj.seven_day_endtime = seven_day_endtime;
 				
 				continue;
 				}
@@ -2506,14 +2618,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 167:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.peak_arena_rank = source.ReadInt32();
+				var peak_arena_rank = source.ReadInt32();
+				obj.peak_arena_rank = peak_arena_rank;
 				
 				continue;
 				}
 			case 168:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.peak_arena_highest_rank = source.ReadInt32();
+				var peak_arena_highest_rank = source.ReadInt32();
+				obj.peak_arena_highest_rank = peak_arena_highest_rank;
 				
 				continue;
 				}
@@ -2544,7 +2658,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 170:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.debug_pvp_3v3 = source.ReadInt32();
+				var debug_pvp_3v3 = source.ReadInt32();
+				obj.debug_pvp_3v3 = debug_pvp_3v3;
 				
 				continue;
 				}
@@ -2593,7 +2708,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 174:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvponline_refresh_time = source.ReadInt32();
+				var pvponline_refresh_time = source.ReadInt32();
+				obj.pvponline_refresh_time = pvponline_refresh_time;
 				
 				continue;
 				}
@@ -2608,42 +2724,48 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 176:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.fund = source.ReadInt32();
+				var fund = source.ReadInt32();
+				obj.fund = fund;
 				
 				continue;
 				}
 			case 177:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.update_http_offset_time = source.ReadInt32();
+				var update_http_offset_time = source.ReadInt32();
+				obj.update_http_offset_time = update_http_offset_time;
 				
 				continue;
 				}
 			case 178:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.is_bind_facebook = source.ReadInt32();
+				var is_bind_facebook = source.ReadInt32();
+				obj.is_bind_facebook = is_bind_facebook;
 				
 				continue;
 				}
 			case 179:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.is_share_facebook = source.ReadInt32();
+				var is_share_facebook = source.ReadInt32();
+				obj.is_share_facebook = is_share_facebook;
 				
 				continue;
 				}
 			case 180:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.is_share_facebook_equip = source.ReadInt32();
+				var is_share_facebook_equip = source.ReadInt32();
+				obj.is_share_facebook_equip = is_share_facebook_equip;
 				
 				continue;
 				}
 			case 181:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_online_battle_time = source.ReadInt32();
+				var pvp_online_battle_time = source.ReadInt32();
+				obj.pvp_online_battle_time = pvp_online_battle_time;
 				
 				continue;
 				}
@@ -2651,35 +2773,40 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 183:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.vigor = source.ReadInt32();
+				var vigor = source.ReadInt32();
+				obj.vigor = vigor;
 				
 				continue;
 				}
 			case 184:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_day_integral = source.ReadInt32();
+				var scorepvp_day_integral = source.ReadInt32();
+				obj.scorepvp_day_integral = scorepvp_day_integral;
 				
 				continue;
 				}
 			case 185:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_day_rank = source.ReadInt32();
+				var scorepvp_day_rank = source.ReadInt32();
+				obj.scorepvp_day_rank = scorepvp_day_rank;
 				
 				continue;
 				}
 			case 186:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_week_rank = source.ReadInt32();
+				var scorepvp_week_rank = source.ReadInt32();
+				obj.scorepvp_week_rank = scorepvp_week_rank;
 				
 				continue;
 				}
 			case 187:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_week_integral = source.ReadInt32();
+				var scorepvp_week_integral = source.ReadInt32();
+				obj.scorepvp_week_integral = scorepvp_week_integral;
 				
 				continue;
 				}
@@ -2703,42 +2830,48 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 189:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.vigor_colling = source.ReadInt32();
+				var vigor_colling = source.ReadInt32();
+				obj.vigor_colling = vigor_colling;
 				
 				continue;
 				}
 			case 190:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_start_time = source.ReadInt32();
+				var scorepvp_start_time = source.ReadInt32();
+				obj.scorepvp_start_time = scorepvp_start_time;
 				
 				continue;
 				}
 			case 191:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_end_time = source.ReadInt32();
+				var scorepvp_end_time = source.ReadInt32();
+				obj.scorepvp_end_time = scorepvp_end_time;
 				
 				continue;
 				}
 			case 192:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_season = source.ReadInt32();
+				var scorepvp_season = source.ReadInt32();
+				obj.scorepvp_season = scorepvp_season;
 				
 				continue;
 				}
 			case 193:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_group = source.ReadInt32();
+				var scorepvp_group = source.ReadInt32();
+				obj.scorepvp_group = scorepvp_group;
 				
 				continue;
 				}
 			case 194:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_super_colling = source.ReadInt32();
+				var draw_super_colling = source.ReadInt32();
+				obj.draw_super_colling = draw_super_colling;
 				
 				continue;
 				}
@@ -2813,7 +2946,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 199:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.scorepvp_winning_streak = source.ReadInt32();
+				var scorepvp_winning_streak = source.ReadInt32();
+				obj.scorepvp_winning_streak = scorepvp_winning_streak;
 				
 				continue;
 				}
@@ -2844,98 +2978,112 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 201:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.new_mine_battle_event = source.ReadInt32();
+				var new_mine_battle_event = source.ReadInt32();
+				obj.new_mine_battle_event = new_mine_battle_event;
 				
 				continue;
 				}
 			case 202:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.new_mine_reward = source.ReadInt32();
+				var new_mine_reward = source.ReadInt32();
+				obj.new_mine_reward = new_mine_reward;
 				
 				continue;
 				}
 			case 203:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.worldboss_score = source.ReadInt32();
+				var worldboss_score = source.ReadInt32();
+				obj.worldboss_score = worldboss_score;
 				
 				continue;
 				}
 			case 204:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.worldboss_rank = source.ReadInt32();
+				var worldboss_rank = source.ReadInt32();
+				obj.worldboss_rank = worldboss_rank;
 				
 				continue;
 				}
 			case 205:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.is_worldboss = source.ReadInt32();
+				var is_worldboss = source.ReadInt32();
+				obj.is_worldboss = is_worldboss;
 				
 				continue;
 				}
 			case 206:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.score_type = source.ReadInt32();
+				var score_type = source.ReadInt32();
+				obj.score_type = score_type;
 				
 				continue;
 				}
 			case 207:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.worldboss_group = source.ReadInt32();
+				var worldboss_group = source.ReadInt32();
+				obj.worldboss_group = worldboss_group;
 				
 				continue;
 				}
 			case 208:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.mine_speedup_buy_time = source.ReadInt32();
+				var mine_speedup_buy_time = source.ReadInt32();
+				obj.mine_speedup_buy_time = mine_speedup_buy_time;
 				
 				continue;
 				}
 			case 209:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.mine_protect_buy_time = source.ReadInt32();
+				var mine_protect_buy_time = source.ReadInt32();
+				obj.mine_protect_buy_time = mine_protect_buy_time;
 				
 				continue;
 				}
 			case 210:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.crystal = source.ReadInt32();
+				var crystal = source.ReadInt32();
+				obj.crystal = crystal;
 				
 				continue;
 				}
 			case 211:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.help_friend_boss_kill_time = source.ReadInt32();
+				var help_friend_boss_kill_time = source.ReadInt32();
+				obj.help_friend_boss_kill_time = help_friend_boss_kill_time;
 				
 				continue;
 				}
 			case 212:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.capacity = source.ReadInt32();
+				var capacity = source.ReadInt32();
+				obj.capacity = capacity;
 				
 				continue;
 				}
 			case 213:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free5_less_num = source.ReadInt32();
+				var draw_free5_less_num = source.ReadInt32();
+				obj.draw_free5_less_num = draw_free5_less_num;
 				
 				continue;
 				}
 			case 214:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw_free5_colling = source.ReadInt32();
+				var draw_free5_colling = source.ReadInt32();
+				obj.draw_free5_colling = draw_free5_colling;
 				
 				continue;
 				}
@@ -2966,28 +3114,32 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 216:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.worldboss_red_point = source.ReadInt32();
+				var worldboss_red_point = source.ReadInt32();
+				obj.worldboss_red_point = worldboss_red_point;
 				
 				continue;
 				}
 			case 217:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.boss_dream_num = source.ReadInt32();
+				var boss_dream_num = source.ReadInt32();
+				obj.boss_dream_num = boss_dream_num;
 				
 				continue;
 				}
 			case 218:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.boss_dream_buy_num = source.ReadInt32();
+				var boss_dream_buy_num = source.ReadInt32();
+				obj.boss_dream_buy_num = boss_dream_buy_num;
 				
 				continue;
 				}
 			case 219:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.boss_dream_buy_price = source.ReadInt32();
+				var boss_dream_buy_price = source.ReadInt32();
+				obj.boss_dream_buy_price = boss_dream_buy_price;
 				
 				continue;
 				}
@@ -3011,14 +3163,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 221:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.crys = source.ReadInt32();
+				var crys = source.ReadInt32();
+				obj.crys = crys;
 				
 				continue;
 				}
 			case 222:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.refreshminetime = source.ReadInt32();
+				var refreshminetime = source.ReadInt32();
+				obj.refreshminetime = refreshminetime;
 				
 				continue;
 				}
@@ -3042,7 +3196,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 224:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.minerefresh_time = source.ReadInt32();
+				var minerefresh_time = source.ReadInt32();
+				obj.minerefresh_time = minerefresh_time;
 				
 				continue;
 				}
@@ -3084,28 +3239,32 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 227:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociaty_reward = source.ReadInt32();
+				var sociaty_reward = source.ReadInt32();
+				obj.sociaty_reward = sociaty_reward;
 				
 				continue;
 				}
 			case 228:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociaty_tree_reward1 = source.ReadInt32();
+				var sociaty_tree_reward1 = source.ReadInt32();
+				obj.sociaty_tree_reward1 = sociaty_tree_reward1;
 				
 				continue;
 				}
 			case 229:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociaty_tree_cn = source.ReadInt32();
+				var sociaty_tree_cn = source.ReadInt32();
+				obj.sociaty_tree_cn = sociaty_tree_cn;
 				
 				continue;
 				}
 			case 230:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp_score_refresh_time = source.ReadInt32();
+				var pvp_score_refresh_time = source.ReadInt32();
+				obj.pvp_score_refresh_time = pvp_score_refresh_time;
 				
 				continue;
 				}
@@ -3129,77 +3288,88 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 232:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw2 = source.ReadInt32();
+				var draw2 = source.ReadInt32();
+				obj.draw2 = draw2;
 				
 				continue;
 				}
 			case 233:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw5 = source.ReadInt32();
+				var draw5 = source.ReadInt32();
+				obj.draw5 = draw5;
 				
 				continue;
 				}
 			case 234:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociaty_tree_reward2 = source.ReadInt32();
+				var sociaty_tree_reward2 = source.ReadInt32();
+				obj.sociaty_tree_reward2 = sociaty_tree_reward2;
 				
 				continue;
 				}
 			case 235:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.sociaty_tree_reward3 = source.ReadInt32();
+				var sociaty_tree_reward3 = source.ReadInt32();
+				obj.sociaty_tree_reward3 = sociaty_tree_reward3;
 				
 				continue;
 				}
 			case 236:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.mine_vigor = source.ReadInt32();
+				var mine_vigor = source.ReadInt32();
+				obj.mine_vigor = mine_vigor;
 				
 				continue;
 				}
 			case 237:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.mine_vigor_cooling = source.ReadInt32();
+				var mine_vigor_cooling = source.ReadInt32();
+				obj.mine_vigor_cooling = mine_vigor_cooling;
 				
 				continue;
 				}
 			case 238:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.is_mine_reward = source.ReadInt32();
+				var is_mine_reward = source.ReadInt32();
+				obj.is_mine_reward = is_mine_reward;
 				
 				continue;
 				}
 			case 239:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.bomb_time = source.ReadInt32();
+				var bomb_time = source.ReadInt32();
+				obj.bomb_time = bomb_time;
 				
 				continue;
 				}
 			case 240:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.draw4 = source.ReadInt32();
+				var draw4 = source.ReadInt32();
+				obj.draw4 = draw4;
 				
 				continue;
 				}
 			case 241:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.first_bullet = source.ReadInt32();
+				var first_bullet = source.ReadInt32();
+				obj.first_bullet = first_bullet;
 				
 				continue;
 				}
 			case 242:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.rob_star = source.ReadInt32();
+				var rob_star = source.ReadInt32();
+				obj.rob_star = rob_star;
 				
 				continue;
 				}
@@ -3240,7 +3410,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 245:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvponlineRank = source.ReadInt32();
+				var pvponlineRank = source.ReadInt32();
+				obj.pvponlineRank = pvponlineRank;
 				
 				continue;
 				}
@@ -3248,14 +3419,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 246:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.spirit_type = source.ReadInt32();
+				var spirit_type = source.ReadInt32();
+				obj.spirit_type = spirit_type;
 				
 				continue;
 				}
 			case 247:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_coming_soon = source.ReadInt32();
+				var arena_coming_soon = source.ReadInt32();
+				obj.arena_coming_soon = arena_coming_soon;
 				
 				continue;
 				}
@@ -3265,126 +3438,144 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				// These start and end times are Int64, while older time fields such as
 				// current_time are Int32. Changing either read type would break values outside the
 				// other's range.
-				obj.arena_start_time = source.ReadInt64();
+				var arena_start_time = source.ReadInt64();
+				obj.arena_start_time = arena_start_time;
 				
 				continue;
 				}
 			case 249:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.arena_end_time = source.ReadInt64();
+				var arena_end_time = source.ReadInt64();
+				obj.arena_end_time = arena_end_time;
 				
 				continue;
 				}
 			case 250:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp3v3_coming_soon = source.ReadInt32();
+				var pvp3v3_coming_soon = source.ReadInt32();
+				obj.pvp3v3_coming_soon = pvp3v3_coming_soon;
 				
 				continue;
 				}
 			case 251:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp3v3_start_time = source.ReadInt64();
+				var pvp3v3_start_time = source.ReadInt64();
+				obj.pvp3v3_start_time = pvp3v3_start_time;
 				
 				continue;
 				}
 			case 252:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.pvp3v3_end_time = source.ReadInt64();
+				var pvp3v3_end_time = source.ReadInt64();
+				obj.pvp3v3_end_time = pvp3v3_end_time;
 				
 				continue;
 				}
 			case 253:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.worldboss_coming_soon = source.ReadInt32();
+				var worldboss_coming_soon = source.ReadInt32();
+				obj.worldboss_coming_soon = worldboss_coming_soon;
 				
 				continue;
 				}
 			case 254:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.worldboss_start_time = source.ReadInt64();
+				var worldboss_start_time = source.ReadInt64();
+				obj.worldboss_start_time = worldboss_start_time;
 				
 				continue;
 				}
 			case 255:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.worldboss_end_time = source.ReadInt64();
+				var worldboss_end_time = source.ReadInt64();
+				obj.worldboss_end_time = worldboss_end_time;
 				
 				continue;
 				}
 			case 256:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.challenge_coming_soon = source.ReadInt32();
+				var challenge_coming_soon = source.ReadInt32();
+				obj.challenge_coming_soon = challenge_coming_soon;
 				
 				continue;
 				}
 			case 257:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.challenge_start_time = source.ReadInt64();
+				var challenge_start_time = source.ReadInt64();
+				obj.challenge_start_time = challenge_start_time;
 				
 				continue;
 				}
 			case 258:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.challenge_end_time = source.ReadInt64();
+				var challenge_end_time = source.ReadInt64();
+				obj.challenge_end_time = challenge_end_time;
 				
 				continue;
 				}
 			case 259:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.spirit_point = source.ReadInt32();
+				var spirit_point = source.ReadInt32();
+				obj.spirit_point = spirit_point;
 				
 				continue;
 				}
 			case 260:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.gold_rush_coming_soon = source.ReadInt32();
+				var gold_rush_coming_soon = source.ReadInt32();
+				obj.gold_rush_coming_soon = gold_rush_coming_soon;
 				
 				continue;
 				}
 			case 261:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.gold_rush_start_time = source.ReadInt64();
+				var gold_rush_start_time = source.ReadInt64();
+				obj.gold_rush_start_time = gold_rush_start_time;
 				
 				continue;
 				}
 			case 262:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.gold_rush_end_time = source.ReadInt64();
+				var gold_rush_end_time = source.ReadInt64();
+				obj.gold_rush_end_time = gold_rush_end_time;
 				
 				continue;
 				}
 			case 263:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.boss_dream_coming_soon = source.ReadInt32();
+				var boss_dream_coming_soon = source.ReadInt32();
+				obj.boss_dream_coming_soon = boss_dream_coming_soon;
 				
 				continue;
 				}
 			case 264:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.boss_dream_start_time = source.ReadInt64();
+				var boss_dream_start_time = source.ReadInt64();
+				obj.boss_dream_start_time = boss_dream_start_time;
 				
 				continue;
 				}
 			case 265:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.boss_dream_end_time = source.ReadInt64();
+				var boss_dream_end_time = source.ReadInt64();
+				obj.boss_dream_end_time = boss_dream_end_time;
 				
 				continue;
 				}
@@ -3421,7 +3612,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
 				// charged_gem is Int64, like gem in field 6.
-				obj.charged_gem = source.ReadInt64();
+				var charged_gem = source.ReadInt64();
+				obj.charged_gem = charged_gem;
 				
 				continue;
 				}
@@ -3480,7 +3672,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 273:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.refreshballoontime = source.ReadInt32();
+				var refreshballoontime = source.ReadInt32();
+				obj.refreshballoontime = refreshballoontime;
 				
 				continue;
 				}
@@ -3504,14 +3697,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 275:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.balloonrefresh_time = source.ReadInt32();
+				var balloonrefresh_time = source.ReadInt32();
+				obj.balloonrefresh_time = balloonrefresh_time;
 				
 				continue;
 				}
 			case 276:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.active = source.ReadInt32();
+				var active = source.ReadInt32();
+				obj.active = active;
 				
 				continue;
 				}
@@ -3542,7 +3737,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 278:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.world_boss_vigor_colling = source.ReadInt32();
+				var world_boss_vigor_colling = source.ReadInt32();
+				obj.world_boss_vigor_colling = world_boss_vigor_colling;
 				
 				continue;
 				}
@@ -3550,14 +3746,16 @@ public sealed partial class Card2Serializer_3 : TypeModel
 			case 279:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.woldboss_season = source.ReadInt32();
+				var woldboss_season = source.ReadInt32();
+				obj.woldboss_season = woldboss_season;
 				
 				continue;
 				}
 			case 280:
 				{
 				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Card2pb.UserInfo()), source);
-				obj.formation_level = source.ReadInt32();
+				var formation_level = source.ReadInt32();
+				obj.formation_level = formation_level;
 				
 				continue;
 				}

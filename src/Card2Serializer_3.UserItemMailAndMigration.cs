@@ -45,35 +45,40 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             // keeping the reader's object tracking in step with the order objects are created.
             ProtoReader.NoteObject(obj, source);
           }
-          obj.id = source.ReadInt32();
+          int id = source.ReadInt32();
+          obj.id = id;
           continue;
         case 2:
           if (obj == null) {
             obj = new global::Card2pb.UserItem();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.user_id = source.ReadInt64();
+          long user_id = source.ReadInt64();
+          obj.user_id = user_id;
           continue;
         case 3:
           if (obj == null) {
             obj = new global::Card2pb.UserItem();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.item_id = source.ReadInt64();
+          long item_id = source.ReadInt64();
+          obj.item_id = item_id;
           continue;
         case 4:
           if (obj == null) {
             obj = new global::Card2pb.UserItem();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.number = source.ReadInt32();
+          int number = source.ReadInt32();
+          obj.number = number;
           continue;
         case 5:
           if (obj == null) {
             obj = new global::Card2pb.UserItem();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.get_time = source.ReadInt32();
+          int get_time = source.ReadInt32();
+          obj.get_time = get_time;
           continue;
         default:
           // An unrecognized field number is still stored as extension data rather than skipped,
@@ -136,35 +141,40 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.UserJewel();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.id = source.ReadInt32();
+          int id = source.ReadInt32();
+          obj.id = id;
           continue;
         case 2:
           if (obj == null) {
             obj = new global::Card2pb.UserJewel();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.user_id = source.ReadInt64();
+          long user_id = source.ReadInt64();
+          obj.user_id = user_id;
           continue;
         case 3:
           if (obj == null) {
             obj = new global::Card2pb.UserJewel();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.item_id = source.ReadInt32();
+          int item_id = source.ReadInt32();
+          obj.item_id = item_id;
           continue;
         case 4:
           if (obj == null) {
             obj = new global::Card2pb.UserJewel();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.number = source.ReadInt32();
+          int number = source.ReadInt32();
+          obj.number = number;
           continue;
         case 5:
           if (obj == null) {
             obj = new global::Card2pb.UserJewel();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.get_time = source.ReadInt32();
+          int get_time = source.ReadInt32();
+          obj.get_time = get_time;
           continue;
         default:
           if (obj == null) {
@@ -267,21 +277,24 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.id = source.ReadInt32();
+          int id = source.ReadInt32();
+          obj.id = id;
           continue;
         case 2:
           if (obj == null) {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.type = source.ReadInt32();
+          int type = source.ReadInt32();
+          obj.type = type;
           continue;
         case 3:
           if (obj == null) {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.sender_id = source.ReadInt64();
+          long sender_id = source.ReadInt64();
+          obj.sender_id = sender_id;
           continue;
         case 4:
           if (obj == null) {
@@ -298,7 +311,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.receiver_id = source.ReadInt64();
+          long receiver_id = source.ReadInt64();
+          obj.receiver_id = receiver_id;
           continue;
         case 6:
           if (obj == null) {
@@ -353,35 +367,40 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.module_id = source.ReadInt32();
+          int module_id = source.ReadInt32();
+          obj.module_id = module_id;
           continue;
         case 11:
           if (obj == null) {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.s_time = source.ReadInt32();
+          int s_time = source.ReadInt32();
+          obj.s_time = s_time;
           continue;
         case 12:
           if (obj == null) {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.r_time = source.ReadInt32();
+          int r_time = source.ReadInt32();
+          obj.r_time = r_time;
           continue;
         case 13:
           if (obj == null) {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.is_receiver = source.ReadBoolean();
+          bool is_receiver = source.ReadBoolean();
+          obj.is_receiver = is_receiver;
           continue;
         case 14:
           if (obj == null) {
             obj = new global::Card2pb.UserMail();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.is_read = source.ReadBoolean();
+          bool is_read = source.ReadBoolean();
+          obj.is_read = is_read;
           continue;
         default:
           if (obj == null) {
@@ -421,7 +440,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.IssueMigrationRequest();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.user_id = source.ReadInt64();
+          long user_id = source.ReadInt64();
+          obj.user_id = user_id;
           continue;
         default:
           if (obj == null) {
@@ -475,7 +495,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.IssueMigrationResponse();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.error_code = source.ReadInt32();
+          int error_code = source.ReadInt32();
+          obj.error_code = error_code;
           continue;
         default:
           if (obj == null) {
@@ -532,7 +553,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.RegistMigrationRequest();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.user_id = source.ReadInt64();
+          long user_id = source.ReadInt64();
+          obj.user_id = user_id;
           continue;
         case 2:
           if (obj == null) {
@@ -593,7 +615,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.RegistMigrationResponse();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.error_code = source.ReadInt32();
+          int error_code = source.ReadInt32();
+          obj.error_code = error_code;
           continue;
         default:
           if (obj == null) {
@@ -655,7 +678,8 @@ public sealed partial class Card2Serializer_3 : TypeModel {
             obj = new global::Card2pb.ExecuteMigrationRequest();
             ProtoReader.NoteObject(obj, source);
           }
-          obj.user_id = source.ReadInt64();
+          long user_id = source.ReadInt64();
+          obj.user_id = user_id;
           continue;
         case 2:
           if (obj == null) {

@@ -50,7 +50,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.ExecuteMigrationResponse();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.error_code = reader.ReadInt32();
+                    int error_code = reader.ReadInt32();
+                    obj.error_code = error_code;
                     break;
                 }
                 // Unknown field numbers are kept as extension data rather than dropped, so a
@@ -184,7 +185,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.id = reader.ReadInt32();
+                    int id = reader.ReadInt32();
+                    obj.id = id;
                     break;
                 }
                 case 2: {
@@ -254,7 +256,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.type = reader.ReadInt32();
+                    int type = reader.ReadInt32();
+                    obj.type = type;
                     break;
                 }
                 case 8: {
@@ -262,7 +265,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.cost = reader.ReadInt32();
+                    int cost = reader.ReadInt32();
+                    obj.cost = cost;
                     break;
                 }
                 case 9: {
@@ -270,7 +274,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.number = reader.ReadInt32();
+                    int number = reader.ReadInt32();
+                    obj.number = number;
                     break;
                 }
                 case 10: {
@@ -278,7 +283,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.present_number = reader.ReadInt32();
+                    int present_number = reader.ReadInt32();
+                    obj.present_number = present_number;
                     break;
                 }
                 case 11: {
@@ -286,7 +292,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.status = reader.ReadInt32();
+                    int status = reader.ReadInt32();
+                    obj.status = status;
                     break;
                 }
                 case 12: {
@@ -294,7 +301,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.priority = reader.ReadInt32();
+                    int priority = reader.ReadInt32();
+                    obj.priority = priority;
                     break;
                 }
                 case 13: {
@@ -350,7 +358,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.addPointCharged = reader.ReadInt32();
+                    int addPointCharged = reader.ReadInt32();
+                    obj.addPointCharged = addPointCharged;
                     break;
                 }
                 case 18: {
@@ -358,7 +367,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.addPointFree = reader.ReadInt32();
+                    int addPointFree = reader.ReadInt32();
+                    obj.addPointFree = addPointFree;
                     break;
                 }
                 case 19: {
@@ -366,7 +376,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.remain_count = reader.ReadInt32();
+                    int remain_count = reader.ReadInt32();
+                    obj.remain_count = remain_count;
                     break;
                 }
                 case 20: {
@@ -374,7 +385,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserProduct();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.count_reset_type = reader.ReadInt32();
+                    int count_reset_type = reader.ReadInt32();
+                    obj.count_reset_type = count_reset_type;
                     break;
                 }
                 // Any field number above 20, or a gap in the numbering, is kept as extension data
@@ -435,7 +447,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserRune();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.id = reader.ReadInt32();
+                    int id = reader.ReadInt32();
+                    obj.id = id;
                     break;
                 }
                 case 2: {
@@ -445,7 +458,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                     }
                     // Reading this field as Int32 would throw or truncate once a user id goes past
                     // 2147483647, so the 64-bit read must be kept.
-                    obj.user_id = reader.ReadInt64();
+                    long user_id = reader.ReadInt64();
+                    obj.user_id = user_id;
                     break;
                 }
                 case 3: {
@@ -453,7 +467,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserRune();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.item_id = reader.ReadInt32();
+                    int item_id = reader.ReadInt32();
+                    obj.item_id = item_id;
                     break;
                 }
                 case 4: {
@@ -461,7 +476,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserRune();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.number = reader.ReadInt32();
+                    int number = reader.ReadInt32();
+                    obj.number = number;
                     break;
                 }
                 case 5: {
@@ -469,7 +485,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserRune();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.get_time = reader.ReadInt32();
+                    int get_time = reader.ReadInt32();
+                    obj.get_time = get_time;
                     break;
                 }
                 default: {
@@ -525,7 +542,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.conditions();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.id = reader.ReadInt32();
+                    int id = reader.ReadInt32();
+                    obj.id = id;
                     break;
                 }
                 case 2: {
@@ -533,7 +551,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.conditions();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.flag = reader.ReadInt32();
+                    int flag = reader.ReadInt32();
+                    obj.flag = flag;
                     break;
                 }
                 case 3: {
@@ -541,7 +560,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.conditions();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.condition = reader.ReadInt32();
+                    int condition = reader.ReadInt32();
+                    obj.condition = condition;
                     break;
                 }
                 case 4: {
@@ -549,7 +569,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.conditions();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.day = reader.ReadInt32();
+                    int day = reader.ReadInt32();
+                    obj.day = day;
                     break;
                 }
                 default: {
@@ -629,7 +650,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSevenDayConfig();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.startTime = reader.ReadInt32();
+                    int startTime = reader.ReadInt32();
+                    obj.startTime = startTime;
                     break;
                 }
                 case 2: {
@@ -637,7 +659,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSevenDayConfig();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.endTime = reader.ReadInt32();
+                    int endTime = reader.ReadInt32();
+                    obj.endTime = endTime;
                     break;
                 }
                 case 3: {
@@ -645,7 +668,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSevenDayConfig();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.@int = reader.ReadInt32();
+                    int @int = reader.ReadInt32();
+                    obj.@int = @int;
                     break;
                 }
                 case 4: {
@@ -653,7 +677,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSevenDayConfig();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.integral = reader.ReadInt32();
+                    int integral = reader.ReadInt32();
+                    obj.integral = integral;
                     break;
                 }
                 case 5: {
@@ -661,7 +686,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSevenDayConfig();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.reward_id = reader.ReadInt32();
+                    int reward_id = reader.ReadInt32();
+                    obj.reward_id = reward_id;
                     break;
                 }
                 case 6: {
@@ -703,7 +729,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSevenDayConfig();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.flag = reader.ReadInt32();
+                    int flag = reader.ReadInt32();
+                    obj.flag = flag;
                     break;
                 }
                 case 8: {
@@ -711,7 +738,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSevenDayConfig();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.diff_day = reader.ReadInt32();
+                    int diff_day = reader.ReadInt32();
+                    obj.diff_day = diff_day;
                     break;
                 }
                 default: {
@@ -766,7 +794,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSkin();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.id = reader.ReadInt32();
+                    int id = reader.ReadInt32();
+                    obj.id = id;
                     break;
                 }
                 case 2: {
@@ -775,7 +804,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(obj, reader);
                     }
                     // The 64-bit read must stay in step with WriteInt64 in Write.
-                    obj.user_id = reader.ReadInt64();
+                    long user_id = reader.ReadInt64();
+                    obj.user_id = user_id;
                     break;
                 }
                 case 3: {
@@ -783,7 +813,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSkin();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.skin_id = reader.ReadInt32();
+                    int skin_id = reader.ReadInt32();
+                    obj.skin_id = skin_id;
                     break;
                 }
                 case 4: {
@@ -791,7 +822,8 @@ sealed public partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
                         obj = new Card2pb.UserSkin();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.expire_time = reader.ReadInt32();
+                    int expire_time = reader.ReadInt32();
+                    obj.expire_time = expire_time;
                     break;
                 }
                 default: {

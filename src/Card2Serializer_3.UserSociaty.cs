@@ -123,7 +123,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
             // The object is created lazily on the first field and registered with the reader
             // before any value is set, so a caller passing null still gets a populated instance.
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.id = source.ReadInt32();
+            int id = source.ReadInt32();
+            obj.id = id;
             continue;
           }
         case 2:
@@ -145,13 +146,15 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         case 4:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.level = source.ReadInt32();
+            int level = source.ReadInt32();
+            obj.level = level;
             continue;
           }
         case 5:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.chairman = source.ReadInt64();
+            long chairman = source.ReadInt64();
+            obj.chairman = chairman;
             continue;
           }
         case 6:
@@ -164,25 +167,29 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         case 7:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.construct = source.ReadInt32();
+            int construct = source.ReadInt32();
+            obj.construct = construct;
             continue;
           }
         case 8:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.auto_accept = source.ReadInt32();
+            int auto_accept = source.ReadInt32();
+            obj.auto_accept = auto_accept;
             continue;
           }
         case 9:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.accept_level = source.ReadInt32();
+            int accept_level = source.ReadInt32();
+            obj.accept_level = accept_level;
             continue;
           }
         case 10:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.rank = source.ReadInt32();
+            int rank = source.ReadInt32();
+            obj.rank = rank;
             continue;
           }
         case 11:
@@ -195,109 +202,127 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         case 12:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.count = source.ReadInt32();
+            int count = source.ReadInt32();
+            obj.count = count;
             continue;
           }
         case 13:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.fight_point = source.ReadInt32();
+            int fight_point = source.ReadInt32();
+            obj.fight_point = fight_point;
             continue;
           }
         case 16:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.icon_changed = source.ReadInt32();
+            int icon_changed = source.ReadInt32();
+            obj.icon_changed = icon_changed;
             continue;
           }
         case 17:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.shop_level = source.ReadInt32();
+            int shop_level = source.ReadInt32();
+            obj.shop_level = shop_level;
             continue;
           }
         case 18:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.institute_level = source.ReadInt32();
+            int institute_level = source.ReadInt32();
+            obj.institute_level = institute_level;
             continue;
           }
         case 19:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.tree_level = source.ReadInt32();
+            int tree_level = source.ReadInt32();
+            obj.tree_level = tree_level;
             continue;
           }
         case 20:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.has_new_apply = source.ReadInt32();
+            int has_new_apply = source.ReadInt32();
+            obj.has_new_apply = has_new_apply;
             continue;
           }
         case 23:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.hall_levelup_time = source.ReadInt32();
+            int hall_levelup_time = source.ReadInt32();
+            obj.hall_levelup_time = hall_levelup_time;
             continue;
           }
         case 24:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.institute_levelup_time = source.ReadInt32();
+            int institute_levelup_time = source.ReadInt32();
+            obj.institute_levelup_time = institute_levelup_time;
             continue;
           }
         case 25:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.tree_levelup_time = source.ReadInt32();
+            int tree_levelup_time = source.ReadInt32();
+            obj.tree_levelup_time = tree_levelup_time;
             continue;
           }
         case 26:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.shop_levelup_time = source.ReadInt32();
+            int shop_levelup_time = source.ReadInt32();
+            obj.shop_levelup_time = shop_levelup_time;
             continue;
           }
         case 27:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.fengmo_level = source.ReadInt32();
+            int fengmo_level = source.ReadInt32();
+            obj.fengmo_level = fengmo_level;
             continue;
           }
         case 28:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.fengmo_levelup_time = source.ReadInt32();
+            int fengmo_levelup_time = source.ReadInt32();
+            obj.fengmo_levelup_time = fengmo_levelup_time;
             continue;
           }
         case 29:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.today_construct = source.ReadInt32();
+            int today_construct = source.ReadInt32();
+            obj.today_construct = today_construct;
             continue;
           }
         case 30:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.battle_level = source.ReadInt32();
+            int battle_level = source.ReadInt32();
+            obj.battle_level = battle_level;
             continue;
           }
         case 31:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.battle_levelup_time = source.ReadInt32();
+            int battle_levelup_time = source.ReadInt32();
+            obj.battle_levelup_time = battle_levelup_time;
             continue;
           }
         case 32:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.mine_level = source.ReadInt32();
+            int mine_level = source.ReadInt32();
+            obj.mine_level = mine_level;
             continue;
           }
         case 33:
           {
             if (obj == null) { obj = new Card2pb.UserSociaty(); ProtoReader.NoteObject(obj, source); }
-            obj.mine_levelup_time = source.ReadInt32();
+            int mine_levelup_time = source.ReadInt32();
+            obj.mine_levelup_time = mine_levelup_time;
             continue;
           }
         default:
@@ -339,26 +364,30 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel {
         case 1:
           {
             if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
-            obj.id = source.ReadInt32();
+            int id = source.ReadInt32();
+            obj.id = id;
             continue;
           }
         case 2:
           {
             if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
-            obj.sociaty_id = source.ReadInt32();
+            int sociaty_id = source.ReadInt32();
+            obj.sociaty_id = sociaty_id;
             continue;
           }
         case 3:
           {
             if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
             // The user id is 64-bit, matching WriteInt64 on the writing side.
-            obj.user_id = source.ReadInt64();
+            long user_id = source.ReadInt64();
+            obj.user_id = user_id;
             continue;
           }
         case 4:
           {
             if (obj == null) { obj = new Card2pb.UserSociatyApply(); ProtoReader.NoteObject(obj, source); }
-            obj.time = source.ReadInt32();
+            int time = source.ReadInt32();
+            obj.time = time;
             continue;
           }
         default:

@@ -22,7 +22,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleUserDead();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.user_id = source.ReadInt64();
+                        long user_id = source.ReadInt64();
+                        obj.user_id = user_id;
                         continue;
                     }
                 case 2:
@@ -32,7 +33,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleUserDead();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.deadTimes = source.ReadInt32();
+                        int deadTimes = source.ReadInt32();
+                        obj.deadTimes = deadTimes;
                         continue;
                     }
                 case 3:
@@ -42,7 +44,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleUserDead();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.deadProductTime = source.ReadInt32();
+                        int deadProductTime = source.ReadInt32();
+                        obj.deadProductTime = deadProductTime;
                         continue;
                     }
                 default:
@@ -185,7 +188,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.time = source.ReadInt32();
+                        int time = source.ReadInt32();
+                        obj.time = time;
                         continue;
                     }
                 case 2:
@@ -195,7 +199,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.from_uid = source.ReadInt64();
+                        long from_uid = source.ReadInt64();
+                        obj.from_uid = from_uid;
                         continue;
                     }
                 case 3:
@@ -205,7 +210,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.to_uid = source.ReadInt64();
+                        long to_uid = source.ReadInt64();
+                        obj.to_uid = to_uid;
                         continue;
                     }
                 case 4:
@@ -215,7 +221,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.is_win = source.ReadInt32();
+                        int is_win = source.ReadInt32();
+                        obj.is_win = is_win;
                         continue;
                     }
                 case 5:
@@ -225,7 +232,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.enemy_id = source.ReadInt32();
+                        int enemy_id = source.ReadInt32();
+                        obj.enemy_id = enemy_id;
                         continue;
                     }
                 // Field 11 follows 5 directly. Numbers 6 to 10 are not defined for this message,
@@ -237,7 +245,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.from_sociaty_id = source.ReadInt32();
+                        int from_sociaty_id = source.ReadInt32();
+                        obj.from_sociaty_id = from_sociaty_id;
                         continue;
                     }
                 case 12:
@@ -247,7 +256,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.to_sociaty_id = source.ReadInt32();
+                        int to_sociaty_id = source.ReadInt32();
+                        obj.to_sociaty_id = to_sociaty_id;
                         continue;
                     }
                 case 13:
@@ -257,7 +267,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.score = source.ReadInt32();
+                        int score = source.ReadInt32();
+                        obj.score = score;
                         continue;
                     }
                 case 14:
@@ -267,7 +278,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.construct = source.ReadInt32();
+                        int construct = source.ReadInt32();
+                        obj.construct = construct;
                         continue;
                     }
                 case 15:
@@ -277,7 +289,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.from_sociaty_area = source.ReadInt32();
+                        int from_sociaty_area = source.ReadInt32();
+                        obj.from_sociaty_area = from_sociaty_area;
                         continue;
                     }
                 case 16:
@@ -287,7 +300,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.to_sociaty_area = source.ReadInt32();
+                        int to_sociaty_area = source.ReadInt32();
+                        obj.to_sociaty_area = to_sociaty_area;
                         continue;
                     }
                 case 17:
@@ -297,7 +311,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.tower_sociaty_area = source.ReadInt32();
+                        int tower_sociaty_area = source.ReadInt32();
+                        obj.tower_sociaty_area = tower_sociaty_area;
                         continue;
                     }
                 case 18:
@@ -307,7 +322,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.use_bomb = source.ReadInt32();
+                        int use_bomb = source.ReadInt32();
+                        obj.use_bomb = use_bomb;
                         continue;
                     }
                 case 19:
@@ -317,7 +333,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.winning_streak = source.ReadInt32();
+                        int winning_streak = source.ReadInt32();
+                        obj.winning_streak = winning_streak;
                         continue;
                     }
                 case 20:
@@ -327,7 +344,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattleEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.over_winning_streak = source.ReadInt32();
+                        int over_winning_streak = source.ReadInt32();
+                        obj.over_winning_streak = over_winning_streak;
                         continue;
                     }
                 default:
@@ -632,7 +650,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.ready_for_sociaty_battle = source.ReadInt32();
+                        int ready_for_sociaty_battle = source.ReadInt32();
+                        obj.ready_for_sociaty_battle = ready_for_sociaty_battle;
                         continue;
                     }
                 case 8:
@@ -642,7 +661,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.new_sociaty_leaguer = source.ReadInt32();
+                        int new_sociaty_leaguer = source.ReadInt32();
+                        obj.new_sociaty_leaguer = new_sociaty_leaguer;
                         continue;
                     }
                 case 9:
@@ -652,7 +672,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.coming_soon = source.ReadInt32();
+                        int coming_soon = source.ReadInt32();
+                        obj.coming_soon = coming_soon;
                         continue;
                     }
                 case 10:
@@ -664,7 +685,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                         }
                         // Read as Int64 to match the 64-bit write of field 10. A value that did
                         // not fit in 32 bits would be lost if this read were narrowed.
-                        obj.start_time = source.ReadInt64();
+                        long start_time = source.ReadInt64();
+                        obj.start_time = start_time;
                         continue;
                     }
                 case 11:
@@ -674,7 +696,8 @@ public sealed partial class Card2Serializer_3 : global::ProtoBuf.Meta.TypeModel
                             obj = new global::Card2pb.UserSociatyBattle();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        obj.end_time = source.ReadInt64();
+                        long end_time = source.ReadInt64();
+                        obj.end_time = end_time;
                         continue;
                     }
                 default:

@@ -39,7 +39,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.opponent = source.ReadInt32();
+                    int opponent = source.ReadInt32();
+                    instance.opponent = opponent;
                     break;
                 case 2:
                     if(instance == null)
@@ -58,7 +59,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.bigDragonDamage = source.ReadInt32();
+                    int bigDragonDamage = source.ReadInt32();
+                    instance.bigDragonDamage = bigDragonDamage;
                     break;
                 case 10:
                     if(instance == null)
@@ -66,7 +68,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.littleDragonDamage = source.ReadInt32();
+                    int littleDragonDamage = source.ReadInt32();
+                    instance.littleDragonDamage = littleDragonDamage;
                     break;
                 case 23:
                     if(instance == null)
@@ -74,7 +77,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.winTimes = source.ReadInt32();
+                    int winTimes = source.ReadInt32();
+                    instance.winTimes = winTimes;
                     break;
                 case 24:
                     if(instance == null)
@@ -123,7 +127,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.killUserCount = source.ReadInt32();
+                    int killUserCount = source.ReadInt32();
+                    instance.killUserCount = killUserCount;
                     break;
                 case 26:
                     if(instance == null)
@@ -131,7 +136,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.index = source.ReadInt32();
+                    int index = source.ReadInt32();
+                    instance.index = index;
                     break;
                 case 27:
                     if(instance == null)
@@ -139,7 +145,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.battleLevel = source.ReadInt32();
+                    int battleLevel = source.ReadInt32();
+                    instance.battleLevel = battleLevel;
                     break;
                 case 28:
                     if(instance == null)
@@ -172,7 +179,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.pairIndex = source.ReadInt32();
+                    int pairIndex = source.ReadInt32();
+                    instance.pairIndex = pairIndex;
                     break;
                 case 31:
                     if(instance == null)
@@ -180,7 +188,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.opponentArea = source.ReadInt32();
+                    int opponentArea = source.ReadInt32();
+                    instance.opponentArea = opponentArea;
                     break;
                 case 32:
                     if(instance == null)
@@ -197,7 +206,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.area = source.ReadInt32();
+                    int area = source.ReadInt32();
+                    instance.area = area;
                     break;
                 case 34:
                     if(instance == null)
@@ -205,7 +215,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.id = source.ReadInt32();
+                    int id = source.ReadInt32();
+                    instance.id = id;
                     break;
                 case 35:
                     if(instance == null)
@@ -213,7 +224,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.morale = source.ReadInt32();
+                    int morale = source.ReadInt32();
+                    instance.morale = morale;
                     break;
                 case 36:
                     if(instance == null)
@@ -251,7 +263,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.tower1 = source.ReadInt32();
+                    int tower1 = source.ReadInt32();
+                    instance.tower1 = tower1;
                     break;
                 case 38:
                     if(instance == null)
@@ -259,7 +272,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.tower2 = source.ReadInt32();
+                    int tower2 = source.ReadInt32();
+                    instance.tower2 = tower2;
                     break;
                 case 39:
                     if(instance == null)
@@ -267,7 +281,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.city = source.ReadInt32();
+                    int city = source.ReadInt32();
+                    instance.city = city;
                     break;
                 case 40:
                     if(instance == null)
@@ -275,7 +290,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.tower1_hp = source.ReadInt32();
+                    int tower1_hp = source.ReadInt32();
+                    instance.tower1_hp = tower1_hp;
                     break;
                 case 41:
                     if(instance == null)
@@ -283,7 +299,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.tower2_hp = source.ReadInt32();
+                    int tower2_hp = source.ReadInt32();
+                    instance.tower2_hp = tower2_hp;
                     break;
                 case 42:
                     if(instance == null)
@@ -291,7 +308,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleMySociaty();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.city_hp = source.ReadInt32();
+                    int city_hp = source.ReadInt32();
+                    instance.city_hp = city_hp;
                     break;
             }
         }
@@ -384,7 +402,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.times = source.ReadInt32();
+                    int times = source.ReadInt32();
+                    instance.times = times;
                     break;
                 case 5:
                     if(instance == null)
@@ -392,7 +411,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.normal_vs_big_dragon_times = source.ReadInt32();
+                    int normal_vs_big_dragon_times = source.ReadInt32();
+                    instance.normal_vs_big_dragon_times = normal_vs_big_dragon_times;
                     break;
                 case 6:
                     if(instance == null)
@@ -400,7 +420,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.full_vs_big_dragon_times = source.ReadInt32();
+                    int full_vs_big_dragon_times = source.ReadInt32();
+                    instance.full_vs_big_dragon_times = full_vs_big_dragon_times;
                     break;
                 case 7:
                     if(instance == null)
@@ -408,7 +429,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.normal_vs_little_dragon_times = source.ReadInt32();
+                    int normal_vs_little_dragon_times = source.ReadInt32();
+                    instance.normal_vs_little_dragon_times = normal_vs_little_dragon_times;
                     break;
                 case 8:
                     if(instance == null)
@@ -416,7 +438,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.full_vs_little_dragon_times = source.ReadInt32();
+                    int full_vs_little_dragon_times = source.ReadInt32();
+                    instance.full_vs_little_dragon_times = full_vs_little_dragon_times;
                     break;
                 case 11:
                     if(instance == null)
@@ -424,7 +447,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.free_times_recover_time = source.ReadInt32();
+                    int free_times_recover_time = source.ReadInt32();
+                    instance.free_times_recover_time = free_times_recover_time;
                     break;
                 case 12:
                     if(instance == null)
@@ -432,7 +456,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.winning_streak = source.ReadInt32();
+                    int winning_streak = source.ReadInt32();
+                    instance.winning_streak = winning_streak;
                     break;
                 case 13:
                     if(instance == null)
@@ -440,7 +465,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.use_bomb_times = source.ReadInt32();
+                    int use_bomb_times = source.ReadInt32();
+                    instance.use_bomb_times = use_bomb_times;
                     break;
                 case 14:
                     if(instance == null)
@@ -448,7 +474,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.refresh_player_times = source.ReadInt32();
+                    int refresh_player_times = source.ReadInt32();
+                    instance.refresh_player_times = refresh_player_times;
                     break;
                 case 15:
                     if(instance == null)
@@ -456,7 +483,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.bomb_cd = source.ReadInt32();
+                    int bomb_cd = source.ReadInt32();
+                    instance.bomb_cd = bomb_cd;
                     break;
                 case 16:
                     if(instance == null)
@@ -464,7 +492,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.bomb_count = source.ReadInt32();
+                    int bomb_count = source.ReadInt32();
+                    instance.bomb_count = bomb_count;
                     break;
                 case 17:
                     if(instance == null)
@@ -472,7 +501,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattlePersonal();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.current_player = source.ReadInt32();
+                    int current_player = source.ReadInt32();
+                    instance.current_player = current_player;
                     break;
             }
         }
@@ -535,7 +565,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.count = source.ReadInt32();
+                    int count = source.ReadInt32();
+                    instance.count = count;
                     break;
                 case 2:
                     if(instance == null)
@@ -543,7 +574,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.alive = source.ReadInt32();
+                    int alive = source.ReadInt32();
+                    instance.alive = alive;
                     break;
                 case 3:
                     if(instance == null)
@@ -551,7 +583,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.hpRate = source.ReadInt32();
+                    int hpRate = source.ReadInt32();
+                    instance.hpRate = hpRate;
                     break;
                 case 4:
                     if(instance == null)
@@ -559,7 +592,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.deadTime = source.ReadInt32();
+                    int deadTime = source.ReadInt32();
+                    instance.deadTime = deadTime;
                     break;
                 case 5:
                     if(instance == null)
@@ -567,7 +601,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleDragon();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.startTime = source.ReadInt32();
+                    int startTime = source.ReadInt32();
+                    instance.startTime = startTime;
                     break;
             }
         }
@@ -649,7 +684,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.startTime = source.ReadInt32();
+                    int startTime = source.ReadInt32();
+                    instance.startTime = startTime;
                     break;
                 case 2:
                     if(instance == null)
@@ -657,7 +693,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.battleState = source.ReadInt32();
+                    int battleState = source.ReadInt32();
+                    instance.battleState = battleState;
                     break;
                 case 3:
                     if(instance == null)
@@ -665,7 +702,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.winner = source.ReadInt64();
+                    long winner = source.ReadInt64();
+                    instance.winner = winner;
                     break;
                 case 4:
                     if(instance == null)
@@ -706,7 +744,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
                         instance = new global::Card2pb.UserSociatyBattleScene();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    instance.winnerArea = source.ReadInt32();
+                    int winnerArea = source.ReadInt32();
+                    instance.winnerArea = winnerArea;
                     break;
             }
         }

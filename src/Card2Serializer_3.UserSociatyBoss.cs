@@ -23,19 +23,22 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                         // still reaches the fallback after the loop. NoteObject registers the new
                         // object with the reader before any field is set on it.
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.id = source.ReadInt32();
+                        int id = source.ReadInt32();
+                        obj.id = id;
                         break;
                     }
                     case 2:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.level = source.ReadInt32();
+                        int level = source.ReadInt32();
+                        obj.level = level;
                         break;
                     }
                     case 3:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.hp_rate = source.ReadInt32();
+                        int hp_rate = source.ReadInt32();
+                        obj.hp_rate = hp_rate;
                         break;
                     }
                     case 5:
@@ -106,7 +109,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 7:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.inspire_time = source.ReadInt32();
+                        int inspire_time = source.ReadInt32();
+                        obj.inspire_time = inspire_time;
                         break;
                     }
                     case 8:
@@ -122,19 +126,22 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 9:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.boss_state = source.ReadInt32();
+                        int boss_state = source.ReadInt32();
+                        obj.boss_state = boss_state;
                         break;
                     }
                     case 10:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.start_time = source.ReadInt32();
+                        int start_time = source.ReadInt32();
+                        obj.start_time = start_time;
                         break;
                     }
                     case 11:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSetting(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.keep_time = source.ReadInt32();
+                        int keep_time = source.ReadInt32();
+                        obj.keep_time = keep_time;
                         break;
                     }
                     default:
@@ -201,7 +208,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 1:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.current_damage = source.ReadInt32();
+                        int current_damage = source.ReadInt32();
+                        obj.current_damage = current_damage;
                         break;
                     }
                     case 2:
@@ -209,31 +217,36 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
                         // Field 2 is read as Int64 to match the writer, so a total above
                         // int.MaxValue, such as 3000000000, is kept intact.
-                        obj.total_damage = source.ReadInt64();
+                        long total_damage = source.ReadInt64();
+                        obj.total_damage = total_damage;
                         break;
                     }
                     case 3:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.times = source.ReadInt32();
+                        int times = source.ReadInt32();
+                        obj.times = times;
                         break;
                     }
                     case 5:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.time = source.ReadInt32();
+                        int time = source.ReadInt32();
+                        obj.time = time;
                         break;
                     }
                     case 6:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.inspire_times = source.ReadInt32();
+                        int inspire_times = source.ReadInt32();
+                        obj.inspire_times = inspire_times;
                         break;
                     }
                     case 7:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonal(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.is_inspire = source.ReadInt32();
+                        int is_inspire = source.ReadInt32();
+                        obj.is_inspire = is_inspire;
                         break;
                     }
                     default:
@@ -299,7 +312,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 1:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.sociaty_id = source.ReadInt32();
+                        int sociaty_id = source.ReadInt32();
+                        obj.sociaty_id = sociaty_id;
                         break;
                     }
                     case 2:
@@ -319,19 +333,22 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 4:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.level = source.ReadInt32();
+                        int level = source.ReadInt32();
+                        obj.level = level;
                         break;
                     }
                     case 5:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.boss_level = source.ReadInt32();
+                        int boss_level = source.ReadInt32();
+                        obj.boss_level = boss_level;
                         break;
                     }
                     case 6:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossSociatyRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.hp_rate = source.ReadInt32();
+                        int hp_rate = source.ReadInt32();
+                        obj.hp_rate = hp_rate;
                         break;
                     }
                     default:
@@ -397,7 +414,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 1:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.user_id = source.ReadInt64();
+                        long user_id = source.ReadInt64();
+                        obj.user_id = user_id;
                         break;
                     }
                     case 2:
@@ -410,13 +428,15 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 3:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.level = source.ReadInt32();
+                        int level = source.ReadInt32();
+                        obj.level = level;
                         break;
                     }
                     case 4:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.vip = source.ReadInt32();
+                        int vip = source.ReadInt32();
+                        obj.vip = vip;
                         break;
                     }
                     case 5:
@@ -429,13 +449,15 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 6:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.job = source.ReadInt32();
+                        int job = source.ReadInt32();
+                        obj.job = job;
                         break;
                     }
                     case 7:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBossPersonalRank(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.damage = source.ReadInt64();
+                        long damage = source.ReadInt64();
+                        obj.damage = damage;
                         break;
                     }
                     default:
@@ -600,19 +622,22 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
                     case 5:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.coming_soon = source.ReadInt32();
+                        int coming_soon = source.ReadInt32();
+                        obj.coming_soon = coming_soon;
                         break;
                     }
                     case 6:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.start_time = source.ReadInt64();
+                        long start_time = source.ReadInt64();
+                        obj.start_time = start_time;
                         break;
                     }
                     case 7:
                     {
                         if (object.ReferenceEquals(obj, null)) {obj = new Card2pb.UserSociatyBoss(); ProtoBuf.ProtoReader.NoteObject(obj, source);}
-                        obj.end_time = source.ReadInt64();
+                        long end_time = source.ReadInt64();
+                        obj.end_time = end_time;
                         break;
                     }
                     default:

@@ -97,7 +97,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.id = reader.ReadInt32();
+          int id = reader.ReadInt32();
+          obj.id = id;
           break;
         case 2:
           if (obj == null)
@@ -106,7 +107,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // Field 2 is read as a 64-bit value to match WriteInt64 on the write side.
-          obj.user_id = reader.ReadInt64();
+          long user_id = reader.ReadInt64();
+          obj.user_id = user_id;
           break;
         case 3:
           if (obj == null)
@@ -114,7 +116,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip1 = reader.ReadInt32();
+          int vip1 = reader.ReadInt32();
+          obj.vip1 = vip1;
           break;
         case 4:
           if (obj == null)
@@ -122,7 +125,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip2 = reader.ReadInt32();
+          int vip2 = reader.ReadInt32();
+          obj.vip2 = vip2;
           break;
         case 5:
           if (obj == null)
@@ -130,7 +134,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip3 = reader.ReadInt32();
+          int vip3 = reader.ReadInt32();
+          obj.vip3 = vip3;
           break;
         case 6:
           if (obj == null)
@@ -138,7 +143,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip4 = reader.ReadInt32();
+          int vip4 = reader.ReadInt32();
+          obj.vip4 = vip4;
           break;
         case 7:
           if (obj == null)
@@ -146,7 +152,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip5 = reader.ReadInt32();
+          int vip5 = reader.ReadInt32();
+          obj.vip5 = vip5;
           break;
         case 8:
           if (obj == null)
@@ -154,7 +161,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip6 = reader.ReadInt32();
+          int vip6 = reader.ReadInt32();
+          obj.vip6 = vip6;
           break;
         case 9:
           if (obj == null)
@@ -162,7 +170,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip7 = reader.ReadInt32();
+          int vip7 = reader.ReadInt32();
+          obj.vip7 = vip7;
           break;
         case 10:
           if (obj == null)
@@ -170,7 +179,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip8 = reader.ReadInt32();
+          int vip8 = reader.ReadInt32();
+          obj.vip8 = vip8;
           break;
         case 11:
           if (obj == null)
@@ -178,7 +188,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip9 = reader.ReadInt32();
+          int vip9 = reader.ReadInt32();
+          obj.vip9 = vip9;
           break;
         case 12:
           if (obj == null)
@@ -186,7 +197,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip10 = reader.ReadInt32();
+          int vip10 = reader.ReadInt32();
+          obj.vip10 = vip10;
           break;
         case 13:
           if (obj == null)
@@ -194,7 +206,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip11 = reader.ReadInt32();
+          int vip11 = reader.ReadInt32();
+          obj.vip11 = vip11;
           break;
         case 14:
           if (obj == null)
@@ -202,7 +215,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip12 = reader.ReadInt32();
+          int vip12 = reader.ReadInt32();
+          obj.vip12 = vip12;
           break;
         case 15:
           if (obj == null)
@@ -210,7 +224,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip13 = reader.ReadInt32();
+          int vip13 = reader.ReadInt32();
+          obj.vip13 = vip13;
           break;
         case 16:
           if (obj == null)
@@ -218,7 +233,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip14 = reader.ReadInt32();
+          int vip14 = reader.ReadInt32();
+          obj.vip14 = vip14;
           break;
         case 17:
           if (obj == null)
@@ -226,7 +242,8 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
             obj = new Card2pb.UserVipBuyPackage();
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
-          obj.vip15 = reader.ReadInt32();
+          int vip15 = reader.ReadInt32();
+          obj.vip15 = vip15;
           break;
         // Unknown field numbers are not skipped and lost. They are kept as extension data so the
         // Write overload can append them again.

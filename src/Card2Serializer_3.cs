@@ -744,7 +744,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 				}
 				// If a scalar field occurs more than once, each occurrence overwrites the last, so
 				// the final value wins.
-				obj.quality = reader.ReadInt32();
+				int quality = reader.ReadInt32();
+				obj.quality = quality;
 				break;
 			}
 			case 2:
@@ -754,7 +755,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.Strengthen();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.precent = reader.ReadSingle();
+				float precent = reader.ReadSingle();
+				obj.precent = precent;
 				break;
 			}
 			default:
@@ -808,7 +810,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.Synthesis();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.quality = reader.ReadInt32();
+				int quality = reader.ReadInt32();
+				obj.quality = quality;
 				break;
 			}
 			case 2:
@@ -818,7 +821,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.Synthesis();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.price = reader.ReadInt32();
+				int price = reader.ReadInt32();
+				obj.price = price;
 				break;
 			}
 			default:
@@ -1060,7 +1064,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_1 = reader.ReadInt32();
+				int jewel_count_1 = reader.ReadInt32();
+				obj.jewel_count_1 = jewel_count_1;
 				break;
 			}
 			case 2:
@@ -1070,7 +1075,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_2 = reader.ReadInt32();
+				int jewel_count_2 = reader.ReadInt32();
+				obj.jewel_count_2 = jewel_count_2;
 				break;
 			}
 			case 3:
@@ -1080,7 +1086,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_3 = reader.ReadInt32();
+				int jewel_count_3 = reader.ReadInt32();
+				obj.jewel_count_3 = jewel_count_3;
 				break;
 			}
 			case 4:
@@ -1090,7 +1097,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_4 = reader.ReadInt32();
+				int jewel_count_4 = reader.ReadInt32();
+				obj.jewel_count_4 = jewel_count_4;
 				break;
 			}
 			case 5:
@@ -1100,7 +1108,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_5 = reader.ReadInt32();
+				int jewel_count_5 = reader.ReadInt32();
+				obj.jewel_count_5 = jewel_count_5;
 				break;
 			}
 			case 6:
@@ -1110,7 +1119,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_6 = reader.ReadInt32();
+				int jewel_count_6 = reader.ReadInt32();
+				obj.jewel_count_6 = jewel_count_6;
 				break;
 			}
 			case 7:
@@ -1120,7 +1130,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_7 = reader.ReadInt32();
+				int jewel_count_7 = reader.ReadInt32();
+				obj.jewel_count_7 = jewel_count_7;
 				break;
 			}
 			case 8:
@@ -1130,7 +1141,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_8 = reader.ReadInt32();
+				int jewel_count_8 = reader.ReadInt32();
+				obj.jewel_count_8 = jewel_count_8;
 				break;
 			}
 			case 9:
@@ -1140,7 +1152,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_9 = reader.ReadInt32();
+				int jewel_count_9 = reader.ReadInt32();
+				obj.jewel_count_9 = jewel_count_9;
 				break;
 			}
 			case 10:
@@ -1150,7 +1163,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_10 = reader.ReadInt32();
+				int jewel_count_10 = reader.ReadInt32();
+				obj.jewel_count_10 = jewel_count_10;
 				break;
 			}
 			case 11:
@@ -1160,7 +1174,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_count_11 = reader.ReadInt32();
+				int jewel_count_11 = reader.ReadInt32();
+				obj.jewel_count_11 = jewel_count_11;
 				break;
 			}
 			case 12:
@@ -1170,7 +1185,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.blue_drill_2 = reader.ReadInt32();
+				int blue_drill_2 = reader.ReadInt32();
+				obj.blue_drill_2 = blue_drill_2;
 				break;
 			}
 			case 13:
@@ -1180,7 +1196,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.purple_drill_2 = reader.ReadInt32();
+				int purple_drill_2 = reader.ReadInt32();
+				obj.purple_drill_2 = purple_drill_2;
 				break;
 			}
 			case 14:
@@ -1190,7 +1207,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.purple_drill_3 = reader.ReadInt32();
+				int purple_drill_3 = reader.ReadInt32();
+				obj.purple_drill_3 = purple_drill_3;
 				break;
 			}
 			case 15:
@@ -1200,7 +1218,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.orange_drill_2 = reader.ReadInt32();
+				int orange_drill_2 = reader.ReadInt32();
+				obj.orange_drill_2 = orange_drill_2;
 				break;
 			}
 			case 16:
@@ -1210,7 +1229,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.orange_drill_3 = reader.ReadInt32();
+				int orange_drill_3 = reader.ReadInt32();
+				obj.orange_drill_3 = orange_drill_3;
 				break;
 			}
 			case 17:
@@ -1220,7 +1240,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.orange_drill_4 = reader.ReadInt32();
+				int orange_drill_4 = reader.ReadInt32();
+				obj.orange_drill_4 = orange_drill_4;
 				break;
 			}
 			// Fields 38 to 41 follow the gap after 17. They must match the numbers used in Write,
@@ -1232,7 +1253,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.synthesis_count = reader.ReadInt32();
+				int synthesis_count = reader.ReadInt32();
+				obj.synthesis_count = synthesis_count;
 				break;
 			}
 			case 39:
@@ -1242,7 +1264,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.unlock_story_id = reader.ReadInt32();
+				int unlock_story_id = reader.ReadInt32();
+				obj.unlock_story_id = unlock_story_id;
 				break;
 			}
 			case 40:
@@ -1252,7 +1275,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_levelup_cost = reader.ReadInt32();
+				int jewel_levelup_cost = reader.ReadInt32();
+				obj.jewel_levelup_cost = jewel_levelup_cost;
 				break;
 			}
 			case 41:
@@ -1262,7 +1286,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 					obj = new Card2pb.EquipJewelConfig();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				obj.jewel_inlay_cost = reader.ReadInt32();
+				int jewel_inlay_cost = reader.ReadInt32();
+				obj.jewel_inlay_cost = jewel_inlay_cost;
 				break;
 			}
 			// Includes numbers 18 to 37 and anything above 41. These are kept and rewritten after
