@@ -782,9 +782,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 							{
 								if (obj == null)
 								{
-									Card2pb.WorldBossConfig worldBossConfig = new Card2pb.WorldBossConfig();
-									ProtoReader.NoteObject(worldBossConfig, reader);
-									obj = worldBossConfig;
+									obj = new Card2pb.WorldBossConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 							}
@@ -873,9 +872,8 @@ public sealed partial class Card2Serializer_3 : TypeModel
 		}
 		if (obj == null)
 		{
-			Card2pb.WorldBossConfig worldBossConfig = new Card2pb.WorldBossConfig();
-			ProtoReader.NoteObject(worldBossConfig, reader);
-			obj = worldBossConfig;
+			obj = new Card2pb.WorldBossConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}

@@ -429,9 +429,9 @@ public sealed partial class Card2Serializer_3 : ProtoBuf.Meta.TypeModel
 		// An empty input still yields a new, registered object rather than null.
 		if (instance == null)
 		{
-			Card2pb.UserEquip created = new Card2pb.UserEquip();
-			ProtoBuf.ProtoReader.NoteObject(created, source);
-			return created;
+			instance = new Card2pb.UserEquip();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+			return instance;
 		}
 		return instance;
 	}
